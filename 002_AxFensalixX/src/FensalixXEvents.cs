@@ -1,0 +1,4 @@
+using System.Windows.Forms;
+namespace AxFensalixX
+{
+}

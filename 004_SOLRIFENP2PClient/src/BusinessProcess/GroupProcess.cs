@@ -1,0 +1,65 @@
+namespace SOLRIFEN.P2P.Client.BusinessProcess
+{
+    using DBBusiness;
+    using SOLRIFEN.P2P.Client.Global;
+    using SOLRIFEN.P2P.PublicPackage.CommunEntity;
+    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
+    using System.Collections.Generic;
+
+    public class GroupProcess
+    {
+        public GroupProcess()
+        { }
+        /// <summary>
+        /// Adds the group locally, announces it to the server, and then sends the same data to each
+        /// member other than its creator.
+        /// </summary>
+        public void CreateGroup(GroupInfo group)
+        {
+            RuntimeConfig.GroupInfos.Add(group);
+            byte[] sendData = FormatterHelper.serialize(group);
+            RuntimeConfig.client.SendDataToServer(sendData);
+            List<string> offLineMember = new List<string>();
+            foreach (string userID in group.GroupMember)
+            {
+                if (userID != group.CreatedUserId)
+                {
+                    UserInfo user = null;
+
+                    if (RuntimeConfig._NDID != "")
+                    {
+                        // The lookup does not depend on userID; it finds the first online user in
+                        // the _NDID list, so every member gets sent to that same user.
+                        user = RuntimeConfig.LocalUsersInfo[RuntimeConfig._NDID].Find(u =>
+                        {
+                            return u.State == UserState.Online;
+                        });
+                    }
+                    if (user != null)
+                    {
+                        RuntimeConfig.client.SendData(sendData, user.NatIpEndPoint.Address, (ushort)user.NatIpEndPoint.Port);
+                    }
+                    else
+                    {
+                        // These members are gathered into offLineMember, but the list is not used
+                        // once the loop ends.
+                        offLineMember.Add(userID);
+                    }
+                }
+            }
+
+            MaintainLocalMsg m = new MaintainLocalMsg();
+            m.InsertGroupInfo(group);
+
+
+
+        }
+
+        public void LoadGroup(GroupInfo group)
+        {
+
+        }
+    }
+
+}

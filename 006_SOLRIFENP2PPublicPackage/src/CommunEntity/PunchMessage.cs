@@ -1,0 +1,11 @@
+using System;
+
+namespace SOLRIFEN.P2P.PublicPackage.CommunEntity
+{
+    #region Punch打洞包
+    [Serializable]
+    public class PunchMessage : MessageEntity
+    {
+    }
+    #endregion
+}

@@ -1,0 +1,161 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using QUADEDOR.Global;
+using QUADEDOR.Common;
+using QUADEDOR.Common.TemplateForms;
+using QUADEDOR.Proxy;
+using QUADEDOR.Proxy.CallInOperationSVCProxy;
+using Infragistics.Win.UltraWinGrid;
+
+
+namespace QUADEDOR.CRM01
+{
+	/// <summary>
+	/// UI_CRM_CCI_009_2 的摘要说明。
+	/// </summary>
+	public class UI_CRM_CCI_009_2 : QUADEDOR.Common.TemplateForms.DGMF
+	{
+
+        /// <summary>
+        /// Login key obtained once in MyInit and passed to GetFeedBackByBillID.
+        /// </summary>
+        private QUADEDOR.Proxy.CallInOperationSVCProxy.LoginKey loginKey;
+        private decimal nBillID;
+        private System.ComponentModel.IContainer components = null;
+
+
+        public UI_CRM_CCI_009_2()
+        {
+            InitializeComponent();
+            MyInit();
+        }
+
+        /// <summary>
+        /// nBillID is assigned after this() has registered the Load handler. Load runs only when
+        /// the form is shown, so DoRetrieve sees the bill id.
+        /// </summary>
+        public UI_CRM_CCI_009_2(decimal nBillID) :this()
+        {
+            this.nBillID = nBillID;
+        }
+
+        private void MyInit()
+        {
+            loginKey = GetLoginKey<LoginKey>();
+            // No condition panel: the bill id passed to the constructor is the only query input,
+            // and the condition panel is collapsed in InitializeComponent.
+            this.HasRetrievePanel = false;
+
+            this.Load += new EventHandler(UI_CRM_CCI_009_2_Load);
+        }
+
+        protected override void GetButtons()
+        {
+            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Export, ToolButton.Import, ToolButton.Retrieve };
+        }
+
+        protected override bool ToolStripItemClick(int itemIndex)
+        {
+            bool isClose = true;
+            switch ( (ToolButton) itemIndex)
+            {
+                case ToolButton.Retrieve:
+                    DoRetrieve();
+                    break;
+                
+            }
+            return isClose;
+        }
+
+        /// <summary>
+        /// Loads the feedback of bill nBillID into the grid. When the form was created without a
+        /// bill id, nBillID keeps its default of 0.
+        /// </summary>
+        private void DoRetrieve()
+        {
+            using (CallInOperationSVCClient proxy = ProxyInstance.GetCallInOperationSVCClient())
+            {
+
+                try
+                {
+                    BindingList<BillFeedBack> FeedBack = proxy.GetFeedBackByBillID(nBillID, loginKey);                    
+                    // Each retrieve replaces the grid contents with the newly returned list.
+                    dgvMaintain.SetDataSource<BillFeedBack>("DO_BillFeedBack", FeedBack);
+
+                }
+                catch (Exception e)
+                {
+                    // On failure the error is shown and the previous grid contents remain.
+                    MessageBoxHelper.MessageBoxError(this, e); return;
+                }
+            }
+        }
+                
+        /// <summary>
+        /// The caption is read from the layout text table by form name before the first retrieve.
+        /// </summary>
+        private void UI_CRM_CCI_009_2_Load(object sender, EventArgs e)
+        {
+            this.Text = QUADEDOR.Global.LabelText.GetFormLayoutControlText("UI_CRM_CCI_009_2");
+            DoRetrieve();
+        }
+
+
+
+        #region 代码自动生成的
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcLayout.Panel1Collapsed
+            // 
+            this.spcLayout.Panel1Collapsed = true;
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 517);
+            // 
+            // UI_CRM_CCI_009_2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_CRM_CCI_009_2";
+            this.Text = "UI_CRM_CCI_009_2";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        #endregion
+	}
+}

@@ -1,0 +1,55 @@
+namespace QUADEDOR.CRM01
+{
+    partial class UI_CRM_CCI_010_2
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.Panel1Collapsed = true;
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 517);
+            // 
+            // UI_CRM_CCI_010_2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_CRM_CCI_010_2";
+            this.Text = "UI_CRM_CCI_010_2";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

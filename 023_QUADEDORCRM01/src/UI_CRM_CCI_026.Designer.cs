@@ -1,0 +1,233 @@
+using QUADEDOR.Common;
+ using QUADEDOR.UserControls;
+namespace QUADEDOR.CRM01
+{
+    partial class UI_CRM_CCI_026
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.chkReVehicle = new QUADEDOR.UserControls.CheckBoxControl();
+            this.chkReBrand = new QUADEDOR.UserControls.CheckBoxControl();
+            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.chkReCount = new QUADEDOR.UserControls.CheckBoxControl();
+            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Controls.Add(this.chkReVehicle);
+            this.gpbRetrieve.Controls.Add(this.chkReBrand);
+            this.gpbRetrieve.Controls.Add(this.cobReType);
+            this.gpbRetrieve.Controls.Add(this.dtReBegin);
+            this.gpbRetrieve.Controls.Add(this.chkReCount);
+            this.gpbRetrieve.Controls.Add(this.dtReEnd);
+            this.gpbRetrieve.Size = new System.Drawing.Size(772, 70);
+            this.gpbRetrieve.Controls.SetChildIndex(this.btnRetrieve, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtReEnd, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.chkReCount, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtReBegin, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cobReType, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.chkReBrand, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.chkReVehicle, 0);
+            // 
+            // spcLayout.Panel2
+            // 
+            this.spcLayout.SplitterDistance = 90;
+            this.btnRetrieve.Location = new System.Drawing.Point(662, 4);
+            this.btnRetrieve.TabIndex = 7;
+            this.btnRetrieve.Visible = false;
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 423);
+            // 
+            // chkReVehicle
+            // 
+            this.chkReVehicle.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.chkReVehicle.Checked = true;
+            this.chkReVehicle.ControlDataCol = "";
+            this.chkReVehicle.ControlLabel = "车辆型号";
+            this.chkReVehicle.DisplayOnly = false;
+            this.chkReVehicle.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.chkReVehicle.ErroCode = 0;
+            this.chkReVehicle.LabelLeft = true;
+            this.chkReVehicle.LabelWidth = 60;
+            this.chkReVehicle.LanguageColumn = "vvehicle";
+            this.chkReVehicle.LanguageTable = "BillProject";
+            this.chkReVehicle.Location = new System.Drawing.Point(375, 36);
+            this.chkReVehicle.MustFill = false;
+            this.chkReVehicle.Name = "chkReVehicle";
+            this.chkReVehicle.Size = new System.Drawing.Size(80, 27);
+            this.chkReVehicle.TabIndex = 6;
+            this.chkReVehicle.TabStop = false;
+            this.chkReVehicle.validType = QUADEDOR.Common.ValidType.NORMAL;
+            // 
+            // chkReBrand
+            // 
+            this.chkReBrand.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.chkReBrand.Checked = true;
+            this.chkReBrand.ControlDataCol = "";
+            this.chkReBrand.ControlLabel = "品牌";
+            this.chkReBrand.DisplayOnly = false;
+            this.chkReBrand.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.chkReBrand.ErroCode = 0;
+            this.chkReBrand.LabelLeft = true;
+            this.chkReBrand.LabelWidth = 100;
+            this.chkReBrand.LanguageColumn = "vbrand";
+            this.chkReBrand.LanguageTable = "BillProject";
+            this.chkReBrand.Location = new System.Drawing.Point(249, 36);
+            this.chkReBrand.MustFill = false;
+            this.chkReBrand.Name = "chkReBrand";
+            this.chkReBrand.Size = new System.Drawing.Size(120, 27);
+            this.chkReBrand.TabIndex = 5;
+            this.chkReBrand.TabStop = false;
+            this.chkReBrand.validType = QUADEDOR.Common.ValidType.NORMAL;
+            // 
+            // cobReType
+            // 
+            this.cobReType.BindingAndSetOriginalValue = false;
+            this.cobReType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cobReType.ChildControlName = "none";
+            this.cobReType.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cobReType.ControlDataCol = "";
+            this.cobReType.ControlLabel = "userLabel1";
+            this.cobReType.DisplayOnly = false;
+            this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.cobReType.ErroCode = 0;
+            this.cobReType.LabelWidth = 100;
+            this.cobReType.LanguageColumn = "vtype";
+            this.cobReType.LanguageTable = "BillProject";
+            this.cobReType.Location = new System.Drawing.Point(3, 3);
+            this.cobReType.MaxLength = 240;
+            this.cobReType.MustFill = false;
+            this.cobReType.Name = "cobReType";
+            this.cobReType.SelectedIndex = -1;
+            this.cobReType.Size = new System.Drawing.Size(240, 27);
+            this.cobReType.TabIndex = 1;
+            this.cobReType.validType = QUADEDOR.Common.ValidType.NORMAL;
+            // 
+            // dtReBegin
+            // 
+            this.dtReBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtReBegin.ControlDataCol = "";
+            this.dtReBegin.ControlLabel = "userLabel1";
+            this.dtReBegin.CustomFormat = "yyyy-MM-dd";
+            this.dtReBegin.DisplayOnly = false;
+            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.dtReBegin.ErroCode = 0;
+            this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtReBegin.LabelWidth = 100;
+            this.dtReBegin.LanguageColumn = "dstat";
+            this.dtReBegin.LanguageTable = "BillProject";
+            this.dtReBegin.Location = new System.Drawing.Point(249, 3);
+            this.dtReBegin.MaxLength = 215;
+            this.dtReBegin.MustFill = false;
+            this.dtReBegin.Name = "dtReBegin";
+            this.dtReBegin.ShowUpDown = false;
+            this.dtReBegin.Size = new System.Drawing.Size(215, 27);
+            this.dtReBegin.TabIndex = 2;
+            this.dtReBegin.validType = QUADEDOR.Common.ValidType.DATEVALIDTYPE;
+            // 
+            // chkReCount
+            // 
+            this.chkReCount.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.chkReCount.Checked = false;
+            this.chkReCount.ControlDataCol = "";
+            this.chkReCount.ControlLabel = "只显示合计";
+            this.chkReCount.DisplayOnly = false;
+            this.chkReCount.EditMode = QUADEDOR.Common.ControlEditMode.Select;
+            this.chkReCount.ErroCode = 0;
+            this.chkReCount.LabelLeft = true;
+            this.chkReCount.LabelWidth = 100;
+            this.chkReCount.LanguageColumn = "vcount";
+            this.chkReCount.LanguageTable = "BillProject";
+            this.chkReCount.Location = new System.Drawing.Point(3, 36);
+            this.chkReCount.MustFill = false;
+            this.chkReCount.Name = "chkReCount";
+            this.chkReCount.Size = new System.Drawing.Size(120, 27);
+            this.chkReCount.TabIndex = 4;
+            this.chkReCount.validType = QUADEDOR.Common.ValidType.NORMAL;
+            // 
+            // dtReEnd
+            // 
+            this.dtReEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtReEnd.ControlDataCol = "";
+            this.dtReEnd.ControlLabel = "- ";
+            this.dtReEnd.CustomFormat = "yyyy-MM-dd";
+            this.dtReEnd.DisplayOnly = false;
+            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.InputOnly;
+            this.dtReEnd.ErroCode = 0;
+            this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtReEnd.LabelWidth = 20;
+            this.dtReEnd.LanguageColumn = "";
+            this.dtReEnd.LanguageTable = "";
+            this.dtReEnd.Location = new System.Drawing.Point(470, 3);
+            this.dtReEnd.MaxLength = 135;
+            this.dtReEnd.MustFill = false;
+            this.dtReEnd.Name = "dtReEnd";
+            this.dtReEnd.ShowUpDown = false;
+            this.dtReEnd.Size = new System.Drawing.Size(135, 27);
+            this.dtReEnd.TabIndex = 3;
+            this.dtReEnd.TabStop = false;
+            this.dtReEnd.validType = QUADEDOR.Common.ValidType.DATEVALIDTYPE;
+            // 
+            // UI_CRM_CCI_026
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_CRM_CCI_026";
+            this.Text = "UI_CRM_CCI_026";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private CheckBoxControl chkReVehicle;
+        private CheckBoxControl chkReBrand;
+        private ComboBoxControl cobReType;
+        private DateTimeControl dtReBegin;
+        private CheckBoxControl chkReCount;
+        private DateTimeControl dtReEnd;
+    }
+}

@@ -1,0 +1,428 @@
+namespace QUADEDOR.CRM01
+{
+    partial class UI_CRM_CCI_056
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            Dundas.Charting.WinControl.Legend legend1 = new Dundas.Charting.WinControl.Legend();
+            Dundas.Charting.WinControl.Legend legend2 = new Dundas.Charting.WinControl.Legend();
+            Dundas.Charting.WinControl.Legend legend3 = new Dundas.Charting.WinControl.Legend();
+            Dundas.Charting.WinControl.Legend legend4 = new Dundas.Charting.WinControl.Legend();
+            this.spcLayout = new System.Windows.Forms.SplitContainer();
+            this.Retrieve = new System.Windows.Forms.GroupBox();
+            this.gpbRetrieve = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
+            this.dtReEnd = new QUADEDOR.UserControls.DateTimeControl();
+            this.dtReBegin = new QUADEDOR.UserControls.DateTimeControl();
+            this.cobReType = new QUADEDOR.UserControls.ComboBoxControl();
+            this.tabMaintain = new System.Windows.Forms.TabControl();
+            this.tapReport = new System.Windows.Forms.TabPage();
+            this.dgvReport = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.tapGraph = new System.Windows.Forms.TabPage();
+            this.gpbGZ = new System.Windows.Forms.GroupBox();
+            this.chtGZ = new Dundas.Charting.WinControl.Chart();
+            this.gpbBJ = new System.Windows.Forms.GroupBox();
+            this.chtBJ = new Dundas.Charting.WinControl.Chart();
+            this.gpbWG = new System.Windows.Forms.GroupBox();
+            this.chtWG = new Dundas.Charting.WinControl.Chart();
+            this.gpbZS = new System.Windows.Forms.GroupBox();
+            this.chtZS = new Dundas.Charting.WinControl.Chart();
+            this.alderelLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.palLayout.SuspendLayout();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.tabMaintain.SuspendLayout();
+            this.tapReport.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).BeginInit();
+            this.tapGraph.SuspendLayout();
+            this.gpbGZ.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chtGZ)).BeginInit();
+            this.gpbBJ.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chtBJ)).BeginInit();
+            this.gpbWG.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chtWG)).BeginInit();
+            this.gpbZS.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chtZS)).BeginInit();
+            this.alderelLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // palLayout
+            // 
+            this.palLayout.Controls.Add(this.spcLayout);
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.spcLayout.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.spcLayout.Location = new System.Drawing.Point(0, 0);
+            this.spcLayout.Name = "spcLayout";
+            this.spcLayout.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // spcLayout.Panel1
+            // 
+            this.spcLayout.Panel1.Controls.Add(this.Retrieve);
+            // 
+            // spcLayout.Panel2
+            // 
+            this.spcLayout.Panel2.Controls.Add(this.tabMaintain);
+            this.spcLayout.Size = new System.Drawing.Size(792, 548);
+            this.spcLayout.SplitterDistance = 65;
+            this.spcLayout.TabIndex = 2;
+            // 
+            // Retrieve
+            // 
+            this.Retrieve.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.Retrieve.Controls.Add(this.gpbRetrieve);
+            this.Retrieve.Location = new System.Drawing.Point(4, 3);
+            this.Retrieve.Name = "Retrieve";
+            this.Retrieve.Size = new System.Drawing.Size(784, 59);
+            this.Retrieve.TabIndex = 0;
+            this.Retrieve.TabStop = false;
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.AutoScroll = true;
+            this.gpbRetrieve.AutoSize = true;
+            this.gpbRetrieve.Controls.Add(this.dtReEnd);
+            this.gpbRetrieve.Controls.Add(this.dtReBegin);
+            this.gpbRetrieve.Controls.Add(this.cobReType);
+            this.gpbRetrieve.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbRetrieve.GeneralGrid = null;
+            this.gpbRetrieve.LanguageColumn = "";
+            this.gpbRetrieve.LanguageTable = "";
+            this.gpbRetrieve.Location = new System.Drawing.Point(3, 17);
+            this.gpbRetrieve.Name = "gpbRetrieve";
+            this.gpbRetrieve.Size = new System.Drawing.Size(778, 39);
+            this.gpbRetrieve.TabIndex = 0;
+            this.gpbRetrieve.TabStop = true;
+            // 
+            // dtReEnd
+            // 
+            this.dtReEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtReEnd.ControlDataCol = "";
+            this.dtReEnd.ControlLabel = "- ";
+            this.dtReEnd.CustomFormat = "yyyy-MM-dd";
+            this.dtReEnd.DisplayOnly = false;
+            this.dtReEnd.EditMode = QUADEDOR.Common.ControlEditMode.Normal;
+            this.dtReEnd.ErroCode = 0;
+            this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtReEnd.LabelWidth = 20;
+            this.dtReEnd.LanguageColumn = "";
+            this.dtReEnd.LanguageTable = "";
+            this.dtReEnd.Location = new System.Drawing.Point(470, 3);
+            this.dtReEnd.MaxLength = 135;
+            this.dtReEnd.MustFill = false;
+            this.dtReEnd.Name = "dtReEnd";
+            this.dtReEnd.ShowUpDown = false;
+            this.dtReEnd.Size = new System.Drawing.Size(135, 27);
+            this.dtReEnd.TabIndex = 2;
+            this.dtReEnd.TabStop = false;
+            this.dtReEnd.validType = QUADEDOR.Common.ValidType.DateTime;
+            // 
+            // dtReBegin
+            // 
+            this.dtReBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtReBegin.ControlDataCol = "";
+            this.dtReBegin.ControlLabel = "userLabel1";
+            this.dtReBegin.CustomFormat = "yyyy-MM-dd";
+            this.dtReBegin.DisplayOnly = false;
+            this.dtReBegin.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.dtReBegin.ErroCode = 0;
+            this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtReBegin.LabelWidth = 100;
+            this.dtReBegin.LanguageColumn = "dstat";
+            this.dtReBegin.LanguageTable = "BillDeal";
+            this.dtReBegin.Location = new System.Drawing.Point(249, 3);
+            this.dtReBegin.MaxLength = 215;
+            this.dtReBegin.MustFill = false;
+            this.dtReBegin.Name = "dtReBegin";
+            this.dtReBegin.ShowUpDown = false;
+            this.dtReBegin.Size = new System.Drawing.Size(215, 27);
+            this.dtReBegin.TabIndex = 1;
+            this.dtReBegin.validType = QUADEDOR.Common.ValidType.DateTime;
+            // 
+            // cobReType
+            // 
+            this.cobReType.BindingAndSetOriginalValue = false;
+            this.cobReType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cobReType.ChildControlName = "none";
+            this.cobReType.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cobReType.ControlDataCol = "";
+            this.cobReType.ControlLabel = "userLabel1";
+            this.cobReType.DisplayOnly = false;
+            this.cobReType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobReType.EditMode = QUADEDOR.Common.ControlEditMode.Edit;
+            this.cobReType.ErroCode = 0;
+            this.cobReType.LabelWidth = 100;
+            this.cobReType.LanguageColumn = "vtype";
+            this.cobReType.LanguageTable = "BillDeal";
+            this.cobReType.Location = new System.Drawing.Point(3, 3);
+            this.cobReType.MaxLength = 240;
+            this.cobReType.MustFill = false;
+            this.cobReType.Name = "cobReType";
+            this.cobReType.SelectedIndex = -1;
+            this.cobReType.Size = new System.Drawing.Size(240, 27);
+            this.cobReType.TabIndex = 0;
+            this.cobReType.validType = QUADEDOR.Common.ValidType.NoCheck;
+            // 
+            // tabMaintain
+            // 
+            this.tabMaintain.Alignment = System.Windows.Forms.TabAlignment.Bottom;
+            this.tabMaintain.Controls.Add(this.tapReport);
+            this.tabMaintain.Controls.Add(this.tapGraph);
+            this.tabMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabMaintain.Location = new System.Drawing.Point(0, 0);
+            this.tabMaintain.Name = "tabMaintain";
+            this.tabMaintain.SelectedIndex = 0;
+            this.tabMaintain.Size = new System.Drawing.Size(792, 479);
+            this.tabMaintain.TabIndex = 0;
+            // 
+            // tapReport
+            // 
+            this.tapReport.BackColor = System.Drawing.SystemColors.Control;
+            this.tapReport.Controls.Add(this.dgvReport);
+            this.tapReport.Location = new System.Drawing.Point(4, 4);
+            this.tapReport.Name = "tapReport";
+            this.tapReport.Padding = new System.Windows.Forms.Padding(3);
+            this.tapReport.Size = new System.Drawing.Size(784, 454);
+            this.tapReport.TabIndex = 0;
+            this.tapReport.Text = "tabPage1";
+            // 
+            // dgvReport
+            // 
+            this.dgvReport.AllowRightKeyFilter = true;
+            this.dgvReport.AllowSort = true;
+            this.dgvReport.AllowUserToAddRows = false;
+            this.dgvReport.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvReport.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvReport.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.dgvReport.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvReport.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvReport.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvReport.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvReport.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvReport.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.Forbide;
+            this.dgvReport.HideColumnsUndefinedInDataObject = true;
+            this.dgvReport.IfHideZero = false;
+            this.dgvReport.IsShowRowNumber = true;
+            this.dgvReport.Location = new System.Drawing.Point(3, 3);
+            this.dgvReport.MultiSelect = false;
+            this.dgvReport.Name = "dgvReport";
+            this.dgvReport.ReadOnlyButNotSetCol = false;
+            this.dgvReport.RowHeadersWidth = 30;
+            this.dgvReport.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvReport.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvReport.RowTemplate.Height = 20;
+            this.dgvReport.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvReport.ShieldValueChange = false;
+            this.dgvReport.Size = new System.Drawing.Size(778, 448);
+            this.dgvReport.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.Forbide;
+            this.dgvReport.TabIndex = 0;
+            // 
+            // tapGraph
+            // 
+            this.tapGraph.BackColor = System.Drawing.SystemColors.Control;
+            this.tapGraph.Controls.Add(this.alderelLayout);
+            this.tapGraph.Location = new System.Drawing.Point(4, 4);
+            this.tapGraph.Name = "tapGraph";
+            this.tapGraph.Padding = new System.Windows.Forms.Padding(3);
+            this.tapGraph.Size = new System.Drawing.Size(784, 454);
+            this.tapGraph.TabIndex = 1;
+            this.tapGraph.Text = "tabPage2";
+            // 
+            // gpbGZ
+            // 
+            this.gpbGZ.Controls.Add(this.chtGZ);
+            this.gpbGZ.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbGZ.Location = new System.Drawing.Point(3, 3);
+            this.gpbGZ.Name = "gpbGZ";
+            this.gpbGZ.Size = new System.Drawing.Size(383, 218);
+            this.gpbGZ.TabIndex = 7;
+            this.gpbGZ.TabStop = false;
+            this.gpbGZ.Text = "groupBox1";
+            // 
+            // chtGZ
+            // 
+            this.chtGZ.BackColor = System.Drawing.SystemColors.Control;
+            this.chtGZ.Dock = System.Windows.Forms.DockStyle.Fill;
+            legend1.Name = "Default";
+            this.chtGZ.Legends.Add(legend1);
+            this.chtGZ.Location = new System.Drawing.Point(3, 17);
+            this.chtGZ.Name = "chtGZ";
+            this.chtGZ.Palette = Dundas.Charting.WinControl.ChartColorPalette.EarthTones;
+            this.chtGZ.Size = new System.Drawing.Size(377, 198);
+            this.chtGZ.TabIndex = 3;
+            this.chtGZ.Text = "chart1";
+            // 
+            // gpbBJ
+            // 
+            this.gpbBJ.Controls.Add(this.chtBJ);
+            this.gpbBJ.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbBJ.Location = new System.Drawing.Point(392, 3);
+            this.gpbBJ.Name = "gpbBJ";
+            this.gpbBJ.Size = new System.Drawing.Size(383, 218);
+            this.gpbBJ.TabIndex = 8;
+            this.gpbBJ.TabStop = false;
+            this.gpbBJ.Text = "groupBox2";
+            // 
+            // chtBJ
+            // 
+            this.chtBJ.BackColor = System.Drawing.SystemColors.Control;
+            this.chtBJ.Dock = System.Windows.Forms.DockStyle.Fill;
+            legend2.Name = "Default";
+            this.chtBJ.Legends.Add(legend2);
+            this.chtBJ.Location = new System.Drawing.Point(3, 17);
+            this.chtBJ.Name = "chtBJ";
+            this.chtBJ.Palette = Dundas.Charting.WinControl.ChartColorPalette.EarthTones;
+            this.chtBJ.Size = new System.Drawing.Size(377, 198);
+            this.chtBJ.TabIndex = 6;
+            this.chtBJ.Text = "chart1";
+            // 
+            // gpbWG
+            // 
+            this.gpbWG.Controls.Add(this.chtWG);
+            this.gpbWG.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbWG.Location = new System.Drawing.Point(3, 227);
+            this.gpbWG.Name = "gpbWG";
+            this.gpbWG.Size = new System.Drawing.Size(383, 218);
+            this.gpbWG.TabIndex = 9;
+            this.gpbWG.TabStop = false;
+            this.gpbWG.Text = "groupBox3";
+            // 
+            // chtWG
+            // 
+            this.chtWG.BackColor = System.Drawing.SystemColors.Control;
+            this.chtWG.Dock = System.Windows.Forms.DockStyle.Fill;
+            legend3.Name = "Default";
+            this.chtWG.Legends.Add(legend3);
+            this.chtWG.Location = new System.Drawing.Point(3, 17);
+            this.chtWG.Name = "chtWG";
+            this.chtWG.Palette = Dundas.Charting.WinControl.ChartColorPalette.EarthTones;
+            this.chtWG.Size = new System.Drawing.Size(377, 198);
+            this.chtWG.TabIndex = 4;
+            this.chtWG.Text = "chart1";
+            // 
+            // gpbZS
+            // 
+            this.gpbZS.Controls.Add(this.chtZS);
+            this.gpbZS.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbZS.Location = new System.Drawing.Point(392, 227);
+            this.gpbZS.Name = "gpbZS";
+            this.gpbZS.Size = new System.Drawing.Size(383, 218);
+            this.gpbZS.TabIndex = 10;
+            this.gpbZS.TabStop = false;
+            this.gpbZS.Text = "groupBox4";
+            // 
+            // chtZS
+            // 
+            this.chtZS.BackColor = System.Drawing.SystemColors.Control;
+            this.chtZS.Dock = System.Windows.Forms.DockStyle.Fill;
+            legend4.Name = "Default";
+            this.chtZS.Legends.Add(legend4);
+            this.chtZS.Location = new System.Drawing.Point(3, 17);
+            this.chtZS.Name = "chtZS";
+            this.chtZS.Palette = Dundas.Charting.WinControl.ChartColorPalette.EarthTones;
+            this.chtZS.Size = new System.Drawing.Size(377, 198);
+            this.chtZS.TabIndex = 4;
+            this.chtZS.Text = "chart4";
+            // 
+            // alderelLayout
+            // 
+            this.alderelLayout.ColumnCount = 2;
+            this.alderelLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.alderelLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.alderelLayout.Controls.Add(this.gpbGZ, 0, 0);
+            this.alderelLayout.Controls.Add(this.gpbWG, 0, 1);
+            this.alderelLayout.Controls.Add(this.gpbBJ, 1, 0);
+            this.alderelLayout.Controls.Add(this.gpbZS, 1, 1);
+            this.alderelLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.alderelLayout.Location = new System.Drawing.Point(3, 3);
+            this.alderelLayout.Name = "alderelLayout";
+            this.alderelLayout.RowCount = 2;
+            this.alderelLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.alderelLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.alderelLayout.Size = new System.Drawing.Size(778, 448);
+            this.alderelLayout.TabIndex = 11;
+            // 
+            // UI_CRM_CCI_056
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_CRM_CCI_056";
+            this.Text = "UI_CRM_CCI_056";
+            this.palLayout.ResumeLayout(false);
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.gpbRetrieve.ResumeLayout(false);
+            this.tabMaintain.ResumeLayout(false);
+            this.tapReport.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvReport)).EndInit();
+            this.tapGraph.ResumeLayout(false);
+            this.gpbGZ.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chtGZ)).EndInit();
+            this.gpbBJ.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chtBJ)).EndInit();
+            this.gpbWG.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chtWG)).EndInit();
+            this.gpbZS.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.chtZS)).EndInit();
+            this.alderelLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+       
+       
+       
+       
+       
+    }
+}

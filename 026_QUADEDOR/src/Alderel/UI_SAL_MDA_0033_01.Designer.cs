@@ -1,0 +1,81 @@
+namespace QUADEDOR.Alderel
+{
+    partial class UI_SAL_MDA_0033_01
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).BeginInit();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.pnlMaintain.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tapBM
+            // 
+            this.tapBM.Size = new System.Drawing.Size(784, 522);
+            // 
+            // dgvMaintain
+            // 
+            this.dgvMaintain.Size = new System.Drawing.Size(778, 516);
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.Panel1Collapsed = true;
+            this.spcLayout.Size = new System.Drawing.Size(778, 516);
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 516);
+            // 
+            // UI_SAL_MDA_0033_01
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_MDA_0033_01";
+            this.Text = "UI_ALDEREL_MDA_0033_01";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).EndInit();
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.pnlMaintain.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}

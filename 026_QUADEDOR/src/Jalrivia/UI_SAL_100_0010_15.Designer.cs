@@ -1,0 +1,64 @@
+namespace QUADEDOR.Jalrivia
+{
+    partial class UI_SAL_100_0010_15
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).BeginInit();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.pnlMaintain.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btnRetrieve
+            // 
+            this.btnRetrieve.Location = new System.Drawing.Point(690, 33);
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Location = new System.Drawing.Point(0, 100);
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 293);
+            // 
+            // UI_SAL_100_0010_15
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_100_0010_15";
+            this.Text = "UI_SAL_100_0010_15";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).EndInit();
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.pnlMaintain.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace QUADEDOR.Proxy.AccountSVCProxy {
+    
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseClass", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.UnitItem))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.UnitContrast))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.VoucherCashCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.VoucherSplit))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.VacctToUnit))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.BusinessEntityBase))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.IntTrans))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.CashCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.AccountSVCProxy.SetCashCode))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    public class BaseClass : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1102 @@
+namespace QUADEDOR.Proxy.AstSettingSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://NORLAVEXService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public class AddTypeDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NYearField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAddTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAddTypeNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VIsOnceDeprField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VLastField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VLevField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NAcctID {
+            get {
+                return this.NAcctIDField;
+            }
+            set {
+                this.NAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCompanyID {
+            get {
+                return this.NCompanyIDField;
+            }
+            set {
+                this.NCompanyIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NYear {
+            get {
+                return this.NYearField;
+            }
+            set {
+                this.NYearField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcct {
+            get {
+                return this.VAcctField;
+            }
+            set {
+                this.VAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcctName {
+            get {
+                return this.VAcctNameField;
+            }
+            set {
+                this.VAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAddType {
+            get {
+                return this.VAddTypeField;
+            }
+            set {
+                this.VAddTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAddTypeName {
+            get {
+                return this.VAddTypeNameField;
+            }
+            set {
+                this.VAddTypeNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VIsOnceDepr {
+            get {
+                return this.VIsOnceDeprField;
+            }
+            set {
+                this.VIsOnceDeprField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VLast {
+            get {
+                return this.VLastField;
+            }
+            set {
+                this.VLastField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VLev {
+            get {
+                return this.VLevField;
+            }
+            set {
+                this.VLevField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://NORLAVEXService.PublicDataContracts/2007/06")]
+    [System.SerializableAttribute()]
+    public class LoginKey : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private decimal OperatorIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VersionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserTypeField;
+        
+        private decimal CompanyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LanguageCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TranscodeField;
+        
+        private string LoginStampField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal OperatorId {
+            get {
+                return this.OperatorIdField;
+            }
+            set {
+                this.OperatorIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version {
+            get {
+                return this.VersionField;
+            }
+            set {
+                this.VersionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string UserType {
+            get {
+                return this.UserTypeField;
+            }
+            set {
+                this.UserTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public decimal CompanyId {
+            get {
+                return this.CompanyIdField;
+            }
+            set {
+                this.CompanyIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string LanguageCode {
+            get {
+                return this.LanguageCodeField;
+            }
+            set {
+                this.LanguageCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Transcode {
+            get {
+                return this.TranscodeField;
+            }
+            set {
+                this.TranscodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public string LoginStamp {
+            get {
+                return this.LoginStampField;
+            }
+            set {
+                this.LoginStampField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://NORLAVEXService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public class AstTypeDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NYearField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAstTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAstTypeNameField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCompanyID {
+            get {
+                return this.NCompanyIDField;
+            }
+            set {
+                this.NCompanyIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NYear {
+            get {
+                return this.NYearField;
+            }
+            set {
+                this.NYearField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAstType {
+            get {
+                return this.VAstTypeField;
+            }
+            set {
+                this.VAstTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAstTypeName {
+            get {
+                return this.VAstTypeNameField;
+            }
+            set {
+                this.VAstTypeNameField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://NORLAVEXService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public class DecTypeDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NYearField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDecTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDecTypeNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VLastField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VLevField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NAcctID {
+            get {
+                return this.NAcctIDField;
+            }
+            set {
+                this.NAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCompanyID {
+            get {
+                return this.NCompanyIDField;
+            }
+            set {
+                this.NCompanyIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NYear {
+            get {
+                return this.NYearField;
+            }
+            set {
+                this.NYearField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcct {
+            get {
+                return this.VAcctField;
+            }
+            set {
+                this.VAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcctName {
+            get {
+                return this.VAcctNameField;
+            }
+            set {
+                this.VAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDecType {
+            get {
+                return this.VDecTypeField;
+            }
+            set {
+                this.VDecTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDecTypeName {
+            get {
+                return this.VDecTypeNameField;
+            }
+            set {
+                this.VDecTypeNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VLast {
+            get {
+                return this.VLastField;
+            }
+            set {
+                this.VLastField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VLev {
+            get {
+                return this.VLevField;
+            }
+            set {
+                this.VLevField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://NORLAVEXService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public class AcctTypeDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NAstAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NDecPreAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NDeprAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NExpAcctIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NLevField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NLifePeriodsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NPeriodRateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NResidueRateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NYearField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctTypeNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAcctTypeName2Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAstAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAstAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VConfigure1NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VConfigure1VisibleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VConfigure2NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VConfigure2VisibleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VConfigure3NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VConfigure3VisibleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VConfigure4NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VConfigure4VisibleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDecPreAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDecPreAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDeprAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDeprAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDeprMethodField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VExpAcctField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VExpAcctNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VLastField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VNoteField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NAstAcctID {
+            get {
+                return this.NAstAcctIDField;
+            }
+            set {
+                this.NAstAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCompanyID {
+            get {
+                return this.NCompanyIDField;
+            }
+            set {
+                this.NCompanyIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NDecPreAcctID {
+            get {
+                return this.NDecPreAcctIDField;
+            }
+            set {
+                this.NDecPreAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NDeprAcctID {
+            get {
+                return this.NDeprAcctIDField;
+            }
+            set {
+                this.NDeprAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NExpAcctID {
+            get {
+                return this.NExpAcctIDField;
+            }
+            set {
+                this.NExpAcctIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NLev {
+            get {
+                return this.NLevField;
+            }
+            set {
+                this.NLevField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NLifePeriods {
+            get {
+                return this.NLifePeriodsField;
+            }
+            set {
+                this.NLifePeriodsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NPeriodRate {
+            get {
+                return this.NPeriodRateField;
+            }
+            set {
+                this.NPeriodRateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NResidueRate {
+            get {
+                return this.NResidueRateField;
+            }
+            set {
+                this.NResidueRateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NYear {
+            get {
+                return this.NYearField;
+            }
+            set {
+                this.NYearField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcctType {
+            get {
+                return this.VAcctTypeField;
+            }
+            set {
+                this.VAcctTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcctTypeName {
+            get {
+                return this.VAcctTypeNameField;
+            }
+            set {
+                this.VAcctTypeNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAcctTypeName2 {
+            get {
+                return this.VAcctTypeName2Field;
+            }
+            set {
+                this.VAcctTypeName2Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAstAcct {
+            get {
+                return this.VAstAcctField;
+            }
+            set {
+                this.VAstAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAstAcctName {
+            get {
+                return this.VAstAcctNameField;
+            }
+            set {
+                this.VAstAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VConfigure1Name {
+            get {
+                return this.VConfigure1NameField;
+            }
+            set {
+                this.VConfigure1NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VConfigure1Visible {
+            get {
+                return this.VConfigure1VisibleField;
+            }
+            set {
+                this.VConfigure1VisibleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VConfigure2Name {
+            get {
+                return this.VConfigure2NameField;
+            }
+            set {
+                this.VConfigure2NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VConfigure2Visible {
+            get {
+                return this.VConfigure2VisibleField;
+            }
+            set {
+                this.VConfigure2VisibleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VConfigure3Name {
+            get {
+                return this.VConfigure3NameField;
+            }
+            set {
+                this.VConfigure3NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VConfigure3Visible {
+            get {
+                return this.VConfigure3VisibleField;
+            }
+            set {
+                this.VConfigure3VisibleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VConfigure4Name {
+            get {
+                return this.VConfigure4NameField;
+            }
+            set {
+                this.VConfigure4NameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VConfigure4Visible {
+            get {
+                return this.VConfigure4VisibleField;
+            }
+            set {
+                this.VConfigure4VisibleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDecPreAcct {
+            get {
+                return this.VDecPreAcctField;
+            }
+            set {
+                this.VDecPreAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDecPreAcctName {
+            get {
+                return this.VDecPreAcctNameField;
+            }
+            set {
+                this.VDecPreAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDeprAcct {
+            get {
+                return this.VDeprAcctField;
+            }
+            set {
+                this.VDeprAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDeprAcctName {
+            get {
+                return this.VDeprAcctNameField;
+            }
+            set {
+                this.VDeprAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDeprMethod {
+            get {
+                return this.VDeprMethodField;
+            }
+            set {
+                this.VDeprMethodField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VExpAcct {
+            get {
+                return this.VExpAcctField;
+            }
+            set {
+                this.VExpAcctField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VExpAcctName {
+            get {
+                return this.VExpAcctNameField;
+            }
+            set {
+                this.VExpAcctNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VLast {
+            get {
+                return this.VLastField;
+            }
+            set {
+                this.VLastField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VNote {
+            get {
+                return this.VNoteField;
+            }
+            set {
+                this.VNoteField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class AstSettingSVCClient : System.ServiceModel.ClientBase<IAstSettingSVC>, IAstSettingSVC {
+        
+        public AstSettingSVCClient() {
+        }
+        
+        public AstSettingSVCClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public AstSettingSVCClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public AstSettingSVCClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public AstSettingSVCClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public bool SaveAddType(ref AddTypeDC addTypeDC, LoginKey loginkey) {
+            return base.Channel.SaveAddType(ref addTypeDC, loginkey);
+        }
+        
+        public System.ComponentModel.BindingList<AstTypeDC> GetAstTypeList(decimal loginYear, LoginKey loginkey) {
+            return base.Channel.GetAstTypeList(loginYear, loginkey);
+        }
+        
+        public bool SaveAstType(ref AstTypeDC astTypeDC, LoginKey loginkey) {
+            return base.Channel.SaveAstType(ref astTypeDC, loginkey);
+        }
+        
+        public bool DeleteAstType(ref AstTypeDC astTypeDC, LoginKey loginkey) {
+            return base.Channel.DeleteAstType(ref astTypeDC, loginkey);
+        }
+        
+        public bool IsUsedAstTypeByAccount(decimal astTypeId, LoginKey loginkey) {
+            return base.Channel.IsUsedAstTypeByAccount(astTypeId, loginkey);
+        }
+        
+        public bool IsUsedAstTypeByChange(decimal astTypeId, LoginKey loginkey) {
+            return base.Channel.IsUsedAstTypeByChange(astTypeId, loginkey);
+        }
+        
+        public AddTypeDC GetAddType(decimal nID, LoginKey loginkey) {
+            return base.Channel.GetAddType(nID, loginkey);
+        }
+        
+        public System.ComponentModel.BindingList<AddTypeDC> GetAddTypeList(decimal loginYear, LoginKey loginkey) {
+            return base.Channel.GetAddTypeList(loginYear, loginkey);
+        }
+        
+        public bool DeleteAddType(ref AddTypeDC addTypeDC, LoginKey loginkey) {
+            return base.Channel.DeleteAddType(ref addTypeDC, loginkey);
+        }
+        
+        public bool IsUsedAddType(decimal addTypeId, LoginKey loginkey) {
+            return base.Channel.IsUsedAddType(addTypeId, loginkey);
+        }
+        
+        public System.ComponentModel.BindingList<DecTypeDC> GetDecTypeList(decimal loginYear, LoginKey loginkey) {
+            return base.Channel.GetDecTypeList(loginYear, loginkey);
+        }
+        
+        public bool SaveDecType(ref DecTypeDC decTypeDC, LoginKey loginkey) {
+            return base.Channel.SaveDecType(ref decTypeDC, loginkey);
+        }
+        
+        public bool DeleteDecType(ref DecTypeDC decTypeDC, LoginKey loginkey) {
+            return base.Channel.DeleteDecType(ref decTypeDC, loginkey);
+        }
+        
+        public bool IsUsedDecType(decimal decTypeId, LoginKey loginkey) {
+            return base.Channel.IsUsedDecType(decTypeId, loginkey);
+        }
+        
+        public System.ComponentModel.BindingList<AcctTypeDC> GetAcctTypeList(decimal loginYear, LoginKey loginkey) {
+            return base.Channel.GetAcctTypeList(loginYear, loginkey);
+        }
+        
+        public bool SaveAcctType(ref AcctTypeDC acctTypeDC, LoginKey loginkey) {
+            return base.Channel.SaveAcctType(ref acctTypeDC, loginkey);
+        }
+        
+        public bool DeleteAcctType(ref AcctTypeDC acctTypeDC, LoginKey loginkey) {
+            return base.Channel.DeleteAcctType(ref acctTypeDC, loginkey);
+        }
+        
+        public bool IsUsedAcctType(decimal acctTypeId, LoginKey loginkey) {
+            return base.Channel.IsUsedAcctType(acctTypeId, loginkey);
+        }
+        
+        public bool InitialBalance(LoginKey loginkey) {
+            return base.Channel.InitialBalance(loginkey);
+        }
+    }
+}

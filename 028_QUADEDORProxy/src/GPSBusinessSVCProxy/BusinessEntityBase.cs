@@ -1,0 +1,16 @@
+namespace QUADEDOR.Proxy.GPSBusinessSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessEntityBase", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.GPSBusinessSVCProxy.GPSInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.GPSBusinessSVCProxy.DealGPSReturn))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.GPSBusinessSVCProxy.HireGPS))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QUADEDOR.Proxy.GPSBusinessSVCProxy.GPSPathInfo))]
+    public partial class BusinessEntityBase : QUADEDOR.Proxy.GPSBusinessSVCProxy.BaseClass {
+    }
+}

@@ -1,0 +1,335 @@
+namespace QUADEDOR.Proxy.SpaMdaSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    /// <summary>
+    /// Represents the WhLocation data contract.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WhLocation", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public class WhLocation : QUADEDOR.Proxy.SpaMdaSVCProxy.BusinessEntityBase {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DStopField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NAreaField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NRLTLocField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NWhField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAbcField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAreaField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAreaClassField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAreaNAMEField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VCheckFlagField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VChooseField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VLocField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VLoctypeField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VLoctypeNameField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VRltLocField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VStopField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VUseflagField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VwhField;
+
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VwhnameField;
+        
+        /// <summary>
+        /// Gets or sets the DStop member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DStop {
+            get {
+                return this.DStopField;
+            }
+            set {
+                this.DStopField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the DTstamp member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the ID member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the NArea member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NArea {
+            get {
+                return this.NAreaField;
+            }
+            set {
+                this.NAreaField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the NRLTLoc member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NRLTLoc {
+            get {
+                return this.NRLTLocField;
+            }
+            set {
+                this.NRLTLocField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the NWh member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NWh {
+            get {
+                return this.NWhField;
+            }
+            set {
+                this.NWhField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VAbc member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAbc {
+            get {
+                return this.VAbcField;
+            }
+            set {
+                this.VAbcField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VArea member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VArea {
+            get {
+                return this.VAreaField;
+            }
+            set {
+                this.VAreaField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VAreaClass member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAreaClass {
+            get {
+                return this.VAreaClassField;
+            }
+            set {
+                this.VAreaClassField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VAreaNAME member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAreaNAME {
+            get {
+                return this.VAreaNAMEField;
+            }
+            set {
+                this.VAreaNAMEField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VCheckFlag member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VCheckFlag {
+            get {
+                return this.VCheckFlagField;
+            }
+            set {
+                this.VCheckFlagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VChoose member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VChoose {
+            get {
+                return this.VChooseField;
+            }
+            set {
+                this.VChooseField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VLoc member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VLoc {
+            get {
+                return this.VLocField;
+            }
+            set {
+                this.VLocField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VLoctype member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VLoctype {
+            get {
+                return this.VLoctypeField;
+            }
+            set {
+                this.VLoctypeField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VLoctypeName member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VLoctypeName {
+            get {
+                return this.VLoctypeNameField;
+            }
+            set {
+                this.VLoctypeNameField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VRltLoc member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VRltLoc {
+            get {
+                return this.VRltLocField;
+            }
+            set {
+                this.VRltLocField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VStop member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VStop {
+            get {
+                return this.VStopField;
+            }
+            set {
+                this.VStopField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the VUseflag member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VUseflag {
+            get {
+                return this.VUseflagField;
+            }
+            set {
+                this.VUseflagField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the Vwh member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vwh {
+            get {
+                return this.VwhField;
+            }
+            set {
+                this.VwhField = value;
+            }
+        }
+        
+        /// <summary>
+        /// Gets or sets the Vwhname member.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vwhname {
+            get {
+                return this.VwhnameField;
+            }
+            set {
+                this.VwhnameField = value;
+            }
+        }
+    }
+}

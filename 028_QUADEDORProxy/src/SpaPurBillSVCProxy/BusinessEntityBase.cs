@@ -1,0 +1,27 @@
+namespace QUADEDOR.Proxy.SpaPurBillSVCProxy {
+    using System.Runtime.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessEntityBase", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TrsfaccntApplyD))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SpaSecurityCode))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(TrsfaccntApplyC))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SaleBillC))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SaleBillD))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PurchasBillC))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PurchasBillD))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BorrowBill))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(HandSetScanIn))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BillFlowSpaInfo))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PurSuggestC))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(HisSameTerm))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeliveryScheduleR))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(QueryPurSpaInfo))]
+    public partial class BusinessEntityBase : BaseClass {
+    }
+}

@@ -1,0 +1,883 @@
+namespace QUADEDOR.Proxy.SpaRcvStationSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.SerializableAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SaleBillStationD", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    public class SaleBillStationD : BusinessEntityBase {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTSTAMPField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DendinField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NAmtField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCurpriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NInvcQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NItemField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NMainIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NNeedPurQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NOriAmtField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NOriPriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NOutQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NPickQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NPriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NPurAmtField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NPurPriceField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NRcvQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NRefItemField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NRefSpaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NRefidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NReqQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NSpaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NTaxField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NThisQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NUnderLocQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NUseQtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NVdrField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NexecqtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal Nexecqty2Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NlimitField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NmaxField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NpackqtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NrefdetailidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NrtnqtyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NsaluseField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NthisexeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAftbridField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VBarCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VBefbridField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VElseField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VEngField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VMidbridField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VOrderSpaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VPDAField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VRemarkField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VRoomField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VTransmissionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VVdrField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VVdrNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VadaptvehicleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VareaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VareanameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VbatchnoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VlimitflagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VlocField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VrefbillField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VrefspaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VrefspanameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VrepflagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VropydetailField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VspaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VspaclassField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VspaclassnameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VspanameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VunitnameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VunitsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DTSTAMP {
+            get {
+                return this.DTSTAMPField;
+            }
+            set {
+                this.DTSTAMPField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime Dendin {
+            get {
+                return this.DendinField;
+            }
+            set {
+                this.DendinField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NAmt {
+            get {
+                return this.NAmtField;
+            }
+            set {
+                this.NAmtField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCurprice {
+            get {
+                return this.NCurpriceField;
+            }
+            set {
+                this.NCurpriceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NInvcQty {
+            get {
+                return this.NInvcQtyField;
+            }
+            set {
+                this.NInvcQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NItem {
+            get {
+                return this.NItemField;
+            }
+            set {
+                this.NItemField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NMainId {
+            get {
+                return this.NMainIdField;
+            }
+            set {
+                this.NMainIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NNeedPurQty {
+            get {
+                return this.NNeedPurQtyField;
+            }
+            set {
+                this.NNeedPurQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NOriAmt {
+            get {
+                return this.NOriAmtField;
+            }
+            set {
+                this.NOriAmtField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NOriPrice {
+            get {
+                return this.NOriPriceField;
+            }
+            set {
+                this.NOriPriceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NOutQty {
+            get {
+                return this.NOutQtyField;
+            }
+            set {
+                this.NOutQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NPickQty {
+            get {
+                return this.NPickQtyField;
+            }
+            set {
+                this.NPickQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NPrice {
+            get {
+                return this.NPriceField;
+            }
+            set {
+                this.NPriceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NPurAmt {
+            get {
+                return this.NPurAmtField;
+            }
+            set {
+                this.NPurAmtField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NPurPrice {
+            get {
+                return this.NPurPriceField;
+            }
+            set {
+                this.NPurPriceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NQty {
+            get {
+                return this.NQtyField;
+            }
+            set {
+                this.NQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NRcvQty {
+            get {
+                return this.NRcvQtyField;
+            }
+            set {
+                this.NRcvQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NRefItem {
+            get {
+                return this.NRefItemField;
+            }
+            set {
+                this.NRefItemField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NRefSpa {
+            get {
+                return this.NRefSpaField;
+            }
+            set {
+                this.NRefSpaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NRefid {
+            get {
+                return this.NRefidField;
+            }
+            set {
+                this.NRefidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NReqQty {
+            get {
+                return this.NReqQtyField;
+            }
+            set {
+                this.NReqQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NSpa {
+            get {
+                return this.NSpaField;
+            }
+            set {
+                this.NSpaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NTax {
+            get {
+                return this.NTaxField;
+            }
+            set {
+                this.NTaxField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NThisQty {
+            get {
+                return this.NThisQtyField;
+            }
+            set {
+                this.NThisQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NUnderLocQty {
+            get {
+                return this.NUnderLocQtyField;
+            }
+            set {
+                this.NUnderLocQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NUseQty {
+            get {
+                return this.NUseQtyField;
+            }
+            set {
+                this.NUseQtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NVdr {
+            get {
+                return this.NVdrField;
+            }
+            set {
+                this.NVdrField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nexecqty {
+            get {
+                return this.NexecqtyField;
+            }
+            set {
+                this.NexecqtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nexecqty2 {
+            get {
+                return this.Nexecqty2Field;
+            }
+            set {
+                this.Nexecqty2Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nlimit {
+            get {
+                return this.NlimitField;
+            }
+            set {
+                this.NlimitField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nmax {
+            get {
+                return this.NmaxField;
+            }
+            set {
+                this.NmaxField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Npackqty {
+            get {
+                return this.NpackqtyField;
+            }
+            set {
+                this.NpackqtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nrefdetailid {
+            get {
+                return this.NrefdetailidField;
+            }
+            set {
+                this.NrefdetailidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nrtnqty {
+            get {
+                return this.NrtnqtyField;
+            }
+            set {
+                this.NrtnqtyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nsaluse {
+            get {
+                return this.NsaluseField;
+            }
+            set {
+                this.NsaluseField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Nthisexe {
+            get {
+                return this.NthisexeField;
+            }
+            set {
+                this.NthisexeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VAftbrid {
+            get {
+                return this.VAftbridField;
+            }
+            set {
+                this.VAftbridField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VBarCode {
+            get {
+                return this.VBarCodeField;
+            }
+            set {
+                this.VBarCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VBefbrid {
+            get {
+                return this.VBefbridField;
+            }
+            set {
+                this.VBefbridField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VElse {
+            get {
+                return this.VElseField;
+            }
+            set {
+                this.VElseField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VEng {
+            get {
+                return this.VEngField;
+            }
+            set {
+                this.VEngField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VMidbrid {
+            get {
+                return this.VMidbridField;
+            }
+            set {
+                this.VMidbridField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VOrderSpa {
+            get {
+                return this.VOrderSpaField;
+            }
+            set {
+                this.VOrderSpaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool VPDA {
+            get {
+                return this.VPDAField;
+            }
+            set {
+                this.VPDAField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VRemark {
+            get {
+                return this.VRemarkField;
+            }
+            set {
+                this.VRemarkField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VRoom {
+            get {
+                return this.VRoomField;
+            }
+            set {
+                this.VRoomField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VTransmission {
+            get {
+                return this.VTransmissionField;
+            }
+            set {
+                this.VTransmissionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VVdr {
+            get {
+                return this.VVdrField;
+            }
+            set {
+                this.VVdrField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VVdrName {
+            get {
+                return this.VVdrNameField;
+            }
+            set {
+                this.VVdrNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vadaptvehicle {
+            get {
+                return this.VadaptvehicleField;
+            }
+            set {
+                this.VadaptvehicleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Varea {
+            get {
+                return this.VareaField;
+            }
+            set {
+                this.VareaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vareaname {
+            get {
+                return this.VareanameField;
+            }
+            set {
+                this.VareanameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vbatchno {
+            get {
+                return this.VbatchnoField;
+            }
+            set {
+                this.VbatchnoField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Vlimitflag {
+            get {
+                return this.VlimitflagField;
+            }
+            set {
+                this.VlimitflagField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vloc {
+            get {
+                return this.VlocField;
+            }
+            set {
+                this.VlocField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vrefbill {
+            get {
+                return this.VrefbillField;
+            }
+            set {
+                this.VrefbillField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vrefspa {
+            get {
+                return this.VrefspaField;
+            }
+            set {
+                this.VrefspaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vrefspaname {
+            get {
+                return this.VrefspanameField;
+            }
+            set {
+                this.VrefspanameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Vrepflag {
+            get {
+                return this.VrepflagField;
+            }
+            set {
+                this.VrepflagField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vropydetail {
+            get {
+                return this.VropydetailField;
+            }
+            set {
+                this.VropydetailField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vspa {
+            get {
+                return this.VspaField;
+            }
+            set {
+                this.VspaField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vspaclass {
+            get {
+                return this.VspaclassField;
+            }
+            set {
+                this.VspaclassField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vspaclassname {
+            get {
+                return this.VspaclassnameField;
+            }
+            set {
+                this.VspaclassnameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vspaname {
+            get {
+                return this.VspanameField;
+            }
+            set {
+                this.VspanameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vunitname {
+            get {
+                return this.VunitnameField;
+            }
+            set {
+                this.VunitnameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Vunits {
+            get {
+                return this.VunitsField;
+            }
+            set {
+                this.VunitsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,370 @@
+namespace QUADEDOR.Proxy.SystemSvcProxy {
+    /// <summary>
+    /// 数据字典实体
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataDictionaryDC", Namespace="http://TDSService.DataContracts/2007/07")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    public class DataDictionaryDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDictCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDictDescField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int NItemLengthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VAlterableField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VMultilevelFlagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VSubSystemDescField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VSubSystemField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VTypeTextField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDictCode {
+            get {
+                return this.VDictCodeField;
+            }
+            set {
+                this.VDictCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDictDesc {
+            get {
+                return this.VDictDescField;
+            }
+            set {
+                this.VDictDescField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public int NItemLength {
+            get {
+                return this.NItemLengthField;
+            }
+            set {
+                this.NItemLengthField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public bool VAlterable {
+            get {
+                return this.VAlterableField;
+            }
+            set {
+                this.VAlterableField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public bool VMultilevelFlag {
+            get {
+                return this.VMultilevelFlagField;
+            }
+            set {
+                this.VMultilevelFlagField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string VSubSystemDesc {
+            get {
+                return this.VSubSystemDescField;
+            }
+            set {
+                this.VSubSystemDescField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public string VSubSystem {
+            get {
+                return this.VSubSystemField;
+            }
+            set {
+                this.VSubSystemField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string VType {
+            get {
+                return this.VTypeField;
+            }
+            set {
+                this.VTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string VTypeText {
+            get {
+                return this.VTypeTextField;
+            }
+            set {
+                this.VTypeTextField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// 数据字典明细
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataDictionaryItemDC", Namespace="http://TDSService.DataContracts/2007/07")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    public class DataDictionaryItemDC : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCustGroupIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDictCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VItemCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VItemNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VParentCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VLeafFlagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VAttributeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VRemarkField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DTstampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VPreassignField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VStopFlagField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DStopDateField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCustGroupId {
+            get {
+                return this.NCustGroupIdField;
+            }
+            set {
+                this.NCustGroupIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public decimal NCompanyID {
+            get {
+                return this.NCompanyIDField;
+            }
+            set {
+                this.NCompanyIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public string VDictCode {
+            get {
+                return this.VDictCodeField;
+            }
+            set {
+                this.VDictCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string VItemCode {
+            get {
+                return this.VItemCodeField;
+            }
+            set {
+                this.VItemCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string VItemName {
+            get {
+                return this.VItemNameField;
+            }
+            set {
+                this.VItemNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public string VParentCode {
+            get {
+                return this.VParentCodeField;
+            }
+            set {
+                this.VParentCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public bool VLeafFlag {
+            get {
+                return this.VLeafFlagField;
+            }
+            set {
+                this.VLeafFlagField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string VAttribute {
+            get {
+                return this.VAttributeField;
+            }
+            set {
+                this.VAttributeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=9)]
+        public string VRemark {
+            get {
+                return this.VRemarkField;
+            }
+            set {
+                this.VRemarkField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=10)]
+        public System.DateTime DTstamp {
+            get {
+                return this.DTstampField;
+            }
+            set {
+                this.DTstampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
+        public bool VPreassign {
+            get {
+                return this.VPreassignField;
+            }
+            set {
+                this.VPreassignField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=12)]
+        public bool VStopFlag {
+            get {
+                return this.VStopFlagField;
+            }
+            set {
+                this.VStopFlagField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=13)]
+        public System.DateTime DStopDate {
+            get {
+                return this.DStopDateField;
+            }
+            set {
+                this.DStopDateField = value;
+            }
+        }
+    }
+}

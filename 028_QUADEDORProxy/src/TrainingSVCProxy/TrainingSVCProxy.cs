@@ -1,0 +1,274 @@
+namespace QUADEDOR.Proxy.TrainingSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginKey", Namespace="http://TDSService.PublicDataContracts/2007/06")]
+    [System.SerializableAttribute()]
+    public partial class LoginKey : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private decimal OperatorIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VersionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserTypeField;
+        
+        private decimal CompanyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LanguageCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TranscodeField;
+        
+        private string LoginStampField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal CustGroupIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FinLoginYearField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal OperatorId {
+            get {
+                return this.OperatorIdField;
+            }
+            set {
+                this.OperatorIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version {
+            get {
+                return this.VersionField;
+            }
+            set {
+                this.VersionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string UserType {
+            get {
+                return this.UserTypeField;
+            }
+            set {
+                this.UserTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public decimal CompanyId {
+            get {
+                return this.CompanyIdField;
+            }
+            set {
+                this.CompanyIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string LanguageCode {
+            get {
+                return this.LanguageCodeField;
+            }
+            set {
+                this.LanguageCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Transcode {
+            get {
+                return this.TranscodeField;
+            }
+            set {
+                this.TranscodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public string LoginStamp {
+            get {
+                return this.LoginStampField;
+            }
+            set {
+                this.LoginStampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public decimal CustGroupId {
+            get {
+                return this.CustGroupIdField;
+            }
+            set {
+                this.CustGroupIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string FinLoginYear {
+            get {
+                return this.FinLoginYearField;
+            }
+            set {
+                this.FinLoginYearField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TrainingItem", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.SerializableAttribute()]
+    public partial class TrainingItem : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal IDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NCompanyidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NSvcidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VItemCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VItemNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VCommentField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool VStopField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DStopField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime DtstampField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NCompanyid {
+            get {
+                return this.NCompanyidField;
+            }
+            set {
+                this.NCompanyidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NSvcid {
+            get {
+                return this.NSvcidField;
+            }
+            set {
+                this.NSvcidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VItemCode {
+            get {
+                return this.VItemCodeField;
+            }
+            set {
+                this.VItemCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VItemName {
+            get {
+                return this.VItemNameField;
+            }
+            set {
+                this.VItemNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string VComment {
+            get {
+                return this.VCommentField;
+            }
+            set {
+                this.VCommentField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=6)]
+        public bool VStop {
+            get {
+                return this.VStopField;
+            }
+            set {
+                this.VStopField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public System.DateTime DStop {
+            get {
+                return this.DStopField;
+            }
+            set {
+                this.DStopField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public System.DateTime Dtstamp {
+            get {
+                return this.DtstampField;
+            }
+            set {
+                this.DtstampField = value;
+            }
+        }
+    }
+}

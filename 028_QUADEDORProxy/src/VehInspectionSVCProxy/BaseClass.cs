@@ -1,0 +1,27 @@
+namespace QUADEDOR.Proxy.VehInspectionSVCProxy
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.Runtime.Serialization.DataContractAttribute(Name="BaseClass", Namespace="http://TDSService.DataContracts/2007/08")]
+	[System.Runtime.Serialization.KnownTypeAttribute(typeof(BusinessEntityBase))]
+	[System.Runtime.Serialization.KnownTypeAttribute(typeof(VehInspectionConfig))]
+	[System.Runtime.Serialization.KnownTypeAttribute(typeof(VehInspectionD))]
+	[System.Runtime.Serialization.KnownTypeAttribute(typeof(VehInspectionItem))]
+	[System.Runtime.Serialization.KnownTypeAttribute(typeof(VehInspectionM))]
+	public partial class BaseClass : object, System.Runtime.Serialization.IExtensibleDataObject {
+
+		[System.NonSerializedAttribute()]
+		private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+
+		public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+			get {
+				return this.extensionDataField;
+			}
+			set {
+				this.extensionDataField = value;
+			}
+		}
+	}
+}

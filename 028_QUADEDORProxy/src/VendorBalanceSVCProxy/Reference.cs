@@ -1,0 +1,173 @@
+namespace QUADEDOR.Proxy.VendorBalanceSVCProxy {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoginKey", Namespace="http://TDSService.PublicDataContracts/2007/06")]
+    [System.SerializableAttribute()]
+    public partial class LoginKey : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private decimal OperatorIdField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string VersionField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string UserTypeField;
+        
+        private decimal CompanyIdField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string LanguageCodeField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string TranscodeField;
+        
+        private string LoginStampField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private decimal CustGroupIdField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string FinLoginYearField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal OperatorId {
+            get {
+                return this.OperatorIdField;
+            }
+            set {
+                this.OperatorIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Version {
+            get {
+                return this.VersionField;
+            }
+            set {
+                this.VersionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string UserType {
+            get {
+                return this.UserTypeField;
+            }
+            set {
+                this.UserTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public decimal CompanyId {
+            get {
+                return this.CompanyIdField;
+            }
+            set {
+                this.CompanyIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
+        public string LanguageCode {
+            get {
+                return this.LanguageCodeField;
+            }
+            set {
+                this.LanguageCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public string Transcode {
+            get {
+                return this.TranscodeField;
+            }
+            set {
+                this.TranscodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public string LoginStamp {
+            get {
+                return this.LoginStampField;
+            }
+            set {
+                this.LoginStampField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=7)]
+        public decimal CustGroupId {
+            get {
+                return this.CustGroupIdField;
+            }
+            set {
+                this.CustGroupIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=8)]
+        public string FinLoginYear {
+            get {
+                return this.FinLoginYearField;
+            }
+            set {
+                this.FinLoginYearField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BusinessEntityBase", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalanceAgent))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalanceDetailBE))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalance))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SVCBalanceTempBE))]
+    [System.SerializableAttribute()]
+    public partial class BusinessEntityBase : BaseClass {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseClass", Namespace="http://TDSService.DataContracts/2007/08")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalanceAgent))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalanceDetailBE))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VendorBalance))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BusinessEntityBase))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SVCBalanceTempBE))]
+    [System.SerializableAttribute()]
+    public partial class BaseClass : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerialized()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

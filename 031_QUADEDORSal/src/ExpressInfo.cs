@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using QUADEDOR.Proxy;
+using QUADEDOR.Common;
+using SOLRIFEN.UI.Common.UIEntity;
+
+namespace QUADEDOR.Sal
+{
+    /// <summary>
+    /// Holds one column definition; the fields are public, with no validation.
+    /// </summary>
+    public class ExpressInfo
+    {
+        public string vColumnName;
+        public string vColumnDesc;
+        public string vExpress;
+    }
+
+}

@@ -1,0 +1,54 @@
+namespace QUADEDOR.Sal.SalQueryStatic
+{
+    partial class UI_SAL_CRDT_0021_3
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // UI_SAL_CRDT_0021_3
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_CRDT_0021_3";
+            this.Text = "UI_SAL_CRDT_0021_3";
+            this.Load += new System.EventHandler(this.UI_SAL_CRDT_0021_3_Load);
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

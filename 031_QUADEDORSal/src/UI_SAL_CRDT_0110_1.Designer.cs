@@ -1,0 +1,90 @@
+namespace QUADEDOR.Sal
+{
+    partial class UI_SAL_CRDT_0110_1
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.spcDoubleGrid.Panel1.SuspendLayout();
+            this.spcDoubleGrid.Panel2.SuspendLayout();
+            this.spcDoubleGrid.SuspendLayout();
+            this.spcLeftRight.Panel1.SuspendLayout();
+            this.spcLeftRight.Panel2.SuspendLayout();
+            this.spcLeftRight.SuspendLayout();
+            this.pnlTop.SuspendLayout();
+            this.spcDoubleGridLR.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcDoubleGrid
+            // 
+            this.spcDoubleGrid.Size = new System.Drawing.Size(400, 478);
+            // 
+            // spcLeftRight
+            // 
+            this.spcLeftRight.Panel1Collapsed = true;
+            this.spcLeftRight.Panel2Collapsed = false;
+            this.spcLeftRight.Size = new System.Drawing.Size(792, 478);
+            // 
+            // gbxGraph
+            // 
+            this.gbxGraph.Size = new System.Drawing.Size(792, 478);
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.Size = new System.Drawing.Size(400, 478);
+            // 
+            // spcDoubleGridLR
+            // 
+            this.spcDoubleGridLR.Size = new System.Drawing.Size(400, 478);
+            // 
+            // palLayout
+            // 
+            this.palLayout.Size = new System.Drawing.Size(792, 534);
+            // 
+            // UI_SAL_CRDT_0110_1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 566);
+            this.Name = "UI_SAL_CRDT_0110_1";
+            this.Text = "UI_SAL_CRDT_0110_1";
+            this.spcDoubleGrid.Panel1.ResumeLayout(false);
+            this.spcDoubleGrid.Panel2.ResumeLayout(false);
+            this.spcDoubleGrid.ResumeLayout(false);
+            this.spcLeftRight.Panel1.ResumeLayout(false);
+            this.spcLeftRight.Panel2.ResumeLayout(false);
+            this.spcLeftRight.Panel2.PerformLayout();
+            this.spcLeftRight.ResumeLayout(false);
+            this.pnlTop.ResumeLayout(false);
+            this.spcDoubleGridLR.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

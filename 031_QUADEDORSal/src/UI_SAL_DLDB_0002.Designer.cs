@@ -1,0 +1,947 @@
+namespace QUADEDOR.Sal
+{
+    partial class UI_SAL_DLDB_0002
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private SOLRIFEN.UI.UserControls.TextBoxControl txb_VFinanceAmt;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_NBranchID;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_NDealer;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_VCreditAcct;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txb_VFinanceNO;
+        private SOLRIFEN.UI.UserControls.GeneralGrid generalGrid1;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txb_VMemo;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_VCreditAcctQ;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_DCreateDate;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txb_ID;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cob_VFinishState;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_DtStamp;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_VPersonCode;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cb_VSaleArea;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cb_VPriceStrategy;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cb_VCurType;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cb_VSaleAreaQ;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_NdealerIDQ;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobFinishStateQ;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtDate1Q;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtDate2Q;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dt_ConfirmDate;
+        private SOLRIFEN.UI.UserControls.QuickSelect qs_VConfirmCode;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txb_VFinanceNOC;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl nUDC_NLimitMonth;
+
+        #region Windows Form Designer generated code
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.txb_VFinanceAmt = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qs_NBranchID = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_NDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txb_VFinanceNO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cob_VCreditAcct = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.generalGrid1 = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.txb_VMemo = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cob_VCreditAcctQ = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dt_DCreateDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txb_ID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cob_VFinishState = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dt_DtStamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qs_VPersonCode = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cb_VSaleArea = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cb_VPriceStrategy = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cb_VCurType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cb_VSaleAreaQ = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qs_NdealerIDQ = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cobFinishStateQ = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtDate1Q = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtDate2Q = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dt_ConfirmDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qs_VConfirmCode = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txb_VFinanceNOC = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.nUDC_NLimitMonth = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.tapBrowse.SuspendLayout();
+            this.tapMaintain.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.spcBrowse2.Panel1.SuspendLayout();
+            this.spcBrowse2.Panel2.SuspendLayout();
+            this.spcBrowse2.SuspendLayout();
+            this.spcMaintain.Panel1.SuspendLayout();
+            this.spcMaintain.Panel2.SuspendLayout();
+            this.spcMaintain.SuspendLayout();
+            this.pnlLayout.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcBrowse.Panel1.SuspendLayout();
+            this.spcBrowse.Panel2.SuspendLayout();
+            this.spcBrowse.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).BeginInit();
+            this.pnlMaster.SuspendLayout();
+            this.pnlChildBrowse.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.spcRetrieve.Panel1.SuspendLayout();
+            this.spcRetrieve.SuspendLayout();
+            this.gpbMaintain.SuspendLayout();
+            this.spcChildMaintain.Panel1.SuspendLayout();
+            this.spcChildMaintain.SuspendLayout();
+            this.pnlChildMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).BeginInit();
+            this.spcMaintainTop.Panel1.SuspendLayout();
+            this.spcMaintainTop.SuspendLayout();
+            this.spcMaintainBottom.Panel1.SuspendLayout();
+            this.spcMaintainBottom.Panel2.SuspendLayout();
+            this.spcMaintainBottom.SuspendLayout();
+            this.gbMaintainQuery.SuspendLayout();
+            this.gbMatainMain2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.generalGrid1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tscBase
+            // 
+            this.tscBase.Location = new System.Drawing.Point(0, 25);
+            // 
+            // tapBrowse
+            // 
+            this.tapBrowse.Size = new System.Drawing.Size(784, 495);
+            // 
+            // tapMaintain
+            // 
+            this.tapMaintain.Size = new System.Drawing.Size(784, 495);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Size = new System.Drawing.Size(792, 521);
+            // 
+            // spcBrowse2
+            // 
+            this.spcBrowse2.Size = new System.Drawing.Size(778, 377);
+            this.spcBrowse2.SplitterDistance = 260;
+            // 
+            // spcMaintain
+            // 
+            this.spcMaintain.IsSplitterFixed = false;
+            this.spcMaintain.Size = new System.Drawing.Size(778, 489);
+            this.spcMaintain.SplitterDistance = 251;
+            // 
+            // pnlLayout
+            // 
+            this.pnlLayout.Location = new System.Drawing.Point(0, 52);
+            this.pnlLayout.Size = new System.Drawing.Size(792, 521);
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Controls.Add(this.txb_VFinanceNOC);
+            this.gpbRetrieve.Controls.Add(this.dtDate1Q);
+            this.gpbRetrieve.Controls.Add(this.dtDate2Q);
+            this.gpbRetrieve.Controls.Add(this.cobFinishStateQ);
+            this.gpbRetrieve.Controls.Add(this.qs_NdealerIDQ);
+            this.gpbRetrieve.Controls.Add(this.cb_VSaleAreaQ);
+            this.gpbRetrieve.Controls.Add(this.cob_VCreditAcctQ);
+            this.gpbRetrieve.Size = new System.Drawing.Size(772, 88);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cob_VCreditAcctQ, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.btnBaseRetrieve, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cb_VSaleAreaQ, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.qs_NdealerIDQ, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cobFinishStateQ, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtDate2Q, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtDate1Q, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txb_VFinanceNOC, 0);
+            // 
+            // btnBaseRetrieve
+            // 
+            this.btnBaseRetrieve.Location = new System.Drawing.Point(679, 31);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
+            // 
+            // spcBrowse
+            // 
+            this.spcBrowse.IsSplitterFixed = false;
+            this.spcBrowse.Size = new System.Drawing.Size(778, 489);
+            this.spcBrowse.SplitterDistance = 108;
+            // 
+            // pnlToolStrip
+            // 
+            this.pnlToolStrip.Size = new System.Drawing.Size(792, 52);
+            // 
+            // dgvMaster
+            // 
+            this.dgvMaster.Size = new System.Drawing.Size(778, 260);
+            // 
+            // dgvChildBrowse
+            // 
+            this.dgvChildBrowse.Size = new System.Drawing.Size(778, 113);
+            // 
+            // pnlMaster
+            // 
+            this.pnlMaster.Size = new System.Drawing.Size(778, 260);
+            // 
+            // pnlChildBrowse
+            // 
+            this.pnlChildBrowse.Size = new System.Drawing.Size(778, 113);
+            // 
+            // Retrieve
+            // 
+            this.Retrieve.Size = new System.Drawing.Size(778, 108);
+            // 
+            // spcRetrieve
+            // 
+            this.spcRetrieve.Size = new System.Drawing.Size(778, 108);
+            // 
+            // gpbMaintain
+            // 
+            this.gpbMaintain.Controls.Add(this.nUDC_NLimitMonth);
+            this.gpbMaintain.Controls.Add(this.qs_VConfirmCode);
+            this.gpbMaintain.Controls.Add(this.dt_ConfirmDate);
+            this.gpbMaintain.Controls.Add(this.cb_VPriceStrategy);
+            this.gpbMaintain.Controls.Add(this.cb_VCurType);
+            this.gpbMaintain.Controls.Add(this.cb_VSaleArea);
+            this.gpbMaintain.Controls.Add(this.qs_VPersonCode);
+            this.gpbMaintain.Controls.Add(this.dt_DCreateDate);
+            this.gpbMaintain.Controls.Add(this.qs_NDealer);
+            this.gpbMaintain.Controls.Add(this.qs_NBranchID);
+            this.gpbMaintain.Controls.Add(this.cob_VCreditAcct);
+            this.gpbMaintain.Controls.Add(this.txb_VFinanceNO);
+            this.gpbMaintain.Controls.Add(this.txb_VMemo);
+            this.gpbMaintain.Controls.Add(this.txb_VFinanceAmt);
+            this.gpbMaintain.Controls.Add(this.txb_ID);
+            this.gpbMaintain.Controls.Add(this.cob_VFinishState);
+            this.gpbMaintain.Controls.Add(this.dt_DtStamp);
+            this.gpbMaintain.Size = new System.Drawing.Size(772, 231);
+            // 
+            // spcChildMaintain
+            // 
+            this.spcChildMaintain.Size = new System.Drawing.Size(778, 234);
+            this.spcChildMaintain.SplitterDistance = 566;
+            // 
+            // pnlChildMaintain
+            // 
+            this.pnlChildMaintain.Size = new System.Drawing.Size(778, 234);
+            // 
+            // dgvChildMaintain
+            // 
+            this.dgvChildMaintain.Size = new System.Drawing.Size(778, 234);
+            // 
+            // spcMaintainTop
+            // 
+            this.spcMaintainTop.Size = new System.Drawing.Size(778, 251);
+            // 
+            // spcMaintainBottom
+            // 
+            this.spcMaintainBottom.Size = new System.Drawing.Size(778, 234);
+            // 
+            // txb_VFinanceAmt
+            // 
+            this.txb_VFinanceAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txb_VFinanceAmt.ControlDataCol = "VFinanceAmt";
+            this.txb_VFinanceAmt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txb_VFinanceAmt.ControlLabel = "VFinanceAmt";
+            this.txb_VFinanceAmt.DisplayOnly = false;
+            this.txb_VFinanceAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VFinanceAmt.Enabled = false;
+            this.txb_VFinanceAmt.ErroCode = 0;
+            this.txb_VFinanceAmt.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txb_VFinanceAmt.LabelWidth = 100;
+            this.txb_VFinanceAmt.LanguageColumn = "namt";
+            this.txb_VFinanceAmt.LanguageTable = "Order";
+            this.txb_VFinanceAmt.Location = new System.Drawing.Point(397, 59);
+            this.txb_VFinanceAmt.MaxLength = 32767;
+            this.txb_VFinanceAmt.MustFill = false;
+            this.txb_VFinanceAmt.Name = "txb_VFinanceAmt";
+            this.txb_VFinanceAmt.PassWordChar = '\0';
+            this.txb_VFinanceAmt.Size = new System.Drawing.Size(238, 27);
+            this.txb_VFinanceAmt.TabIndex = 16;
+            this.txb_VFinanceAmt.TabStop = false;
+            this.txb_VFinanceAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txb_VFinanceAmt.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txb_VFinanceAmt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txb_VFinanceAmt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // qs_NBranchID
+            // 
+            this.qs_NBranchID.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.qs_NBranchID.ChildControlName = "none";
+            this.qs_NBranchID.ControlDataCol = "nbranchid|VBranchShortName|VBranch";
+            this.qs_NBranchID.ControlLabel = "nbranchid";
+            this.qs_NBranchID.DisplayOnly = true;
+            this.qs_NBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_NBranchID.ErroCode = 0;
+            this.qs_NBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_NBranchID.IsShowError = true;
+            this.qs_NBranchID.LabelWidth = 100;
+            this.qs_NBranchID.LanguageColumn = "NBranchID";
+            this.qs_NBranchID.LanguageTable = "DealerIndent";
+            this.qs_NBranchID.Location = new System.Drawing.Point(14, 30);
+            this.qs_NBranchID.MainLength = 100;
+            this.qs_NBranchID.MustFill = true;
+            this.qs_NBranchID.Name = "qs_NBranchID";
+            this.qs_NBranchID.RefreshData = true;
+            this.qs_NBranchID.SearchFields = null;
+            this.qs_NBranchID.Size = new System.Drawing.Size(369, 27);
+            this.qs_NBranchID.SubordinateLength = 163;
+            this.qs_NBranchID.TabIndex = 25;
+            this.qs_NBranchID.TabStop = false;
+            this.qs_NBranchID.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // qs_NDealer
+            // 
+            this.qs_NDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_NDealer.ChildControlName = "none";
+            this.qs_NDealer.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
+            this.qs_NDealer.ControlLabel = "ndealerid";
+            this.qs_NDealer.DisplayOnly = false;
+            this.qs_NDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_NDealer.Enabled = false;
+            this.qs_NDealer.ErroCode = 0;
+            this.qs_NDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_NDealer.IsShowError = true;
+            this.qs_NDealer.LabelWidth = 100;
+            this.qs_NDealer.LanguageColumn = "ndealerid";
+            this.qs_NDealer.LanguageTable = "DealerIndent";
+            this.qs_NDealer.Location = new System.Drawing.Point(14, 3);
+            this.qs_NDealer.MainLength = 100;
+            this.qs_NDealer.MustFill = true;
+            this.qs_NDealer.Name = "qs_NDealer";
+            this.qs_NDealer.RefreshData = true;
+            this.qs_NDealer.SearchFields = null;
+            this.qs_NDealer.Size = new System.Drawing.Size(369, 27);
+            this.qs_NDealer.SubordinateLength = 163;
+            this.qs_NDealer.TabIndex = 10;
+            this.qs_NDealer.TabStop = false;
+            this.qs_NDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            this.qs_NDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.ndealerid_UserAfterDoubleClick);
+            // 
+            // txb_VFinanceNO
+            // 
+            this.txb_VFinanceNO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txb_VFinanceNO.ControlDataCol = "VFinanceNO";
+            this.txb_VFinanceNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txb_VFinanceNO.ControlLabel = "VFINANCENO";
+            this.txb_VFinanceNO.DisplayOnly = false;
+            this.txb_VFinanceNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VFinanceNO.ErroCode = 0;
+            this.txb_VFinanceNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txb_VFinanceNO.LabelWidth = 100;
+            this.txb_VFinanceNO.LanguageColumn = "VFINANCENO";
+            this.txb_VFinanceNO.LanguageTable = "DealerIndent";
+            this.txb_VFinanceNO.Location = new System.Drawing.Point(398, 3);
+            this.txb_VFinanceNO.MaxLength = 32767;
+            this.txb_VFinanceNO.MustFill = false;
+            this.txb_VFinanceNO.Name = "txb_VFinanceNO";
+            this.txb_VFinanceNO.PassWordChar = '\0';
+            this.txb_VFinanceNO.Size = new System.Drawing.Size(232, 27);
+            this.txb_VFinanceNO.TabIndex = 40;
+            this.txb_VFinanceNO.TabStop = false;
+            this.txb_VFinanceNO.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txb_VFinanceNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txb_VFinanceNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txb_VFinanceNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cob_VCreditAcct
+            // 
+            this.cob_VCreditAcct.BindingAndSetOriginalValue = true;
+            this.cob_VCreditAcct.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cob_VCreditAcct.ChildControlName = "none";
+            this.cob_VCreditAcct.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cob_VCreditAcct.ControlDataCol = "vcreditacct";
+            this.cob_VCreditAcct.ControlLabel = "vcreditacct";
+            this.cob_VCreditAcct.DisplayOnly = false;
+            this.cob_VCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cob_VCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cob_VCreditAcct.ErroCode = 0;
+            this.cob_VCreditAcct.LabelWidth = 100;
+            this.cob_VCreditAcct.LanguageColumn = "vcreditacct";
+            this.cob_VCreditAcct.LanguageTable = "DealerIndent";
+            this.cob_VCreditAcct.Location = new System.Drawing.Point(398, 30);
+            this.cob_VCreditAcct.MaxLength = 232;
+            this.cob_VCreditAcct.MustFill = true;
+            this.cob_VCreditAcct.Name = "cob_VCreditAcct";
+            this.cob_VCreditAcct.SelectedIndex = -1;
+            this.cob_VCreditAcct.Size = new System.Drawing.Size(232, 27);
+            this.cob_VCreditAcct.TabIndex = 40;
+            this.cob_VCreditAcct.TabStop = false;
+            this.cob_VCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // generalGrid1
+            // 
+            this.generalGrid1.AllowSort = true;
+            this.generalGrid1.AllowUserToAddRows = false;
+            this.generalGrid1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.generalGrid1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.generalGrid1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.generalGrid1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelectRow;
+            this.generalGrid1.HideColumnsUndefinedInDataObject = true;
+            this.generalGrid1.IfHideZero = false;
+            this.generalGrid1.IsShowRowNumber = true;
+            this.generalGrid1.Location = new System.Drawing.Point(8, 8);
+            this.generalGrid1.MultiSelect = false;
+            this.generalGrid1.Name = "generalGrid1";
+            this.generalGrid1.ReadOnlyButNotSetCol = false;
+            this.generalGrid1.RowHeadersVisible = true;
+            this.generalGrid1.RowHeadersWidth = 30;
+            this.generalGrid1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.generalGrid1.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.generalGrid1.ShieldValueChange = false;
+            this.generalGrid1.Size = new System.Drawing.Size(240, 150);
+            this.generalGrid1.TabIndex = 2;
+            // 
+            // txb_VMemo
+            // 
+            this.txb_VMemo.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txb_VMemo.ControlDataCol = "VMemo";
+            this.txb_VMemo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txb_VMemo.ControlLabel = "VMemo";
+            this.txb_VMemo.DisplayOnly = false;
+            this.txb_VMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.txb_VMemo.ErroCode = 0;
+            this.txb_VMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txb_VMemo.LabelWidth = 100;
+            this.txb_VMemo.LanguageColumn = "VMemo";
+            this.txb_VMemo.LanguageTable = "DealerIndent";
+            this.txb_VMemo.Location = new System.Drawing.Point(11, 204);
+            this.txb_VMemo.MaxLength = 32767;
+            this.txb_VMemo.MustFill = false;
+            this.txb_VMemo.Name = "txb_VMemo";
+            this.txb_VMemo.PassWordChar = '\0';
+            this.txb_VMemo.Size = new System.Drawing.Size(616, 27);
+            this.txb_VMemo.TabIndex = 54;
+            this.txb_VMemo.TabStop = false;
+            this.txb_VMemo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txb_VMemo.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txb_VMemo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txb_VMemo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cob_VCreditAcctQ
+            // 
+            this.cob_VCreditAcctQ.BindingAndSetOriginalValue = false;
+            this.cob_VCreditAcctQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cob_VCreditAcctQ.ChildControlName = "none";
+            this.cob_VCreditAcctQ.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cob_VCreditAcctQ.ControlDataCol = "";
+            this.cob_VCreditAcctQ.ControlLabel = "VCredit";
+            this.cob_VCreditAcctQ.DisplayOnly = false;
+            this.cob_VCreditAcctQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cob_VCreditAcctQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_VCreditAcctQ.ErroCode = 0;
+            this.cob_VCreditAcctQ.LabelWidth = 100;
+            this.cob_VCreditAcctQ.LanguageColumn = "VCreditAcct";
+            this.cob_VCreditAcctQ.LanguageTable = "DealerIndent";
+            this.cob_VCreditAcctQ.Location = new System.Drawing.Point(3, 30);
+            this.cob_VCreditAcctQ.MaxLength = 232;
+            this.cob_VCreditAcctQ.MustFill = false;
+            this.cob_VCreditAcctQ.Name = "cob_VCreditAcctQ";
+            this.cob_VCreditAcctQ.SelectedIndex = -1;
+            this.cob_VCreditAcctQ.Size = new System.Drawing.Size(232, 27);
+            this.cob_VCreditAcctQ.TabIndex = 4;
+            this.cob_VCreditAcctQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // dt_DCreateDate
+            // 
+            this.dt_DCreateDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dt_DCreateDate.ControlDataCol = "DCreateDate";
+            this.dt_DCreateDate.ControlLabel = "DCreateDate";
+            this.dt_DCreateDate.DisplayOnly = false;
+            this.dt_DCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.dt_DCreateDate.Enabled = false;
+            this.dt_DCreateDate.ErroCode = 0;
+            this.dt_DCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dt_DCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dt_DCreateDate.LabelWidth = 100;
+            this.dt_DCreateDate.LanguageColumn = "DCreateDate";
+            this.dt_DCreateDate.LanguageTable = "DealerIndent";
+            this.dt_DCreateDate.Location = new System.Drawing.Point(398, 114);
+            this.dt_DCreateDate.MaxLength = 232;
+            this.dt_DCreateDate.MustFill = false;
+            this.dt_DCreateDate.Name = "dt_DCreateDate";
+            this.dt_DCreateDate.ShowUpDown = false;
+            this.dt_DCreateDate.Size = new System.Drawing.Size(232, 27);
+            this.dt_DCreateDate.TabIndex = 55;
+            this.dt_DCreateDate.TabStop = false;
+            this.dt_DCreateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            // 
+            // txb_ID
+            // 
+            this.txb_ID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txb_ID.ControlDataCol = "ID";
+            this.txb_ID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txb_ID.ControlLabel = "ID";
+            this.txb_ID.DisplayOnly = false;
+            this.txb_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txb_ID.ErroCode = 0;
+            this.txb_ID.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
+            this.txb_ID.LabelWidth = 100;
+            this.txb_ID.LanguageColumn = "ID";
+            this.txb_ID.LanguageTable = "DealerIndent";
+            this.txb_ID.Location = new System.Drawing.Point(481, 59);
+            this.txb_ID.MaxLength = 32767;
+            this.txb_ID.MustFill = false;
+            this.txb_ID.Name = "txb_ID";
+            this.txb_ID.PassWordChar = '\0';
+            this.txb_ID.Size = new System.Drawing.Size(232, 27);
+            this.txb_ID.TabIndex = 57;
+            this.txb_ID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txb_ID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txb_ID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txb_ID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txb_ID.Visible = false;
+            // 
+            // cob_VFinishState
+            // 
+            this.cob_VFinishState.BindingAndSetOriginalValue = false;
+            this.cob_VFinishState.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cob_VFinishState.ChildControlName = "none";
+            this.cob_VFinishState.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cob_VFinishState.ControlDataCol = "VFinishState";
+            this.cob_VFinishState.ControlLabel = "VFinishState";
+            this.cob_VFinishState.DisplayOnly = false;
+            this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_VFinishState.Enabled = false;
+            this.cob_VFinishState.ErroCode = 0;
+            this.cob_VFinishState.LabelWidth = 100;
+            this.cob_VFinishState.LanguageColumn = "VFinishState";
+            this.cob_VFinishState.LanguageTable = "DealerIndent";
+            this.cob_VFinishState.Location = new System.Drawing.Point(11, 178);
+            this.cob_VFinishState.MaxLength = 238;
+            this.cob_VFinishState.MustFill = false;
+            this.cob_VFinishState.Name = "cob_VFinishState";
+            this.cob_VFinishState.SelectedIndex = -1;
+            this.cob_VFinishState.Size = new System.Drawing.Size(238, 27);
+            this.cob_VFinishState.TabIndex = 58;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // dt_DtStamp
+            // 
+            this.dt_DtStamp.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dt_DtStamp.ControlDataCol = "DtStamp";
+            this.dt_DtStamp.ControlLabel = "DtStamp";
+            this.dt_DtStamp.DisplayOnly = false;
+            this.dt_DtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dt_DtStamp.ErroCode = 0;
+            this.dt_DtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dt_DtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dt_DtStamp.LabelWidth = 100;
+            this.dt_DtStamp.LanguageColumn = "";
+            this.dt_DtStamp.LanguageTable = "";
+            this.dt_DtStamp.Location = new System.Drawing.Point(258, 59);
+            this.dt_DtStamp.MaxLength = 232;
+            this.dt_DtStamp.MustFill = false;
+            this.dt_DtStamp.Name = "dt_DtStamp";
+            this.dt_DtStamp.ShowUpDown = false;
+            this.dt_DtStamp.Size = new System.Drawing.Size(232, 27);
+            this.dt_DtStamp.TabIndex = 59;
+            this.dt_DtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DtStamp.Visible = false;
+            // 
+            // qs_VPersonCode
+            // 
+            this.qs_VPersonCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_VPersonCode.ChildControlName = "none";
+            this.qs_VPersonCode.ControlDataCol = "NOperatorID|VPersonDesc|VPersonCode";
+            this.qs_VPersonCode.ControlLabel = "VPersonCode";
+            this.qs_VPersonCode.DisplayOnly = false;
+            this.qs_VPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_VPersonCode.ErroCode = 0;
+            this.qs_VPersonCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_VPersonCode.IsShowError = true;
+            this.qs_VPersonCode.LabelWidth = 100;
+            this.qs_VPersonCode.LanguageColumn = "VPersonCode";
+            this.qs_VPersonCode.LanguageTable = "DealerIndent";
+            this.qs_VPersonCode.Location = new System.Drawing.Point(11, 116);
+            this.qs_VPersonCode.MainLength = 100;
+            this.qs_VPersonCode.MustFill = false;
+            this.qs_VPersonCode.Name = "qs_VPersonCode";
+            this.qs_VPersonCode.RefreshData = true;
+            this.qs_VPersonCode.SearchFields = null;
+            this.qs_VPersonCode.Size = new System.Drawing.Size(369, 27);
+            this.qs_VPersonCode.SubordinateLength = 163;
+            this.qs_VPersonCode.TabIndex = 60;
+            this.qs_VPersonCode.TabStop = false;
+            this.qs_VPersonCode.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // cb_VSaleArea
+            // 
+            this.cb_VSaleArea.BindingAndSetOriginalValue = true;
+            this.cb_VSaleArea.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cb_VSaleArea.ChildControlName = "none";
+            this.cb_VSaleArea.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cb_VSaleArea.ControlDataCol = "vsalearea";
+            this.cb_VSaleArea.ControlLabel = "vsalearea";
+            this.cb_VSaleArea.DisplayOnly = false;
+            this.cb_VSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_VSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VSaleArea.ErroCode = 0;
+            this.cb_VSaleArea.LabelWidth = 100;
+            this.cb_VSaleArea.LanguageColumn = "vsalearea";
+            this.cb_VSaleArea.LanguageTable = "DealerIndent";
+            this.cb_VSaleArea.Location = new System.Drawing.Point(12, 59);
+            this.cb_VSaleArea.MaxLength = 238;
+            this.cb_VSaleArea.MustFill = true;
+            this.cb_VSaleArea.Name = "cb_VSaleArea";
+            this.cb_VSaleArea.SelectedIndex = -1;
+            this.cb_VSaleArea.Size = new System.Drawing.Size(238, 27);
+            this.cb_VSaleArea.TabIndex = 61;
+            this.cb_VSaleArea.TabStop = false;
+            this.cb_VSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // cb_VPriceStrategy
+            // 
+            this.cb_VPriceStrategy.BindingAndSetOriginalValue = true;
+            this.cb_VPriceStrategy.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cb_VPriceStrategy.ChildControlName = "none";
+            this.cb_VPriceStrategy.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cb_VPriceStrategy.ControlDataCol = "vpricestrategy";
+            this.cb_VPriceStrategy.ControlLabel = "vpricestrategy";
+            this.cb_VPriceStrategy.DisplayOnly = false;
+            this.cb_VPriceStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_VPriceStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VPriceStrategy.ErroCode = 0;
+            this.cb_VPriceStrategy.LabelWidth = 100;
+            this.cb_VPriceStrategy.LanguageColumn = "VPriceStrategy";
+            this.cb_VPriceStrategy.LanguageTable = "DealerIndent";
+            this.cb_VPriceStrategy.Location = new System.Drawing.Point(11, 87);
+            this.cb_VPriceStrategy.MaxLength = 238;
+            this.cb_VPriceStrategy.MustFill = true;
+            this.cb_VPriceStrategy.Name = "cb_VPriceStrategy";
+            this.cb_VPriceStrategy.SelectedIndex = -1;
+            this.cb_VPriceStrategy.Size = new System.Drawing.Size(238, 27);
+            this.cb_VPriceStrategy.TabIndex = 63;
+            this.cb_VPriceStrategy.TabStop = false;
+            this.cb_VPriceStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // cb_VCurType
+            // 
+            this.cb_VCurType.BindingAndSetOriginalValue = true;
+            this.cb_VCurType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cb_VCurType.ChildControlName = "none";
+            this.cb_VCurType.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cb_VCurType.ControlDataCol = "VCurType";
+            this.cb_VCurType.ControlLabel = "VCurType";
+            this.cb_VCurType.DisplayOnly = false;
+            this.cb_VCurType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_VCurType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.cb_VCurType.ErroCode = 0;
+            this.cb_VCurType.LabelWidth = 100;
+            this.cb_VCurType.LanguageColumn = "VCurType";
+            this.cb_VCurType.LanguageTable = "DealerIndent";
+            this.cb_VCurType.Location = new System.Drawing.Point(397, 89);
+            this.cb_VCurType.MaxLength = 238;
+            this.cb_VCurType.MustFill = true;
+            this.cb_VCurType.Name = "cb_VCurType";
+            this.cb_VCurType.SelectedIndex = -1;
+            this.cb_VCurType.Size = new System.Drawing.Size(238, 27);
+            this.cb_VCurType.TabIndex = 62;
+            this.cb_VCurType.TabStop = false;
+            this.cb_VCurType.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // cb_VSaleAreaQ
+            // 
+            this.cb_VSaleAreaQ.BindingAndSetOriginalValue = false;
+            this.cb_VSaleAreaQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cb_VSaleAreaQ.ChildControlName = "none";
+            this.cb_VSaleAreaQ.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cb_VSaleAreaQ.ControlDataCol = "";
+            this.cb_VSaleAreaQ.ControlLabel = "vsalearea";
+            this.cb_VSaleAreaQ.DisplayOnly = false;
+            this.cb_VSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_VSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cb_VSaleAreaQ.ErroCode = 0;
+            this.cb_VSaleAreaQ.LabelWidth = 100;
+            this.cb_VSaleAreaQ.LanguageColumn = "vsalearea";
+            this.cb_VSaleAreaQ.LanguageTable = "DealerIndent";
+            this.cb_VSaleAreaQ.Location = new System.Drawing.Point(424, 3);
+            this.cb_VSaleAreaQ.MaxLength = 230;
+            this.cb_VSaleAreaQ.MustFill = false;
+            this.cb_VSaleAreaQ.Name = "cb_VSaleAreaQ";
+            this.cb_VSaleAreaQ.SelectedIndex = -1;
+            this.cb_VSaleAreaQ.Size = new System.Drawing.Size(230, 27);
+            this.cb_VSaleAreaQ.TabIndex = 48;
+            this.cb_VSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // qs_NdealerIDQ
+            // 
+            this.qs_NdealerIDQ.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_NdealerIDQ.ChildControlName = "none";
+            this.qs_NdealerIDQ.ControlDataCol = "NDealerId|VDealerShortName|VDealer";
+            this.qs_NdealerIDQ.ControlLabel = "ndealerid";
+            this.qs_NdealerIDQ.DisplayOnly = false;
+            this.qs_NdealerIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_NdealerIDQ.Enabled = false;
+            this.qs_NdealerIDQ.ErroCode = 0;
+            this.qs_NdealerIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_NdealerIDQ.IsShowError = true;
+            this.qs_NdealerIDQ.LabelWidth = 100;
+            this.qs_NdealerIDQ.LanguageColumn = "ndealerid";
+            this.qs_NdealerIDQ.LanguageTable = "DealerIndent";
+            this.qs_NdealerIDQ.Location = new System.Drawing.Point(3, 3);
+            this.qs_NdealerIDQ.MainLength = 100;
+            this.qs_NdealerIDQ.MustFill = false;
+            this.qs_NdealerIDQ.Name = "qs_NdealerIDQ";
+            this.qs_NdealerIDQ.RefreshData = true;
+            this.qs_NdealerIDQ.SearchFields = null;
+            this.qs_NdealerIDQ.Size = new System.Drawing.Size(369, 27);
+            this.qs_NdealerIDQ.SubordinateLength = 163;
+            this.qs_NdealerIDQ.TabIndex = 49;
+            this.qs_NdealerIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // cobFinishStateQ
+            // 
+            this.cobFinishStateQ.BindingAndSetOriginalValue = false;
+            this.cobFinishStateQ.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cobFinishStateQ.ChildControlName = "none";
+            this.cobFinishStateQ.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cobFinishStateQ.ControlDataCol = "";
+            this.cobFinishStateQ.ControlLabel = "VFinishState";
+            this.cobFinishStateQ.DisplayOnly = false;
+            this.cobFinishStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobFinishStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobFinishStateQ.ErroCode = 0;
+            this.cobFinishStateQ.LabelWidth = 100;
+            this.cobFinishStateQ.LanguageColumn = "VFinishState";
+            this.cobFinishStateQ.LanguageTable = "ReturnRequisition";
+            this.cobFinishStateQ.Location = new System.Drawing.Point(424, 31);
+            this.cobFinishStateQ.MaxLength = 202;
+            this.cobFinishStateQ.MustFill = false;
+            this.cobFinishStateQ.Name = "cobFinishStateQ";
+            this.cobFinishStateQ.SelectedIndex = -1;
+            this.cobFinishStateQ.Size = new System.Drawing.Size(202, 27);
+            this.cobFinishStateQ.TabIndex = 50;
+            this.cobFinishStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // dtDate1Q
+            // 
+            this.dtDate1Q.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtDate1Q.ControlDataCol = "";
+            this.dtDate1Q.ControlLabel = "DDate";
+            this.dtDate1Q.DisplayOnly = false;
+            this.dtDate1Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate1Q.ErroCode = 0;
+            this.dtDate1Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtDate1Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtDate1Q.LabelWidth = 100;
+            this.dtDate1Q.LanguageColumn = "DCREATEDATE";
+            this.dtDate1Q.LanguageTable = "DealerIndent";
+            this.dtDate1Q.Location = new System.Drawing.Point(2, 57);
+            this.dtDate1Q.MaxLength = 209;
+            this.dtDate1Q.MustFill = false;
+            this.dtDate1Q.Name = "dtDate1Q";
+            this.dtDate1Q.ShowUpDown = false;
+            this.dtDate1Q.Size = new System.Drawing.Size(209, 27);
+            this.dtDate1Q.TabIndex = 51;
+            this.dtDate1Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            // 
+            // dtDate2Q
+            // 
+            this.dtDate2Q.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtDate2Q.ControlDataCol = "";
+            this.dtDate2Q.ControlLabel = "";
+            this.dtDate2Q.DisplayOnly = false;
+            this.dtDate2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtDate2Q.ErroCode = 0;
+            this.dtDate2Q.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtDate2Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtDate2Q.LabelWidth = 100;
+            this.dtDate2Q.LanguageColumn = "";
+            this.dtDate2Q.LanguageTable = "";
+            this.dtDate2Q.Location = new System.Drawing.Point(113, 57);
+            this.dtDate2Q.MaxLength = 212;
+            this.dtDate2Q.MustFill = false;
+            this.dtDate2Q.Name = "dtDate2Q";
+            this.dtDate2Q.ShowUpDown = false;
+            this.dtDate2Q.Size = new System.Drawing.Size(212, 27);
+            this.dtDate2Q.TabIndex = 52;
+            this.dtDate2Q.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            // 
+            // dt_ConfirmDate
+            // 
+            this.dt_ConfirmDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dt_ConfirmDate.ControlDataCol = "DConfirmDate";
+            this.dt_ConfirmDate.ControlLabel = "DConfirmDate";
+            this.dt_ConfirmDate.DisplayOnly = false;
+            this.dt_ConfirmDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.dt_ConfirmDate.Enabled = false;
+            this.dt_ConfirmDate.ErroCode = 0;
+            this.dt_ConfirmDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dt_ConfirmDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dt_ConfirmDate.LabelWidth = 100;
+            this.dt_ConfirmDate.LanguageColumn = "DConfirmDate";
+            this.dt_ConfirmDate.LanguageTable = "DealerIndent";
+            this.dt_ConfirmDate.Location = new System.Drawing.Point(397, 145);
+            this.dt_ConfirmDate.MaxLength = 232;
+            this.dt_ConfirmDate.MustFill = false;
+            this.dt_ConfirmDate.Name = "dt_ConfirmDate";
+            this.dt_ConfirmDate.ShowUpDown = false;
+            this.dt_ConfirmDate.Size = new System.Drawing.Size(232, 27);
+            this.dt_ConfirmDate.TabIndex = 64;
+            this.dt_ConfirmDate.TabStop = false;
+            this.dt_ConfirmDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            // 
+            // qs_VConfirmCode
+            // 
+            this.qs_VConfirmCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_VConfirmCode.ChildControlName = "none";
+            this.qs_VConfirmCode.ControlDataCol = "NConfirmPersonID|VConfirmPersonDesc|VConfirmPersonCode";
+            this.qs_VConfirmCode.ControlLabel = "VConfirmPersonCode";
+            this.qs_VConfirmCode.DisplayOnly = false;
+            this.qs_VConfirmCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.qs_VConfirmCode.ErroCode = 0;
+            this.qs_VConfirmCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_VConfirmCode.IsShowError = true;
+            this.qs_VConfirmCode.LabelWidth = 100;
+            this.qs_VConfirmCode.LanguageColumn = "VConfirmPersonCode";
+            this.qs_VConfirmCode.LanguageTable = "DealerIndent";
+            this.qs_VConfirmCode.Location = new System.Drawing.Point(11, 145);
+            this.qs_VConfirmCode.MainLength = 100;
+            this.qs_VConfirmCode.MustFill = false;
+            this.qs_VConfirmCode.Name = "qs_VConfirmCode";
+            this.qs_VConfirmCode.RefreshData = true;
+            this.qs_VConfirmCode.SearchFields = null;
+            this.qs_VConfirmCode.Size = new System.Drawing.Size(369, 27);
+            this.qs_VConfirmCode.SubordinateLength = 163;
+            this.qs_VConfirmCode.TabIndex = 65;
+            this.qs_VConfirmCode.TabStop = false;
+            this.qs_VConfirmCode.validType = SOLRIFEN.UI.UserControls.ValidType.Custom;
+            // 
+            // txb_VFinanceNOC
+            // 
+            this.txb_VFinanceNOC.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txb_VFinanceNOC.ControlDataCol = "";
+            this.txb_VFinanceNOC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txb_VFinanceNOC.ControlLabel = "VFinanceNO";
+            this.txb_VFinanceNOC.DisplayOnly = false;
+            this.txb_VFinanceNOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txb_VFinanceNOC.ErroCode = 0;
+            this.txb_VFinanceNOC.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txb_VFinanceNOC.LabelWidth = 100;
+            this.txb_VFinanceNOC.LanguageColumn = "VFINANCENO";
+            this.txb_VFinanceNOC.LanguageTable = "DealerIndent";
+            this.txb_VFinanceNOC.Location = new System.Drawing.Point(424, 57);
+            this.txb_VFinanceNOC.MaxLength = 32767;
+            this.txb_VFinanceNOC.MustFill = false;
+            this.txb_VFinanceNOC.Name = "txb_VFinanceNOC";
+            this.txb_VFinanceNOC.PassWordChar = '\0';
+            this.txb_VFinanceNOC.Size = new System.Drawing.Size(202, 27);
+            this.txb_VFinanceNOC.TabIndex = 53;
+            this.txb_VFinanceNOC.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txb_VFinanceNOC.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txb_VFinanceNOC.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txb_VFinanceNOC.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // nUDC_NLimitMonth
+            // 
+            this.nUDC_NLimitMonth.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.nUDC_NLimitMonth.ControlDataCol = "NLimitMonth";
+            this.nUDC_NLimitMonth.ControlLabel = "NLimitMonth";
+            this.nUDC_NLimitMonth.DecimalPlaces = 2;
+            this.nUDC_NLimitMonth.DisplayOnly = false;
+            this.nUDC_NLimitMonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Max;
+            this.nUDC_NLimitMonth.ErroCode = 0;
+            this.nUDC_NLimitMonth.LabelWidth = 200;
+            this.nUDC_NLimitMonth.LanguageColumn = "NLimitMonth";
+            this.nUDC_NLimitMonth.LanguageTable = "DealerIndent";
+            this.nUDC_NLimitMonth.Location = new System.Drawing.Point(295, 178);
+            this.nUDC_NLimitMonth.Maximum = new decimal(new int[] {
+            -1486618625,
+            232830643,
+            0,
+            0});
+            this.nUDC_NLimitMonth.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nUDC_NLimitMonth.MustFill = false;
+            this.nUDC_NLimitMonth.Name = "nUDC_NLimitMonth";
+            this.nUDC_NLimitMonth.Size = new System.Drawing.Size(332, 27);
+            this.nUDC_NLimitMonth.TabIndex = 66;
+            this.nUDC_NLimitMonth.TabStop = false;
+            this.nUDC_NLimitMonth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nUDC_NLimitMonth.ThousandSeparator = false;
+            this.nUDC_NLimitMonth.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            // 
+            // UI_SAL_DLDB_0002
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_DLDB_0002";
+            this.Load += new System.EventHandler(this.UI_SAL_DLDB_0002_Load);
+            this.tapBrowse.ResumeLayout(false);
+            this.tapMaintain.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.spcBrowse2.Panel1.ResumeLayout(false);
+            this.spcBrowse2.Panel2.ResumeLayout(false);
+            this.spcBrowse2.ResumeLayout(false);
+            this.spcMaintain.Panel1.ResumeLayout(false);
+            this.spcMaintain.Panel2.ResumeLayout(false);
+            this.spcMaintain.ResumeLayout(false);
+            this.pnlLayout.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcBrowse.Panel1.ResumeLayout(false);
+            this.spcBrowse.Panel2.ResumeLayout(false);
+            this.spcBrowse.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).EndInit();
+            this.pnlMaster.ResumeLayout(false);
+            this.pnlChildBrowse.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.spcRetrieve.Panel1.ResumeLayout(false);
+            this.spcRetrieve.ResumeLayout(false);
+            this.gpbMaintain.ResumeLayout(false);
+            this.spcChildMaintain.Panel1.ResumeLayout(false);
+            this.spcChildMaintain.ResumeLayout(false);
+            this.pnlChildMaintain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).EndInit();
+            this.spcMaintainTop.Panel1.ResumeLayout(false);
+            this.spcMaintainTop.ResumeLayout(false);
+            this.spcMaintainBottom.Panel1.ResumeLayout(false);
+            this.spcMaintainBottom.Panel2.ResumeLayout(false);
+            this.spcMaintainBottom.ResumeLayout(false);
+            this.gbMaintainQuery.ResumeLayout(false);
+            this.gbMaintainQuery.PerformLayout();
+            this.gbMatainMain2.ResumeLayout(false);
+            this.gbMatainMain2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.generalGrid1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,125 @@
+namespace QUADEDOR.SAL.BRADALOR
+{
+    partial class UI_SAL_TES_0002_BRADALOR
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tabSTDP.SuspendLayout();
+            this.tapSTDPBrowse.SuspendLayout();
+            this.tapSTDPMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDPMaintain)).BeginInit();
+            this.spcSTDPMaintain.Panel1.SuspendLayout();
+            this.spcSTDPMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcDivider)).BeginInit();
+            this.spcDivider.Panel1.SuspendLayout();
+            this.spcDivider.Panel2.SuspendLayout();
+            this.spcDivider.SuspendLayout();
+            this.gpbSTDPRetrieve.SuspendLayout();
+            this.STDPMaintain.SuspendLayout();
+            this.gpbSTDPMaintain.SuspendLayout();
+            this.gpbSTSPRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTSPBottom)).BeginInit();
+            this.spcSTSPBottom.Panel2.SuspendLayout();
+            this.spcSTSPBottom.SuspendLayout();
+            this.tabSTSP.SuspendLayout();
+            this.tapSTSP.SuspendLayout();
+            this.pnlSTSPBrowse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTSPTop)).BeginInit();
+            this.spcSTSPTop.Panel2.SuspendLayout();
+            this.spcSTSPTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDPBrowse)).BeginInit();
+            this.spcSTDPBrowse.Panel2.SuspendLayout();
+            this.spcSTDPBrowse.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.pnlLayout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSTSPBrowse)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSTDPBrowse)).BeginInit();
+            this.pnlSTDP.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDBBrowseEx)).BeginInit();
+            this.spcSTDBBrowseEx.Panel1.SuspendLayout();
+            this.spcSTDBBrowseEx.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dgvSTDPBrowse
+            // 
+            this.dgvSTDPBrowse.Size = new System.Drawing.Size(805, 386);
+            // 
+            // pnlSTDP
+            // 
+            this.pnlSTDP.Size = new System.Drawing.Size(805, 386);
+            // 
+            // UI_SAL_TES_0002_BRADALOR
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(819, 537);
+            this.Name = "UI_SAL_TES_0002_BRADALOR";
+            this.Text = "UI_SAL_TES_0002_BRADALOR";
+            this.tabSTDP.ResumeLayout(false);
+            this.tapSTDPBrowse.ResumeLayout(false);
+            this.tapSTDPMaintain.ResumeLayout(false);
+            this.spcSTDPMaintain.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDPMaintain)).EndInit();
+            this.spcSTDPMaintain.ResumeLayout(false);
+            this.spcDivider.Panel1.ResumeLayout(false);
+            this.spcDivider.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcDivider)).EndInit();
+            this.spcDivider.ResumeLayout(false);
+            this.gpbSTDPRetrieve.ResumeLayout(false);
+            this.STDPMaintain.ResumeLayout(false);
+            this.STDPMaintain.PerformLayout();
+            this.gpbSTDPMaintain.ResumeLayout(false);
+            this.gpbSTSPRetrieve.ResumeLayout(false);
+            this.spcSTSPBottom.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTSPBottom)).EndInit();
+            this.spcSTSPBottom.ResumeLayout(false);
+            this.tabSTSP.ResumeLayout(false);
+            this.tapSTSP.ResumeLayout(false);
+            this.pnlSTSPBrowse.ResumeLayout(false);
+            this.spcSTSPTop.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTSPTop)).EndInit();
+            this.spcSTSPTop.ResumeLayout(false);
+            this.spcSTDPBrowse.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDPBrowse)).EndInit();
+            this.spcSTDPBrowse.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.pnlLayout.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSTSPBrowse)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvSTDPBrowse)).EndInit();
+            this.pnlSTDP.ResumeLayout(false);
+            this.spcSTDBBrowseEx.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcSTDBBrowseEx)).EndInit();
+            this.spcSTDBBrowseEx.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,105 @@
+namespace QUADEDOR.SalPlan
+{
+    partial class UI_SAL_PLAN_0045
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvTop1 = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.spcDoubleGrid.Panel1.SuspendLayout();
+            this.spcDoubleGrid.Panel2.SuspendLayout();
+            this.spcDoubleGrid.SuspendLayout();
+            this.spcLeftRight.Panel1.SuspendLayout();
+            this.spcLeftRight.Panel2.SuspendLayout();
+            this.spcLeftRight.SuspendLayout();
+            this.pnlTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.Controls.Add(this.dgvTop1);
+            this.pnlTop.Controls.SetChildIndex(this.dgvTop1, 0);
+            // 
+            // dgvTop1
+            // 
+            this.dgvTop1.AllowRightKeyFilter = true;
+            this.dgvTop1.AllowSort = true;
+            this.dgvTop1.AllowUserToAddRows = false;
+            this.dgvTop1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvTop1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvTop1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvTop1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvTop1.ExportInformation = null;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SumRow;
+            this.dgvTop1.HasSumColumn = false;
+            this.dgvTop1.IfHideZero = false;
+            this.dgvTop1.IsShowRowNumber = true;
+            this.dgvTop1.Location = new System.Drawing.Point(0, 0);
+            this.dgvTop1.MultiSelect = false;
+            this.dgvTop1.Name = "dgvTop1";
+            this.dgvTop1.PrintInfo = null;
+            this.dgvTop1.ReadOnlyButNotSetCol = false;
+            this.dgvTop1.RowHeadersWidth = 30;
+            this.dgvTop1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvTop1.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvTop1.RowTemplate.Height = 20;
+            this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvTop1.Size = new System.Drawing.Size(792, 492);
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.TabIndex = 2;
+            this.dgvTop1.TransGroup = null;
+            // 
+            // UI_SAL_PLAN_0045
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_PLAN_0045";
+            this.Text = "UI_SAL_PLAN_0045";
+            this.spcDoubleGrid.Panel1.ResumeLayout(false);
+            this.spcDoubleGrid.Panel2.ResumeLayout(false);
+            this.spcDoubleGrid.ResumeLayout(false);
+            this.spcLeftRight.Panel1.ResumeLayout(false);
+            this.spcLeftRight.Panel2.ResumeLayout(false);
+            this.spcLeftRight.Panel2.PerformLayout();
+            this.spcLeftRight.ResumeLayout(false);
+            this.pnlTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvTop1;
+    }
+}

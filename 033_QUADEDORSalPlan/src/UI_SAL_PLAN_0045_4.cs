@@ -1,0 +1,131 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+
+//下面这些添加的类库全
+using SOLRIFEN.UI.Common; //该类库中包含容器需要的枚举等
+using SOLRIFEN.UI.Global;
+using System.ServiceModel;
+using SOLRIFEN.UI.TemplateForms;
+using QUADEDOR.Global;
+
+namespace QUADEDOR.SalPlan
+{
+    public partial class UI_SAL_PLAN_0045_4 : FreeBaseForm
+    {
+        /// <summary>
+        /// Query parameters, fixed at construction; the window never changes them, so a different
+        /// period or dealer needs a new window.
+        /// </summary>
+        private string vType;
+        private string vBegin;
+        private string vEnd;
+        private decimal nDeal;
+        private decimal nOrgID;
+
+        public UI_SAL_PLAN_0045_4(string type, string begin, string end, decimal deal, decimal norgid)
+        {
+            vBegin = begin;
+            vEnd = end;
+            vType = type;
+            nDeal = deal;
+            nOrgID = norgid;
+            // Fields are set before InitializeComponent and Init so nothing that runs during setup
+            // sees them unset.
+            InitializeComponent();
+            Init();
+        }
+
+        public void Init()
+        {
+            //获取表头
+            this.Text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0045_4");
+            // The fetch runs on Load rather than in the constructor, so a window created but never
+            // shown never calls the service.
+            this.Load += new EventHandler(UI_SAL_PLAN_0045_4_Load);
+        }
+
+        private void UI_SAL_PLAN_0045_4_Load(object sender, EventArgs e)
+        {
+            RetrieveProductList(false);
+        }
+
+        protected override void GetButtons()
+        {
+            CommonButtons = new ToolButton[] { ToolButton.tbExport, ToolButton.tbPrint, ToolButton.tbSetPanel, ToolButton.tbDirectPrint, ToolButton.tbExit };
+        }
+
+        protected override bool ToolStripItemClick(int itemIndex)
+        {
+            // The base handler runs first for every button; returning false afterwards tells the
+            // template not to refresh the form.
+            base.ToolStripItemClick(itemIndex);
+            switch ((ToolButton)itemIndex)
+            {
+                case ToolButton.tbExport:
+                    dgvGrid.ExportToExcel();
+                    break;
+                case ToolButton.tbPrint:
+                    dgvGrid.PrintPreview();
+                    break;
+                case ToolButton.tbSetPanel:
+                    dgvGrid.SetPanel();
+                    break;
+                case ToolButton.tbDirectPrint:
+                    dgvGrid.Print();
+                    break;
+                case ToolButton.tbExit:
+                    this.Close();
+                    break;
+
+            }
+            return false;//not refresh form
+        }
+        private void RetrieveProductList(bool flag)
+        {
+            WaitingHelper.Show();
+            // Positional parameters for the query template: order is begin, end, type, dealer,
+            // org, language, company, and the server reads them by index.
+            string[] strArray = new string[7];
+            strArray[0] = vBegin;
+            strArray[1] = vEnd;
+            strArray[2] = vType;
+            strArray[3] = nDeal.ToString();
+            strArray[4] = nOrgID.ToString();
+            strArray[5] = RunTimeInformation.Language;
+            strArray[6] = RunTimeInformation.CompanyId.ToString();
+
+            QUADEDOR.Proxy.QueryTemplate.LoginKey loginKeyStu = new QUADEDOR.Proxy.QueryTemplate.LoginKey();
+            loginKeyStu = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
+            DataSet dset = null;
+            try
+            {
+                using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                {
+                    // Query id 20653209 picks the server-side query; this window and
+                    // UI_SAL_PLAN_0045_3 differ only in the id, layout name and currency columns.
+                    dset = client.GetQueryResultsByQueryID((decimal)20653209, strArray, loginKeyStu);
+
+                    DataTable dt = dset.Tables[0];
+                    string[] strEnt = new string[] { "ninst1", "ninst2", "vinstID" };
+                    string[] strDesc = new string[] { "vEgent", "vBigArea", "vtext" };//汇总颜色设置列名
+                    string[] strCodeDesc = new string[] { "vSalOffice", "vinstcode", "orgDesc" };//代码描述列名
+                    string[] strcurrency = new string[] { "ndealerbuyprice", "nretailamt" };
+                    // Any column named here that the query does not return is left out, because
+                    // the grid hides columns not defined in the layout.
+                    dgvGrid.SetDataSource("DOAREAMONITOR_MORE_04", dt, strcurrency, strEnt, strDesc, strCodeDesc, true);
+                    dgvGrid.SetColumnFormatCurrency(new string[] { "ndealerbuyprice", "nretailamt", "ncompanyprice", "ncompanyamt" });
+                }
+                WaitingHelper.Close();
+            }
+            catch (Exception ex)
+            {
+                // The waiting dialog is closed on both paths so a failed call never leaves it open
+                // over the window.
+                WaitingHelper.Close();
+                MessageBoxHelper.MessageBoxWarning(ex.Message);
+            }
+            this.Activate();
+        }
+    }
+}

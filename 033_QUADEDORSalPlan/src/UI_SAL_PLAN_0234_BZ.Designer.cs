@@ -1,0 +1,96 @@
+using SOLRIFEN.UI.Common;
+using System.ComponentModel;
+
+namespace QUADEDOR.SalPlan
+{
+	partial class UI_SAL_PLAN_0234_BZ
+	{
+		/// <summary>
+		/// 必需的设计器变量。
+		/// </summary>
+		private IContainer components = null;
+
+		private QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey = null;
+
+		/// <summary>
+		/// 清理所有正在使用的资源。
+		/// </summary>
+		/// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (this.components != null))
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows 窗体设计器生成的代码
+
+		/// <summary>
+		/// 设计器支持所需的方法 - 不要
+		/// 使用代码编辑器修改此方法的内容。
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).BeginInit();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.pnlMaintain.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tapBM
+            // 
+            this.tapBM.Size = new System.Drawing.Size(784, 522);
+            // 
+            // dgvMaintain
+            // 
+            this.dgvMaintain.Size = new System.Drawing.Size(778, 393);
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.Size = new System.Drawing.Size(778, 516);
+            // 
+            // btnRetrieve
+            // 
+            this.btnRetrieve.Location = new System.Drawing.Point(689, 32);
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 393);
+            // 
+            // UI_SAL_PLAN_0234_CP_JF
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_PLAN_0234_CP_JF";
+            this.Text = "UI_SAL_PLAN_0234_CP_JF";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).EndInit();
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.pnlMaintain.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,516 @@
+namespace QUADEDOR.SalPlan
+{
+    partial class UI_SAL_PLAN_1650
+    {
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tapQuery = new System.Windows.Forms.TabPage();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.gpbWeek = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.dgvWeek = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.gpbQuery = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.gbQuery = new System.Windows.Forms.GroupBox();
+            this.qsArea = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbSaleOffice = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbSaleArea = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dtPlanningYM = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qsDealer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.tapProductAdjust = new System.Windows.Forms.TabPage();
+            this.splitContainer2 = new System.Windows.Forms.SplitContainer();
+            this.groupBoxControl1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.lblProduct = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.gbpWeek1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.dgvWeek1 = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.cobPlanMode = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.palLayout.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.tapQuery.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.gpbWeek.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWeek)).BeginInit();
+            this.panel1.SuspendLayout();
+            this.gpbQuery.SuspendLayout();
+            this.gbQuery.SuspendLayout();
+            this.tapProductAdjust.SuspendLayout();
+            this.splitContainer2.Panel1.SuspendLayout();
+            this.splitContainer2.Panel2.SuspendLayout();
+            this.splitContainer2.SuspendLayout();
+            this.groupBoxControl1.SuspendLayout();
+            this.gbpWeek1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWeek1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // palLayout
+            // 
+            this.palLayout.Controls.Add(this.tabControl1);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tapQuery);
+            this.tabControl1.Controls.Add(this.tapProductAdjust);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(792, 548);
+            this.tabControl1.TabIndex = 0;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tapQuery
+            // 
+            this.tapQuery.Controls.Add(this.panel2);
+            this.tapQuery.Controls.Add(this.panel1);
+            this.tapQuery.Location = new System.Drawing.Point(4, 21);
+            this.tapQuery.Name = "tapQuery";
+            this.tapQuery.Padding = new System.Windows.Forms.Padding(3);
+            this.tapQuery.Size = new System.Drawing.Size(784, 523);
+            this.tapQuery.TabIndex = 0;
+            this.tapQuery.Text = "Query";
+            this.tapQuery.UseVisualStyleBackColor = true;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.splitContainer1);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel2.Location = new System.Drawing.Point(3, 118);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(778, 402);
+            this.panel2.TabIndex = 1;
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.gpbWeek);
+            // 
+            // splitContainer1.Panel2Collapsed
+            // 
+            this.splitContainer1.Panel2Collapsed = true;
+            this.splitContainer1.Size = new System.Drawing.Size(778, 402);
+            this.splitContainer1.SplitterDistance = 286;
+            this.splitContainer1.TabIndex = 0;
+            // 
+            // gpbWeek
+            // 
+            this.gpbWeek.AutoScroll = true;
+            this.gpbWeek.AutoSize = true;
+            this.gpbWeek.Controls.Add(this.dgvWeek);
+            this.gpbWeek.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbWeek.GeneralGrid = null;
+            this.gpbWeek.LanguageColumn = "";
+            this.gpbWeek.LanguageTable = "";
+            this.gpbWeek.Location = new System.Drawing.Point(0, 0);
+            this.gpbWeek.Name = "gpbWeek";
+            this.gpbWeek.Size = new System.Drawing.Size(778, 402);
+            this.gpbWeek.TabIndex = 0;
+            this.gpbWeek.TabStop = true;
+            // 
+            // dgvWeek
+            // 
+            this.dgvWeek.AllowRightKeyFilter = true;
+            this.dgvWeek.AllowSort = true;
+            this.dgvWeek.AllowUserToAddRows = false;
+            this.dgvWeek.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvWeek.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvWeek.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvWeek.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvWeek.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvWeek.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvWeek.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvWeek.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvWeek.HideColumnsUndefinedInDataObject = true;
+            this.dgvWeek.IfHideZero = false;
+            this.dgvWeek.IsShowRowNumber = true;
+            this.dgvWeek.Location = new System.Drawing.Point(0, 0);
+            this.dgvWeek.MultiSelect = false;
+            this.dgvWeek.Name = "dgvWeek";
+            this.dgvWeek.ReadOnlyButNotSetCol = false;
+            this.dgvWeek.RowHeadersWidth = 30;
+            this.dgvWeek.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvWeek.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvWeek.RowTemplate.Height = 23;
+            this.dgvWeek.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvWeek.ShieldValueChange = false;
+            this.dgvWeek.Size = new System.Drawing.Size(778, 402);
+            this.dgvWeek.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AllCol;
+            this.dgvWeek.TabIndex = 0;
+            this.dgvWeek.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvWeek_CellClick);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.gpbQuery);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(3, 3);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(778, 115);
+            this.panel1.TabIndex = 0;
+            // 
+            // gpbQuery
+            // 
+            this.gpbQuery.AutoScroll = true;
+            this.gpbQuery.AutoSize = true;
+            this.gpbQuery.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.gpbQuery.Controls.Add(this.gbQuery);
+            this.gpbQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gpbQuery.GeneralGrid = null;
+            this.gpbQuery.LanguageColumn = "";
+            this.gpbQuery.LanguageTable = "";
+            this.gpbQuery.Location = new System.Drawing.Point(0, 0);
+            this.gpbQuery.Margin = new System.Windows.Forms.Padding(5);
+            this.gpbQuery.Name = "gpbQuery";
+            this.gpbQuery.Padding = new System.Windows.Forms.Padding(1);
+            this.gpbQuery.Size = new System.Drawing.Size(778, 115);
+            this.gpbQuery.TabIndex = 0;
+            this.gpbQuery.TabStop = true;
+            // 
+            // gbQuery
+            // 
+            this.gbQuery.Controls.Add(this.cobPlanMode);
+            this.gbQuery.Controls.Add(this.qsArea);
+            this.gbQuery.Controls.Add(this.cbSaleOffice);
+            this.gbQuery.Controls.Add(this.cbSaleArea);
+            this.gbQuery.Controls.Add(this.dtPlanningYM);
+            this.gbQuery.Controls.Add(this.qsDealer);
+            this.gbQuery.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gbQuery.Location = new System.Drawing.Point(1, 1);
+            this.gbQuery.Name = "gbQuery";
+            this.gbQuery.Size = new System.Drawing.Size(774, 111);
+            this.gbQuery.TabIndex = 0;
+            this.gbQuery.TabStop = false;
+            this.gbQuery.Text = "Query";
+            // 
+            // qsArea
+            // 
+            this.qsArea.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsArea.ChildControlName = "none";
+            this.qsArea.ControlDataCol = "|";
+            this.qsArea.ControlLabel = "Area";
+            this.qsArea.DisplayOnly = false;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsArea.ErroCode = 0;
+            this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsArea.IsShowError = true;
+            this.qsArea.LabelWidth = 100;
+            this.qsArea.LanguageColumn = "VArea";
+            this.qsArea.LanguageTable = "InfoUsedDealsByCQY";
+            this.qsArea.Location = new System.Drawing.Point(6, 78);
+            this.qsArea.MainLength = 80;
+            this.qsArea.MustFill = false;
+            this.qsArea.Name = "qsArea";
+            this.qsArea.RefreshData = true;
+            this.qsArea.Size = new System.Drawing.Size(356, 27);
+            this.qsArea.SubordinateLength = 170;
+            this.qsArea.TabIndex = 16;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsArea.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsArea_UserAfterDoubleClick);
+            // 
+            // cbSaleOffice
+            // 
+            this.cbSaleOffice.BindingAndSetOriginalValue = false;
+            this.cbSaleOffice.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbSaleOffice.ChildControlName = "none";
+            this.cbSaleOffice.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbSaleOffice.ControlDataCol = "";
+            this.cbSaleOffice.ControlLabel = "SaleOffice";
+            this.cbSaleOffice.DisplayOnly = false;
+            this.cbSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbSaleOffice.ErroCode = 0;
+            this.cbSaleOffice.LabelWidth = 100;
+            this.cbSaleOffice.LanguageColumn = "VSaleOffice";
+            this.cbSaleOffice.LanguageTable = "InfoUsedDealsByCQY";
+            this.cbSaleOffice.Location = new System.Drawing.Point(6, 13);
+            this.cbSaleOffice.MaxLength = 225;
+            this.cbSaleOffice.MustFill = true;
+            this.cbSaleOffice.Name = "cbSaleOffice";
+            this.cbSaleOffice.SelectedIndex = -1;
+            this.cbSaleOffice.Size = new System.Drawing.Size(225, 27);
+            this.cbSaleOffice.TabIndex = 15;
+            this.cbSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbSaleOffice.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbSaleOffice_ComboxSelectChange);
+            // 
+            // cbSaleArea
+            // 
+            this.cbSaleArea.BindingAndSetOriginalValue = false;
+            this.cbSaleArea.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbSaleArea.ChildControlName = "none";
+            this.cbSaleArea.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbSaleArea.ControlDataCol = "";
+            this.cbSaleArea.ControlLabel = "SaleArea";
+            this.cbSaleArea.DisplayOnly = false;
+            this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbSaleArea.ErroCode = 0;
+            this.cbSaleArea.LabelWidth = 100;
+            this.cbSaleArea.LanguageColumn = "VSaleArea";
+            this.cbSaleArea.LanguageTable = "InfoUsedDealsByCQY";
+            this.cbSaleArea.Location = new System.Drawing.Point(368, 13);
+            this.cbSaleArea.MaxLength = 269;
+            this.cbSaleArea.MustFill = true;
+            this.cbSaleArea.Name = "cbSaleArea";
+            this.cbSaleArea.SelectedIndex = -1;
+            this.cbSaleArea.Size = new System.Drawing.Size(269, 27);
+            this.cbSaleArea.TabIndex = 14;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            // 
+            // dtPlanningYM
+            // 
+            this.dtPlanningYM.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtPlanningYM.ControlDataCol = "";
+            this.dtPlanningYM.ControlLabel = "DateTime";
+            this.dtPlanningYM.CustomFormat = "yyyyMM";
+            this.dtPlanningYM.DisplayOnly = false;
+            this.dtPlanningYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtPlanningYM.ErroCode = 0;
+            this.dtPlanningYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtPlanningYM.LabelWidth = 100;
+            this.dtPlanningYM.LanguageColumn = "VPlanningYM";
+            this.dtPlanningYM.LanguageTable = "InfoUsedDealsByCQY";
+            this.dtPlanningYM.Location = new System.Drawing.Point(368, 46);
+            this.dtPlanningYM.MaxLength = 183;
+            this.dtPlanningYM.MustFill = true;
+            this.dtPlanningYM.Name = "dtPlanningYM";
+            this.dtPlanningYM.ShowUpDown = true;
+            this.dtPlanningYM.Size = new System.Drawing.Size(183, 27);
+            this.dtPlanningYM.TabIndex = 13;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            // 
+            // qsDealer
+            // 
+            this.qsDealer.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsDealer.ChildControlName = "none";
+            this.qsDealer.ControlDataCol = "|";
+            this.qsDealer.ControlLabel = "Dealer";
+            this.qsDealer.DisplayOnly = false;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDealer.ErroCode = 0;
+            this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsDealer.IsShowError = true;
+            this.qsDealer.LabelWidth = 100;
+            this.qsDealer.LanguageColumn = "VDealerCode";
+            this.qsDealer.LanguageTable = "InfoUsedDealsByCQY";
+            this.qsDealer.Location = new System.Drawing.Point(368, 79);
+            this.qsDealer.MainLength = 80;
+            this.qsDealer.MustFill = false;
+            this.qsDealer.Name = "qsDealer";
+            this.qsDealer.RefreshData = true;
+            this.qsDealer.Size = new System.Drawing.Size(356, 27);
+            this.qsDealer.SubordinateLength = 170;
+            this.qsDealer.TabIndex = 12;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsDealer_UserAfterDoubleClick);
+            this.qsDealer.Leave += new System.EventHandler(this.qsDealer_Leave);
+            // 
+            // tapProductAdjust
+            // 
+            this.tapProductAdjust.Controls.Add(this.splitContainer2);
+            this.tapProductAdjust.Location = new System.Drawing.Point(4, 21);
+            this.tapProductAdjust.Name = "tapProductAdjust";
+            this.tapProductAdjust.Padding = new System.Windows.Forms.Padding(3);
+            this.tapProductAdjust.Size = new System.Drawing.Size(784, 523);
+            this.tapProductAdjust.TabIndex = 1;
+            this.tapProductAdjust.Text = "ProductAdjust";
+            this.tapProductAdjust.UseVisualStyleBackColor = true;
+            // 
+            // splitContainer2
+            // 
+            this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer2.IsSplitterFixed = true;
+            this.splitContainer2.Location = new System.Drawing.Point(3, 3);
+            this.splitContainer2.Name = "splitContainer2";
+            this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer2.Panel1
+            // 
+            this.splitContainer2.Panel1.Controls.Add(this.groupBoxControl1);
+            // 
+            // splitContainer2.Panel2
+            // 
+            this.splitContainer2.Panel2.Controls.Add(this.gbpWeek1);
+            this.splitContainer2.Size = new System.Drawing.Size(778, 517);
+            this.splitContainer2.SplitterDistance = 25;
+            this.splitContainer2.TabIndex = 0;
+            // 
+            // groupBoxControl1
+            // 
+            this.groupBoxControl1.AutoScroll = true;
+            this.groupBoxControl1.AutoSize = true;
+            this.groupBoxControl1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.groupBoxControl1.Controls.Add(this.lblProduct);
+            this.groupBoxControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBoxControl1.GeneralGrid = null;
+            this.groupBoxControl1.LanguageColumn = "";
+            this.groupBoxControl1.LanguageTable = "";
+            this.groupBoxControl1.Location = new System.Drawing.Point(0, 0);
+            this.groupBoxControl1.Margin = new System.Windows.Forms.Padding(5);
+            this.groupBoxControl1.Name = "groupBoxControl1";
+            this.groupBoxControl1.Padding = new System.Windows.Forms.Padding(1);
+            this.groupBoxControl1.Size = new System.Drawing.Size(778, 25);
+            this.groupBoxControl1.TabIndex = 1;
+            this.groupBoxControl1.TabStop = true;
+            // 
+            // lblProduct
+            // 
+            this.lblProduct.ControlDataCol = "";
+            this.lblProduct.ControlLabel = "ProductCode...";
+            this.lblProduct.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.lblProduct.ErroCode = 0;
+            this.lblProduct.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblProduct.LanguageColumn = "";
+            this.lblProduct.LanguageTable = "";
+            this.lblProduct.Location = new System.Drawing.Point(1, 1);
+            this.lblProduct.Name = "lblProduct";
+            this.lblProduct.Padding = new System.Windows.Forms.Padding(3);
+            this.lblProduct.Size = new System.Drawing.Size(774, 21);
+            this.lblProduct.TabIndex = 1;
+            this.lblProduct.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            // 
+            // gbpWeek1
+            // 
+            this.gbpWeek1.AutoScroll = true;
+            this.gbpWeek1.AutoSize = true;
+            this.gbpWeek1.Controls.Add(this.dgvWeek1);
+            this.gbpWeek1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gbpWeek1.GeneralGrid = null;
+            this.gbpWeek1.LanguageColumn = "";
+            this.gbpWeek1.LanguageTable = "";
+            this.gbpWeek1.Location = new System.Drawing.Point(0, 0);
+            this.gbpWeek1.Name = "gbpWeek1";
+            this.gbpWeek1.Size = new System.Drawing.Size(778, 488);
+            this.gbpWeek1.TabIndex = 1;
+            this.gbpWeek1.TabStop = true;
+            // 
+            // dgvWeek1
+            // 
+            this.dgvWeek1.AllowRightKeyFilter = true;
+            this.dgvWeek1.AllowSort = true;
+            this.dgvWeek1.AllowUserToAddRows = false;
+            this.dgvWeek1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.Beige;
+            this.dgvWeek1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvWeek1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvWeek1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvWeek1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvWeek1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvWeek1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvWeek1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Excel;
+            this.dgvWeek1.HideColumnsUndefinedInDataObject = true;
+            this.dgvWeek1.IfHideZero = false;
+            this.dgvWeek1.IsShowRowNumber = true;
+            this.dgvWeek1.Location = new System.Drawing.Point(0, 0);
+            this.dgvWeek1.MultiSelect = false;
+            this.dgvWeek1.Name = "dgvWeek1";
+            this.dgvWeek1.ReadOnlyButNotSetCol = false;
+            this.dgvWeek1.RowHeadersWidth = 30;
+            this.dgvWeek1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.Bisque;
+            this.dgvWeek1.RowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dgvWeek1.RowTemplate.Height = 23;
+            this.dgvWeek1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvWeek1.ShieldValueChange = false;
+            this.dgvWeek1.Size = new System.Drawing.Size(778, 488);
+            this.dgvWeek1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AllCol;
+            this.dgvWeek1.TabIndex = 0;
+            // 
+            // cobPlanMode
+            // 
+            this.cobPlanMode.BindingAndSetOriginalValue = false;
+            this.cobPlanMode.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cobPlanMode.ChildControlName = "none";
+            this.cobPlanMode.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cobPlanMode.ControlDataCol = "";
+            this.cobPlanMode.ControlLabel = "PlanMode";
+            this.cobPlanMode.DisplayOnly = false;
+            this.cobPlanMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobPlanMode.ErroCode = 0;
+            this.cobPlanMode.LabelWidth = 100;
+            this.cobPlanMode.LanguageColumn = "PlanMode";
+            this.cobPlanMode.LanguageTable = "InfoUsedDealsByCQY";
+            this.cobPlanMode.Location = new System.Drawing.Point(6, 45);
+            this.cobPlanMode.MaxLength = 226;
+            this.cobPlanMode.MustFill = false;
+            this.cobPlanMode.Name = "cobPlanMode";
+            this.cobPlanMode.SelectedIndex = -1;
+            this.cobPlanMode.Size = new System.Drawing.Size(226, 27);
+            this.cobPlanMode.TabIndex = 17;
+            this.cobPlanMode.TabStop = false;
+            this.cobPlanMode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            // 
+            // UI_SAL_PLAN_1650
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_PLAN_1650";
+            this.Text = "UI_SAL_PLAN_1650";
+            this.Shown += new System.EventHandler(this.UI_SAL_PLAN_1650_Shown);
+            this.Load += new System.EventHandler(this.UI_SAL_PLAN_1650_Load);
+            this.palLayout.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.tapQuery.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel1.PerformLayout();
+            this.splitContainer1.ResumeLayout(false);
+            this.gpbWeek.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWeek)).EndInit();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.gpbQuery.ResumeLayout(false);
+            this.gbQuery.ResumeLayout(false);
+            this.tapProductAdjust.ResumeLayout(false);
+            this.splitContainer2.Panel1.ResumeLayout(false);
+            this.splitContainer2.Panel1.PerformLayout();
+            this.splitContainer2.Panel2.ResumeLayout(false);
+            this.splitContainer2.Panel2.PerformLayout();
+            this.splitContainer2.ResumeLayout(false);
+            this.groupBoxControl1.ResumeLayout(false);
+            this.gbpWeek1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvWeek1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+namespace QUADEDOR.SalPlan
+{
+    partial class UI_SAL_PLAN_8000
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // UI_SAL_PLAN_8000
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(448, 348);
+            this.Name = "UI_SAL_PLAN_8000";
+            this.Text = "UI_SAL_PLAN_8000";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

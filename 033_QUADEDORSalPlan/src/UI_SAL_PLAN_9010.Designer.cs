@@ -1,0 +1,66 @@
+namespace QUADEDOR.SalPlan
+{
+    partial class UI_SAL_PLAN_9010
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.spcDoubleGrid.Panel1.SuspendLayout();
+            this.spcDoubleGrid.Panel2.SuspendLayout();
+            this.spcDoubleGrid.SuspendLayout();
+            this.spcLeftRight.Panel1.SuspendLayout();
+            this.spcLeftRight.Panel2.SuspendLayout();
+            this.spcLeftRight.SuspendLayout();
+            this.pnlTop.SuspendLayout();
+            this.spcDoubleGridLR.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcLeftRight
+            // 
+            this.spcLeftRight.SplitterDistance = 360;
+            // 
+            // UI_SAL_PLAN_9010
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SAL_PLAN_9010";
+            this.Text = "UI_SAL_PLAN_9010";
+            this.Load += new System.EventHandler(this.UI_SAL_PLAN_9010_Load);
+            this.spcDoubleGrid.Panel1.ResumeLayout(false);
+            this.spcDoubleGrid.Panel2.ResumeLayout(false);
+            this.spcDoubleGrid.ResumeLayout(false);
+            this.spcLeftRight.Panel1.ResumeLayout(false);
+            this.spcLeftRight.Panel2.ResumeLayout(false);
+            this.spcLeftRight.Panel2.PerformLayout();
+            this.spcLeftRight.ResumeLayout(false);
+            this.pnlTop.ResumeLayout(false);
+            this.spcDoubleGridLR.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

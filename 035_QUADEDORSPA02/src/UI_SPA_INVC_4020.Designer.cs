@@ -1,0 +1,1512 @@
+namespace QUADEDOR.SPA02
+{
+    partial class UI_SPA_INVC_4020
+    {
+        private System.ComponentModel.IContainer components = null;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtBillEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtBillBegin;
+        private SOLRIFEN.UI.UserControls.LabelControl lblSeperator;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDLRQuery;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbInvcFlagQuery;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbSalAreaQuery;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsOperator;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbCreditAcctQuery;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtBatchNOBegin;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtInvcNOEnd;
+        private SOLRIFEN.UI.UserControls.LabelControl lblSeperator1;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtInvcNOBegin;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtBatchNOEnd;
+        private SOLRIFEN.UI.UserControls.LabelControl lblSeperator2;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbInvcFlagMaintain;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbInvcType;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbCreditAcctMaintain;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtInvcName;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbSalAreaMaintain;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsDLRMaintain;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtInvc;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtInvcNO;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl numTaxRate;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbCur;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbInvcClass;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtRemark;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtOprt;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl numTax;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl numAmt;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtOptName;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtExpOprtorName;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtExp;
+        private SOLRIFEN.UI.UserControls.CheckBoxControl chkExpFlag;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtUnKnown;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtImpOprtorName;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtImp;
+        private SOLRIFEN.UI.UserControls.CheckBoxControl chkImpFlag;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtBatchNO;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl comQueryInvClass;
+        private SOLRIFEN.UI.UserControls.LabelControl labelControl1;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtImpOprtor;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtImpOprtorID;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtExpOprtor;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtExpOprtorID;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtOptCode;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtOptID;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtStamp;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtID;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.dtBillEnd = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtBillBegin = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.lblSeperator = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.qsDLRQuery = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbSalAreaQuery = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbInvcFlagQuery = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbCreditAcctQuery = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qsOperator = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtInvcNOBegin = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.lblSeperator1 = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.txtInvcNOEnd = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBatchNOBegin = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.lblSeperator2 = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.txtBatchNOEnd = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cbSalAreaMaintain = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtInvcName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qsDLRMaintain = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbCreditAcctMaintain = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbInvcType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbInvcFlagMaintain = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtInvcNO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtInvc = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.numTaxRate = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.cbCur = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbInvcClass = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtRemark = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtOprt = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.numTax = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.numAmt = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.txtOptName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.chkExpFlag = new SOLRIFEN.UI.UserControls.CheckBoxControl();
+            this.dtExp = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtExpOprtorName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtBatchNO = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtUnKnown = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtImpOprtorName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtImp = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.chkImpFlag = new SOLRIFEN.UI.UserControls.CheckBoxControl();
+            this.comQueryInvClass = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.labelControl1 = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.txtImpOprtor = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtImpOprtorID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtExpOprtor = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtExpOprtorID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtOptCode = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtOptID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dtStamp = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.txtID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tapBrowse.SuspendLayout();
+            this.tapMaintain.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse2)).BeginInit();
+            this.spcBrowse2.Panel1.SuspendLayout();
+            this.spcBrowse2.Panel2.SuspendLayout();
+            this.spcBrowse2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintain)).BeginInit();
+            this.spcMaintain.Panel1.SuspendLayout();
+            this.spcMaintain.Panel2.SuspendLayout();
+            this.spcMaintain.SuspendLayout();
+            this.pnlLayout.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse)).BeginInit();
+            this.spcBrowse.Panel1.SuspendLayout();
+            this.spcBrowse.Panel2.SuspendLayout();
+            this.spcBrowse.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).BeginInit();
+            this.pnlMaster.SuspendLayout();
+            this.pnlChildBrowse.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcRetrieve)).BeginInit();
+            this.spcRetrieve.Panel1.SuspendLayout();
+            this.spcRetrieve.SuspendLayout();
+            this.gpbMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcChildMaintain)).BeginInit();
+            this.spcChildMaintain.Panel1.SuspendLayout();
+            this.spcChildMaintain.SuspendLayout();
+            this.pnlChildMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainTop)).BeginInit();
+            this.spcMaintainTop.Panel1.SuspendLayout();
+            this.spcMaintainTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainBottom)).BeginInit();
+            this.spcMaintainBottom.Panel1.SuspendLayout();
+            this.spcMaintainBottom.Panel2.SuspendLayout();
+            this.spcMaintainBottom.SuspendLayout();
+            this.gbMaintainQuery.SuspendLayout();
+            this.gbMatainMain2.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcBrowse2
+            // 
+            this.spcBrowse2.Size = new System.Drawing.Size(778, 392);
+            // 
+            // spcMaintain
+            // 
+            this.spcMaintain.SplitterDistance = 248;
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Controls.Add(this.comQueryInvClass);
+            this.gpbRetrieve.Controls.Add(this.txtBatchNOEnd);
+            this.gpbRetrieve.Controls.Add(this.lblSeperator2);
+            this.gpbRetrieve.Controls.Add(this.txtBatchNOBegin);
+            this.gpbRetrieve.Controls.Add(this.txtInvcNOEnd);
+            this.gpbRetrieve.Controls.Add(this.lblSeperator1);
+            this.gpbRetrieve.Controls.Add(this.txtInvcNOBegin);
+            this.gpbRetrieve.Controls.Add(this.qsOperator);
+            this.gpbRetrieve.Controls.Add(this.cbCreditAcctQuery);
+            this.gpbRetrieve.Controls.Add(this.cbInvcFlagQuery);
+            this.gpbRetrieve.Controls.Add(this.cbSalAreaQuery);
+            this.gpbRetrieve.Controls.Add(this.qsDLRQuery);
+            this.gpbRetrieve.Controls.Add(this.dtBillEnd);
+            this.gpbRetrieve.Controls.Add(this.dtBillBegin);
+            this.gpbRetrieve.Controls.Add(this.lblSeperator);
+            this.gpbRetrieve.Size = new System.Drawing.Size(772, 100);
+            this.gpbRetrieve.Controls.SetChildIndex(this.btnBaseRetrieve, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.lblSeperator, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtBillBegin, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtBillEnd, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.qsDLRQuery, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cbSalAreaQuery, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cbInvcFlagQuery, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cbCreditAcctQuery, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.qsOperator, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtInvcNOBegin, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.lblSeperator1, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtInvcNOEnd, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtBatchNOBegin, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.lblSeperator2, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtBatchNOEnd, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.comQueryInvClass, 0);
+            this.btnBaseRetrieve.Location = new System.Drawing.Point(657, 62);
+            this.btnBaseRetrieve.TabIndex = 13;
+            // 
+            // spcBrowse
+            // 
+            this.spcBrowse.SplitterDistance = 120;
+            // 
+            // dgvChildBrowse
+            // 
+            this.dgvChildBrowse.Size = new System.Drawing.Size(778, 229);
+            // 
+            // pnlChildBrowse
+            // 
+            this.pnlChildBrowse.Size = new System.Drawing.Size(778, 229);
+            // 
+            // Retrieve
+            // 
+            this.Retrieve.Size = new System.Drawing.Size(778, 120);
+            // 
+            // spcRetrieve
+            // 
+            this.spcRetrieve.Size = new System.Drawing.Size(778, 120);
+            // 
+            // gpbMaintain
+            // 
+            this.gpbMaintain.Controls.Add(this.cbSalAreaMaintain);
+            this.gpbMaintain.Controls.Add(this.txtImpOprtor);
+            this.gpbMaintain.Controls.Add(this.txtImpOprtorID);
+            this.gpbMaintain.Controls.Add(this.txtExpOprtor);
+            this.gpbMaintain.Controls.Add(this.txtExpOprtorID);
+            this.gpbMaintain.Controls.Add(this.txtOptCode);
+            this.gpbMaintain.Controls.Add(this.txtOptID);
+            this.gpbMaintain.Controls.Add(this.dtStamp);
+            this.gpbMaintain.Controls.Add(this.txtID);
+            this.gpbMaintain.Controls.Add(this.labelControl1);
+            this.gpbMaintain.Controls.Add(this.txtUnKnown);
+            this.gpbMaintain.Controls.Add(this.txtImpOprtorName);
+            this.gpbMaintain.Controls.Add(this.dtImp);
+            this.gpbMaintain.Controls.Add(this.chkImpFlag);
+            this.gpbMaintain.Controls.Add(this.txtBatchNO);
+            this.gpbMaintain.Controls.Add(this.txtExpOprtorName);
+            this.gpbMaintain.Controls.Add(this.dtExp);
+            this.gpbMaintain.Controls.Add(this.chkExpFlag);
+            this.gpbMaintain.Controls.Add(this.dtOprt);
+            this.gpbMaintain.Controls.Add(this.numTax);
+            this.gpbMaintain.Controls.Add(this.numAmt);
+            this.gpbMaintain.Controls.Add(this.txtOptName);
+            this.gpbMaintain.Controls.Add(this.txtRemark);
+            this.gpbMaintain.Controls.Add(this.txtInvcName);
+            this.gpbMaintain.Controls.Add(this.cbInvcClass);
+            this.gpbMaintain.Controls.Add(this.numTaxRate);
+            this.gpbMaintain.Controls.Add(this.cbCur);
+            this.gpbMaintain.Controls.Add(this.dtInvc);
+            this.gpbMaintain.Controls.Add(this.txtInvcNO);
+            this.gpbMaintain.Controls.Add(this.cbInvcFlagMaintain);
+            this.gpbMaintain.Controls.Add(this.cbInvcType);
+            this.gpbMaintain.Controls.Add(this.cbCreditAcctMaintain);
+            this.gpbMaintain.Controls.Add(this.qsDLRMaintain);
+            this.gpbMaintain.Size = new System.Drawing.Size(772, 228);
+            // 
+            // dgvChildMaintain
+            // 
+            this.dgvChildMaintain.Size = new System.Drawing.Size(778, 264);
+            // 
+            // spcMaintainTop
+            // 
+            this.spcMaintainTop.Size = new System.Drawing.Size(778, 248);
+            // 
+            // spcMaintainBottom
+            // 
+            this.spcMaintainBottom.Size = new System.Drawing.Size(778, 264);
+            // 
+            // dtBillEnd
+            // 
+            this.dtBillEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtBillEnd.ControlDataCol = "";
+            this.dtBillEnd.ControlLabel = "";
+            this.dtBillEnd.DisplayOnly = false;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillEnd.ErroCode = 0;
+            this.dtBillEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtBillEnd.LabelWidth = 0;
+            this.dtBillEnd.LanguageColumn = "";
+            this.dtBillEnd.LanguageTable = "";
+            this.dtBillEnd.Location = new System.Drawing.Point(178, 3);
+            this.dtBillEnd.MaxLength = 95;
+            this.dtBillEnd.MustFill = false;
+            this.dtBillEnd.Name = "dtBillEnd";
+            this.dtBillEnd.ShowUpDown = false;
+            this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
+            this.dtBillEnd.TabIndex = 2;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // dtBillBegin
+            // 
+            this.dtBillBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtBillBegin.ControlDataCol = "";
+            this.dtBillBegin.ControlLabel = "发票Date";
+            this.dtBillBegin.DisplayOnly = false;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillBegin.ErroCode = 0;
+            this.dtBillBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtBillBegin.LabelWidth = 70;
+            this.dtBillBegin.LanguageColumn = "DInvc";
+            this.dtBillBegin.LanguageTable = "SalInvoiceC";
+            this.dtBillBegin.Location = new System.Drawing.Point(3, 3);
+            this.dtBillBegin.MaxLength = 165;
+            this.dtBillBegin.MustFill = false;
+            this.dtBillBegin.Name = "dtBillBegin";
+            this.dtBillBegin.ShowUpDown = false;
+            this.dtBillBegin.Size = new System.Drawing.Size(165, 27);
+            this.dtBillBegin.TabIndex = 1;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // lblSeperator
+            // 
+            this.lblSeperator.AutoSize = true;
+            this.lblSeperator.ControlDataCol = "";
+            this.lblSeperator.ControlLabel = "-";
+            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator.ErroCode = 0;
+            this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSeperator.LanguageColumn = "";
+            this.lblSeperator.LanguageTable = "";
+            this.lblSeperator.Location = new System.Drawing.Point(169, 3);
+            this.lblSeperator.Name = "lblSeperator";
+            this.lblSeperator.Size = new System.Drawing.Size(8, 27);
+            this.lblSeperator.TabIndex = 10;
+            this.lblSeperator.TabStop = false;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // qsDLRQuery
+            // 
+            this.qsDLRQuery.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsDLRQuery.ChildControlName = "none";
+            this.qsDLRQuery.ControlDataCol = "|";
+            this.qsDLRQuery.ControlLabel = "经销商";
+            this.qsDLRQuery.DisplayOnly = false;
+            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDLRQuery.ErroCode = 0;
+            this.qsDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsDLRQuery.IsShowError = true;
+            this.qsDLRQuery.LabelWidth = 70;
+            this.qsDLRQuery.LanguageColumn = "VDlr";
+            this.qsDLRQuery.LanguageTable = "OtherBEByTJ";
+            this.qsDLRQuery.Location = new System.Drawing.Point(290, 3);
+            this.qsDLRQuery.MainLength = 80;
+            this.qsDLRQuery.MustFill = false;
+            this.qsDLRQuery.Name = "qsDLRQuery";
+            this.qsDLRQuery.RefreshData = true;
+            this.qsDLRQuery.SearchFields = null;
+            this.qsDLRQuery.Size = new System.Drawing.Size(276, 27);
+            this.qsDLRQuery.SubordinateLength = 120;
+            this.qsDLRQuery.TabIndex = 3;
+            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbSalAreaQuery
+            // 
+            this.cbSalAreaQuery.BindingAndSetOriginalValue = false;
+            this.cbSalAreaQuery.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbSalAreaQuery.ChildControlName = "none";
+            this.cbSalAreaQuery.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbSalAreaQuery.ControlDataCol = "";
+            this.cbSalAreaQuery.ControlLabel = "SaleArea";
+            this.cbSalAreaQuery.DisplayOnly = false;
+            this.cbSalAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSalAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalAreaQuery.ErroCode = 0;
+            this.cbSalAreaQuery.LabelWidth = 70;
+            this.cbSalAreaQuery.LanguageColumn = "VSalArea";
+            this.cbSalAreaQuery.LanguageTable = "SalInvoiceC";
+            this.cbSalAreaQuery.Location = new System.Drawing.Point(3, 33);
+            this.cbSalAreaQuery.MaxLength = 166;
+            this.cbSalAreaQuery.MustFill = false;
+            this.cbSalAreaQuery.Name = "cbSalAreaQuery";
+            this.cbSalAreaQuery.SelectedIndex = -1;
+            this.cbSalAreaQuery.Size = new System.Drawing.Size(166, 27);
+            this.cbSalAreaQuery.TabIndex = 4;
+            this.cbSalAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbInvcFlagQuery
+            // 
+            this.cbInvcFlagQuery.BindingAndSetOriginalValue = false;
+            this.cbInvcFlagQuery.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbInvcFlagQuery.ChildControlName = "none";
+            this.cbInvcFlagQuery.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbInvcFlagQuery.ControlDataCol = "";
+            this.cbInvcFlagQuery.ControlLabel = "发票Flag";
+            this.cbInvcFlagQuery.DisplayOnly = false;
+            this.cbInvcFlagQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInvcFlagQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcFlagQuery.ErroCode = 0;
+            this.cbInvcFlagQuery.LabelWidth = 70;
+            this.cbInvcFlagQuery.LanguageColumn = "VInvcFlag";
+            this.cbInvcFlagQuery.LanguageTable = "SalInvoiceC";
+            this.cbInvcFlagQuery.Location = new System.Drawing.Point(572, 3);
+            this.cbInvcFlagQuery.MaxLength = 166;
+            this.cbInvcFlagQuery.MustFill = false;
+            this.cbInvcFlagQuery.Name = "cbInvcFlagQuery";
+            this.cbInvcFlagQuery.SelectedIndex = -1;
+            this.cbInvcFlagQuery.Size = new System.Drawing.Size(166, 27);
+            this.cbInvcFlagQuery.TabIndex = 5;
+            this.cbInvcFlagQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbCreditAcctQuery
+            // 
+            this.cbCreditAcctQuery.BindingAndSetOriginalValue = false;
+            this.cbCreditAcctQuery.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbCreditAcctQuery.ChildControlName = "none";
+            this.cbCreditAcctQuery.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbCreditAcctQuery.ControlDataCol = "";
+            this.cbCreditAcctQuery.ControlLabel = "Credit帐户";
+            this.cbCreditAcctQuery.DisplayOnly = false;
+            this.cbCreditAcctQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCreditAcctQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCreditAcctQuery.ErroCode = 0;
+            this.cbCreditAcctQuery.LabelWidth = 70;
+            this.cbCreditAcctQuery.LanguageColumn = "VCreditAcct";
+            this.cbCreditAcctQuery.LanguageTable = "SalInvoiceC";
+            this.cbCreditAcctQuery.Location = new System.Drawing.Point(178, 33);
+            this.cbCreditAcctQuery.MaxLength = 165;
+            this.cbCreditAcctQuery.MustFill = false;
+            this.cbCreditAcctQuery.Name = "cbCreditAcctQuery";
+            this.cbCreditAcctQuery.SelectedIndex = -1;
+            this.cbCreditAcctQuery.Size = new System.Drawing.Size(165, 27);
+            this.cbCreditAcctQuery.TabIndex = 6;
+            this.cbCreditAcctQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // qsOperator
+            // 
+            this.qsOperator.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsOperator.ChildControlName = "none";
+            this.qsOperator.ControlDataCol = "|";
+            this.qsOperator.ControlLabel = "Operator";
+            this.qsOperator.DisplayOnly = false;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOperator.ErroCode = 0;
+            this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsOperator.IsShowError = true;
+            this.qsOperator.LabelWidth = 70;
+            this.qsOperator.LanguageColumn = "VOprtorName";
+            this.qsOperator.LanguageTable = "SalInvoiceC";
+            this.qsOperator.Location = new System.Drawing.Point(349, 33);
+            this.qsOperator.MainLength = 80;
+            this.qsOperator.MustFill = false;
+            this.qsOperator.Name = "qsOperator";
+            this.qsOperator.RefreshData = true;
+            this.qsOperator.SearchFields = null;
+            this.qsOperator.Size = new System.Drawing.Size(276, 27);
+            this.qsOperator.SubordinateLength = 120;
+            this.qsOperator.TabIndex = 7;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtInvcNOBegin
+            // 
+            this.txtInvcNOBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtInvcNOBegin.ControlDataCol = "";
+            this.txtInvcNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtInvcNOBegin.ControlLabel = "发票NO";
+            this.txtInvcNOBegin.DisplayOnly = false;
+            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOBegin.ErroCode = 0;
+            this.txtInvcNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtInvcNOBegin.LabelWidth = 70;
+            this.txtInvcNOBegin.LanguageColumn = "VInvcNO";
+            this.txtInvcNOBegin.LanguageTable = "SalInvoiceC";
+            this.txtInvcNOBegin.Location = new System.Drawing.Point(3, 63);
+            this.txtInvcNOBegin.MaxLength = 20;
+            this.txtInvcNOBegin.MustFill = false;
+            this.txtInvcNOBegin.Name = "txtInvcNOBegin";
+            this.txtInvcNOBegin.PassWordChar = '\0';
+            this.txtInvcNOBegin.Size = new System.Drawing.Size(141, 27);
+            this.txtInvcNOBegin.TabIndex = 8;
+            this.txtInvcNOBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtInvcNOBegin.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtInvcNOBegin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtInvcNOBegin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // lblSeperator1
+            // 
+            this.lblSeperator1.AutoSize = true;
+            this.lblSeperator1.ControlDataCol = "";
+            this.lblSeperator1.ControlLabel = "-";
+            this.lblSeperator1.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator1.ErroCode = 0;
+            this.lblSeperator1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSeperator1.LanguageColumn = "";
+            this.lblSeperator1.LanguageTable = "";
+            this.lblSeperator1.Location = new System.Drawing.Point(148, 63);
+            this.lblSeperator1.Name = "lblSeperator1";
+            this.lblSeperator1.Size = new System.Drawing.Size(8, 27);
+            this.lblSeperator1.TabIndex = 17;
+            this.lblSeperator1.TabStop = false;
+            this.lblSeperator1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtInvcNOEnd
+            // 
+            this.txtInvcNOEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtInvcNOEnd.ControlDataCol = "";
+            this.txtInvcNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtInvcNOEnd.ControlLabel = "";
+            this.txtInvcNOEnd.DisplayOnly = false;
+            this.txtInvcNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOEnd.ErroCode = 0;
+            this.txtInvcNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtInvcNOEnd.LabelWidth = 0;
+            this.txtInvcNOEnd.LanguageColumn = "";
+            this.txtInvcNOEnd.LanguageTable = "";
+            this.txtInvcNOEnd.Location = new System.Drawing.Point(162, 63);
+            this.txtInvcNOEnd.MaxLength = 20;
+            this.txtInvcNOEnd.MustFill = false;
+            this.txtInvcNOEnd.Name = "txtInvcNOEnd";
+            this.txtInvcNOEnd.PassWordChar = '\0';
+            this.txtInvcNOEnd.Size = new System.Drawing.Size(77, 27);
+            this.txtInvcNOEnd.TabIndex = 9;
+            this.txtInvcNOEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtInvcNOEnd.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtInvcNOEnd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtInvcNOEnd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // txtBatchNOBegin
+            // 
+            this.txtBatchNOBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtBatchNOBegin.ControlDataCol = "";
+            this.txtBatchNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtBatchNOBegin.ControlLabel = "BatchNO";
+            this.txtBatchNOBegin.DisplayOnly = false;
+            this.txtBatchNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOBegin.ErroCode = 0;
+            this.txtBatchNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtBatchNOBegin.LabelWidth = 70;
+            this.txtBatchNOBegin.LanguageColumn = "VBatchNO";
+            this.txtBatchNOBegin.LanguageTable = "SalInvoiceC";
+            this.txtBatchNOBegin.Location = new System.Drawing.Point(245, 63);
+            this.txtBatchNOBegin.MaxLength = 20;
+            this.txtBatchNOBegin.MustFill = false;
+            this.txtBatchNOBegin.Name = "txtBatchNOBegin";
+            this.txtBatchNOBegin.PassWordChar = '\0';
+            this.txtBatchNOBegin.Size = new System.Drawing.Size(135, 27);
+            this.txtBatchNOBegin.TabIndex = 10;
+            this.txtBatchNOBegin.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBatchNOBegin.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtBatchNOBegin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtBatchNOBegin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // lblSeperator2
+            // 
+            this.lblSeperator2.AutoSize = true;
+            this.lblSeperator2.ControlDataCol = "";
+            this.lblSeperator2.ControlLabel = "-";
+            this.lblSeperator2.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator2.ErroCode = 0;
+            this.lblSeperator2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblSeperator2.LanguageColumn = "";
+            this.lblSeperator2.LanguageTable = "";
+            this.lblSeperator2.Location = new System.Drawing.Point(383, 63);
+            this.lblSeperator2.Name = "lblSeperator2";
+            this.lblSeperator2.Size = new System.Drawing.Size(8, 27);
+            this.lblSeperator2.TabIndex = 20;
+            this.lblSeperator2.TabStop = false;
+            this.lblSeperator2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtBatchNOEnd
+            // 
+            this.txtBatchNOEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtBatchNOEnd.ControlDataCol = "";
+            this.txtBatchNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtBatchNOEnd.ControlLabel = "";
+            this.txtBatchNOEnd.DisplayOnly = false;
+            this.txtBatchNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOEnd.ErroCode = 0;
+            this.txtBatchNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtBatchNOEnd.LabelWidth = 0;
+            this.txtBatchNOEnd.LanguageColumn = "";
+            this.txtBatchNOEnd.LanguageTable = "";
+            this.txtBatchNOEnd.Location = new System.Drawing.Point(397, 63);
+            this.txtBatchNOEnd.MaxLength = 20;
+            this.txtBatchNOEnd.MustFill = false;
+            this.txtBatchNOEnd.Name = "txtBatchNOEnd";
+            this.txtBatchNOEnd.PassWordChar = '\0';
+            this.txtBatchNOEnd.Size = new System.Drawing.Size(62, 27);
+            this.txtBatchNOEnd.TabIndex = 11;
+            this.txtBatchNOEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBatchNOEnd.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtBatchNOEnd.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtBatchNOEnd.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cbSalAreaMaintain
+            // 
+            this.cbSalAreaMaintain.BindingAndSetOriginalValue = false;
+            this.cbSalAreaMaintain.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbSalAreaMaintain.ChildControlName = "none";
+            this.cbSalAreaMaintain.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbSalAreaMaintain.ControlDataCol = "VSalArea";
+            this.cbSalAreaMaintain.ControlLabel = "*SaleArea";
+            this.cbSalAreaMaintain.DisplayOnly = false;
+            this.cbSalAreaMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbSalAreaMaintain.ErroCode = 0;
+            this.cbSalAreaMaintain.LabelWidth = 70;
+            this.cbSalAreaMaintain.LanguageColumn = "VSalArea";
+            this.cbSalAreaMaintain.LanguageTable = "SalInvoiceC";
+            this.cbSalAreaMaintain.Location = new System.Drawing.Point(2, 0);
+            this.cbSalAreaMaintain.MaxLength = 166;
+            this.cbSalAreaMaintain.MustFill = true;
+            this.cbSalAreaMaintain.Name = "cbSalAreaMaintain";
+            this.cbSalAreaMaintain.SelectedIndex = -1;
+            this.cbSalAreaMaintain.Size = new System.Drawing.Size(166, 27);
+            this.cbSalAreaMaintain.TabIndex = 1;
+            this.cbSalAreaMaintain.TabStop = false;
+            this.cbSalAreaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtInvcName
+            // 
+            this.txtInvcName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtInvcName.ControlDataCol = "vInvcName";
+            this.txtInvcName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtInvcName.ControlLabel = "*发票Name";
+            this.txtInvcName.DisplayOnly = false;
+            this.txtInvcName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtInvcName.ErroCode = 0;
+            this.txtInvcName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtInvcName.LabelWidth = 70;
+            this.txtInvcName.LanguageColumn = "VInvcName";
+            this.txtInvcName.LanguageTable = "SalInvoiceC";
+            this.txtInvcName.Location = new System.Drawing.Point(2, 66);
+            this.txtInvcName.MaxLength = 30;
+            this.txtInvcName.MustFill = true;
+            this.txtInvcName.Name = "txtInvcName";
+            this.txtInvcName.PassWordChar = '\0';
+            this.txtInvcName.Size = new System.Drawing.Size(331, 27);
+            this.txtInvcName.TabIndex = 10;
+            this.txtInvcName.TabStop = false;
+            this.txtInvcName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtInvcName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtInvcName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtInvcName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // qsDLRMaintain
+            // 
+            this.qsDLRMaintain.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsDLRMaintain.ChildControlName = "none";
+            this.qsDLRMaintain.ControlDataCol = "NDLRID|VDLRNAME|VDLR";
+            this.qsDLRMaintain.ControlLabel = "*经销商";
+            this.qsDLRMaintain.DisplayOnly = false;
+            this.qsDLRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.qsDLRMaintain.ErroCode = 0;
+            this.qsDLRMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsDLRMaintain.IsShowError = true;
+            this.qsDLRMaintain.LabelWidth = 70;
+            this.qsDLRMaintain.LanguageColumn = "VDLR";
+            this.qsDLRMaintain.LanguageTable = "OtherBEByTJ";
+            this.qsDLRMaintain.Location = new System.Drawing.Point(174, 0);
+            this.qsDLRMaintain.MainLength = 70;
+            this.qsDLRMaintain.MustFill = true;
+            this.qsDLRMaintain.Name = "qsDLRMaintain";
+            this.qsDLRMaintain.RefreshData = true;
+            this.qsDLRMaintain.SearchFields = null;
+            this.qsDLRMaintain.Size = new System.Drawing.Size(246, 27);
+            this.qsDLRMaintain.SubordinateLength = 100;
+            this.qsDLRMaintain.TabIndex = 2;
+            this.qsDLRMaintain.TabStop = false;
+            this.qsDLRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbCreditAcctMaintain
+            // 
+            this.cbCreditAcctMaintain.BindingAndSetOriginalValue = false;
+            this.cbCreditAcctMaintain.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbCreditAcctMaintain.ChildControlName = "none";
+            this.cbCreditAcctMaintain.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbCreditAcctMaintain.ControlDataCol = "VCreditAcct";
+            this.cbCreditAcctMaintain.ControlLabel = "*Credt帐户";
+            this.cbCreditAcctMaintain.DisplayOnly = false;
+            this.cbCreditAcctMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbCreditAcctMaintain.ErroCode = 0;
+            this.cbCreditAcctMaintain.LabelWidth = 70;
+            this.cbCreditAcctMaintain.LanguageColumn = "VCreditAcct";
+            this.cbCreditAcctMaintain.LanguageTable = "SalInvoiceC";
+            this.cbCreditAcctMaintain.Location = new System.Drawing.Point(431, 0);
+            this.cbCreditAcctMaintain.MaxLength = 165;
+            this.cbCreditAcctMaintain.MustFill = true;
+            this.cbCreditAcctMaintain.Name = "cbCreditAcctMaintain";
+            this.cbCreditAcctMaintain.SelectedIndex = -1;
+            this.cbCreditAcctMaintain.Size = new System.Drawing.Size(165, 27);
+            this.cbCreditAcctMaintain.TabIndex = 3;
+            this.cbCreditAcctMaintain.TabStop = false;
+            this.cbCreditAcctMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbInvcType
+            // 
+            this.cbInvcType.BindingAndSetOriginalValue = false;
+            this.cbInvcType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbInvcType.ChildControlName = "none";
+            this.cbInvcType.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbInvcType.ControlDataCol = "VInvcType";
+            this.cbInvcType.ControlLabel = "*发票Type";
+            this.cbInvcType.DisplayOnly = false;
+            this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcType.ErroCode = 0;
+            this.cbInvcType.LabelWidth = 70;
+            this.cbInvcType.LanguageColumn = "VInvcType";
+            this.cbInvcType.LanguageTable = "SalInvoiceC";
+            this.cbInvcType.Location = new System.Drawing.Point(599, 0);
+            this.cbInvcType.MaxLength = 170;
+            this.cbInvcType.MustFill = true;
+            this.cbInvcType.Name = "cbInvcType";
+            this.cbInvcType.SelectedIndex = -1;
+            this.cbInvcType.Size = new System.Drawing.Size(170, 27);
+            this.cbInvcType.TabIndex = 4;
+            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbInvcFlagMaintain
+            // 
+            this.cbInvcFlagMaintain.BindingAndSetOriginalValue = false;
+            this.cbInvcFlagMaintain.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbInvcFlagMaintain.ChildControlName = "none";
+            this.cbInvcFlagMaintain.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbInvcFlagMaintain.ControlDataCol = "VInvcFlag";
+            this.cbInvcFlagMaintain.ControlLabel = "*发票Flag";
+            this.cbInvcFlagMaintain.DisplayOnly = false;
+            this.cbInvcFlagMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInvcFlagMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbInvcFlagMaintain.ErroCode = 0;
+            this.cbInvcFlagMaintain.LabelWidth = 70;
+            this.cbInvcFlagMaintain.LanguageColumn = "VInvcFlag";
+            this.cbInvcFlagMaintain.LanguageTable = "SalInvoiceC";
+            this.cbInvcFlagMaintain.Location = new System.Drawing.Point(599, 66);
+            this.cbInvcFlagMaintain.MaxLength = 170;
+            this.cbInvcFlagMaintain.MustFill = true;
+            this.cbInvcFlagMaintain.Name = "cbInvcFlagMaintain";
+            this.cbInvcFlagMaintain.SelectedIndex = -1;
+            this.cbInvcFlagMaintain.Size = new System.Drawing.Size(170, 27);
+            this.cbInvcFlagMaintain.TabIndex = 12;
+            this.cbInvcFlagMaintain.TabStop = false;
+            this.cbInvcFlagMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtInvcNO
+            // 
+            this.txtInvcNO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtInvcNO.ControlDataCol = "VInvcNO";
+            this.txtInvcNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtInvcNO.ControlLabel = "发票NO";
+            this.txtInvcNO.DisplayOnly = false;
+            this.txtInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNO.ErroCode = 0;
+            this.txtInvcNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtInvcNO.LabelWidth = 70;
+            this.txtInvcNO.LanguageColumn = "VInvcNO";
+            this.txtInvcNO.LanguageTable = "SalInvoiceC";
+            this.txtInvcNO.Location = new System.Drawing.Point(2, 33);
+            this.txtInvcNO.MaxLength = 20;
+            this.txtInvcNO.MustFill = false;
+            this.txtInvcNO.Name = "txtInvcNO";
+            this.txtInvcNO.PassWordChar = '\0';
+            this.txtInvcNO.Size = new System.Drawing.Size(166, 27);
+            this.txtInvcNO.TabIndex = 5;
+            this.txtInvcNO.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtInvcNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtInvcNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtInvcNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // dtInvc
+            // 
+            this.dtInvc.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtInvc.ControlDataCol = "DInvc";
+            this.dtInvc.ControlLabel = "*发票Date";
+            this.dtInvc.DisplayOnly = false;
+            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtInvc.ErroCode = 0;
+            this.dtInvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtInvc.LabelWidth = 70;
+            this.dtInvc.LanguageColumn = "DInvc";
+            this.dtInvc.LanguageTable = "SalInvoiceC";
+            this.dtInvc.Location = new System.Drawing.Point(174, 33);
+            this.dtInvc.MaxLength = 159;
+            this.dtInvc.MustFill = true;
+            this.dtInvc.Name = "dtInvc";
+            this.dtInvc.ShowUpDown = false;
+            this.dtInvc.Size = new System.Drawing.Size(159, 27);
+            this.dtInvc.TabIndex = 6;
+            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // numTaxRate
+            // 
+            this.numTaxRate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.numTaxRate.ControlDataCol = "NTaxRate";
+            this.numTaxRate.ControlLabel = "*税率";
+            this.numTaxRate.DecimalPlaces = 0;
+            this.numTaxRate.DisplayOnly = false;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numTaxRate.ErroCode = 0;
+            this.numTaxRate.LabelWidth = 40;
+            this.numTaxRate.LanguageColumn = "NTaxRate";
+            this.numTaxRate.LanguageTable = "SalInvoiceC";
+            this.numTaxRate.Location = new System.Drawing.Point(339, 33);
+            this.numTaxRate.Maximum = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+            this.numTaxRate.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.numTaxRate.MustFill = true;
+            this.numTaxRate.Name = "numTaxRate";
+            this.numTaxRate.Size = new System.Drawing.Size(95, 27);
+            this.numTaxRate.TabIndex = 7;
+            this.numTaxRate.TabStop = false;
+            this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numTaxRate.ThousandSeparator = false;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            // 
+            // cbCur
+            // 
+            this.cbCur.BindingAndSetOriginalValue = false;
+            this.cbCur.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbCur.ChildControlName = "none";
+            this.cbCur.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbCur.ControlDataCol = "VCur";
+            this.cbCur.ControlLabel = "*币符";
+            this.cbCur.DisplayOnly = false;
+            this.cbCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCur.ErroCode = 0;
+            this.cbCur.LabelWidth = 70;
+            this.cbCur.LanguageColumn = "VMoney";
+            this.cbCur.LanguageTable = "SalInvoiceC";
+            this.cbCur.Location = new System.Drawing.Point(431, 33);
+            this.cbCur.MaxLength = 165;
+            this.cbCur.MustFill = true;
+            this.cbCur.Name = "cbCur";
+            this.cbCur.SelectedIndex = -1;
+            this.cbCur.Size = new System.Drawing.Size(165, 27);
+            this.cbCur.TabIndex = 8;
+            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // cbInvcClass
+            // 
+            this.cbInvcClass.BindingAndSetOriginalValue = false;
+            this.cbInvcClass.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbInvcClass.ChildControlName = "none";
+            this.cbInvcClass.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbInvcClass.ControlDataCol = "VInvcClass";
+            this.cbInvcClass.ControlLabel = "*发票Class";
+            this.cbInvcClass.DisplayOnly = false;
+            this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcClass.ErroCode = 0;
+            this.cbInvcClass.LabelWidth = 70;
+            this.cbInvcClass.LanguageColumn = "VInvcClass";
+            this.cbInvcClass.LanguageTable = "SalInvoiceC";
+            this.cbInvcClass.Location = new System.Drawing.Point(599, 33);
+            this.cbInvcClass.MaxLength = 170;
+            this.cbInvcClass.MustFill = true;
+            this.cbInvcClass.Name = "cbInvcClass";
+            this.cbInvcClass.SelectedIndex = -1;
+            this.cbInvcClass.Size = new System.Drawing.Size(170, 27);
+            this.cbInvcClass.TabIndex = 9;
+            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtRemark
+            // 
+            this.txtRemark.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtRemark.ControlDataCol = "VRemark";
+            this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtRemark.ControlLabel = "Remark";
+            this.txtRemark.DisplayOnly = false;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.ErroCode = 0;
+            this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtRemark.LabelWidth = 70;
+            this.txtRemark.LanguageColumn = "VRemark";
+            this.txtRemark.LanguageTable = "SalInvoiceC";
+            this.txtRemark.Location = new System.Drawing.Point(379, 66);
+            this.txtRemark.MaxLength = 30;
+            this.txtRemark.MustFill = false;
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.PassWordChar = '\0';
+            this.txtRemark.Size = new System.Drawing.Size(217, 27);
+            this.txtRemark.TabIndex = 11;
+            this.txtRemark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // dtOprt
+            // 
+            this.dtOprt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtOprt.ControlDataCol = "DOprt";
+            this.dtOprt.ControlLabel = "操作Date";
+            this.dtOprt.DisplayOnly = false;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtOprt.ErroCode = 0;
+            this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtOprt.LabelWidth = 70;
+            this.dtOprt.LanguageColumn = "DOprt";
+            this.dtOprt.LanguageTable = "SalInvoiceC";
+            this.dtOprt.Location = new System.Drawing.Point(599, 99);
+            this.dtOprt.MaxLength = 170;
+            this.dtOprt.MustFill = false;
+            this.dtOprt.Name = "dtOprt";
+            this.dtOprt.ShowUpDown = false;
+            this.dtOprt.Size = new System.Drawing.Size(170, 27);
+            this.dtOprt.TabIndex = 16;
+            this.dtOprt.TabStop = false;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // numTax
+            // 
+            this.numTax.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.numTax.ControlDataCol = "NTax";
+            this.numTax.ControlLabel = "发票税额";
+            this.numTax.DecimalPlaces = 2;
+            this.numTax.DisplayOnly = false;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numTax.ErroCode = 0;
+            this.numTax.LabelWidth = 70;
+            this.numTax.LanguageColumn = "NTax";
+            this.numTax.LanguageTable = "SalInvoiceC";
+            this.numTax.Location = new System.Drawing.Point(174, 99);
+            this.numTax.Maximum = new decimal(new int[] {
+            1316134911,
+            2328,
+            0,
+            131072});
+            this.numTax.Minimum = new decimal(new int[] {
+            1316134911,
+            2328,
+            0,
+            -2147352576});
+            this.numTax.MustFill = false;
+            this.numTax.Name = "numTax";
+            this.numTax.Size = new System.Drawing.Size(159, 27);
+            this.numTax.TabIndex = 14;
+            this.numTax.TabStop = false;
+            this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numTax.ThousandSeparator = false;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            // 
+            // numAmt
+            // 
+            this.numAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.numAmt.ControlDataCol = "NAmt";
+            this.numAmt.ControlLabel = "发票AMT";
+            this.numAmt.DecimalPlaces = 2;
+            this.numAmt.DisplayOnly = false;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numAmt.ErroCode = 0;
+            this.numAmt.LabelWidth = 70;
+            this.numAmt.LanguageColumn = "NAmt";
+            this.numAmt.LanguageTable = "SalInvoiceC";
+            this.numAmt.Location = new System.Drawing.Point(2, 99);
+            this.numAmt.Maximum = new decimal(new int[] {
+            1316134911,
+            2328,
+            0,
+            131072});
+            this.numAmt.Minimum = new decimal(new int[] {
+            1316134911,
+            2328,
+            0,
+            -2147352576});
+            this.numAmt.MustFill = false;
+            this.numAmt.Name = "numAmt";
+            this.numAmt.Size = new System.Drawing.Size(166, 27);
+            this.numAmt.TabIndex = 13;
+            this.numAmt.TabStop = false;
+            this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.numAmt.ThousandSeparator = false;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            // 
+            // txtOptName
+            // 
+            this.txtOptName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtOptName.ControlDataCol = "VOprtorName";
+            this.txtOptName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtOptName.ControlLabel = "Operator";
+            this.txtOptName.DisplayOnly = false;
+            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptName.ErroCode = 0;
+            this.txtOptName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtOptName.LabelWidth = 70;
+            this.txtOptName.LanguageColumn = "VOprtorName";
+            this.txtOptName.LanguageTable = "SalInvoiceC";
+            this.txtOptName.Location = new System.Drawing.Point(379, 99);
+            this.txtOptName.MaxLength = 32767;
+            this.txtOptName.MustFill = false;
+            this.txtOptName.Name = "txtOptName";
+            this.txtOptName.PassWordChar = '\0';
+            this.txtOptName.Size = new System.Drawing.Size(217, 27);
+            this.txtOptName.TabIndex = 15;
+            this.txtOptName.TabStop = false;
+            this.txtOptName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOptName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtOptName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOptName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // chkExpFlag
+            // 
+            this.chkExpFlag.Checked = false;
+            this.chkExpFlag.ControlDataCol = "VExpFlag";
+            this.chkExpFlag.ControlLabel = "导出Flag";
+            this.chkExpFlag.DisplayOnly = false;
+            this.chkExpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.chkExpFlag.ErroCode = 0;
+            this.chkExpFlag.LabelLeft = true;
+            this.chkExpFlag.LabelWidth = 70;
+            this.chkExpFlag.LanguageColumn = "VExpFlag";
+            this.chkExpFlag.LanguageTable = "SalInvoiceC";
+            this.chkExpFlag.Location = new System.Drawing.Point(3, 132);
+            this.chkExpFlag.MustFill = false;
+            this.chkExpFlag.Name = "chkExpFlag";
+            this.chkExpFlag.Size = new System.Drawing.Size(90, 27);
+            this.chkExpFlag.TabIndex = 17;
+            this.chkExpFlag.TabStop = false;
+            this.chkExpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // dtExp
+            // 
+            this.dtExp.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtExp.ControlDataCol = "DExp";
+            this.dtExp.ControlLabel = "导出Date";
+            this.dtExp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            this.dtExp.DisplayOnly = false;
+            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtExp.ErroCode = 0;
+            this.dtExp.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtExp.LabelWidth = 70;
+            this.dtExp.LanguageColumn = "DExp";
+            this.dtExp.LanguageTable = "SalInvoiceC";
+            this.dtExp.Location = new System.Drawing.Point(96, 132);
+            this.dtExp.MaxLength = 237;
+            this.dtExp.MustFill = false;
+            this.dtExp.Name = "dtExp";
+            this.dtExp.ShowUpDown = false;
+            this.dtExp.Size = new System.Drawing.Size(237, 27);
+            this.dtExp.TabIndex = 18;
+            this.dtExp.TabStop = false;
+            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // txtExpOprtorName
+            // 
+            this.txtExpOprtorName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtExpOprtorName.ControlDataCol = "VExpOprtorName";
+            this.txtExpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtExpOprtorName.ControlLabel = "ExpOperator";
+            this.txtExpOprtorName.DisplayOnly = false;
+            this.txtExpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtorName.ErroCode = 0;
+            this.txtExpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtExpOprtorName.LabelWidth = 70;
+            this.txtExpOprtorName.LanguageColumn = "VExpOprtorName";
+            this.txtExpOprtorName.LanguageTable = "SalInvoiceC";
+            this.txtExpOprtorName.Location = new System.Drawing.Point(379, 132);
+            this.txtExpOprtorName.MaxLength = 32767;
+            this.txtExpOprtorName.MustFill = false;
+            this.txtExpOprtorName.Name = "txtExpOprtorName";
+            this.txtExpOprtorName.PassWordChar = '\0';
+            this.txtExpOprtorName.Size = new System.Drawing.Size(217, 27);
+            this.txtExpOprtorName.TabIndex = 19;
+            this.txtExpOprtorName.TabStop = false;
+            this.txtExpOprtorName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtExpOprtorName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtExpOprtorName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtExpOprtorName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // txtBatchNO
+            // 
+            this.txtBatchNO.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtBatchNO.ControlDataCol = "VBatchNO";
+            this.txtBatchNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtBatchNO.ControlLabel = "批号";
+            this.txtBatchNO.DisplayOnly = false;
+            this.txtBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtBatchNO.ErroCode = 0;
+            this.txtBatchNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtBatchNO.LabelWidth = 70;
+            this.txtBatchNO.LanguageColumn = "VBatchNO";
+            this.txtBatchNO.LanguageTable = "SalInvoiceC";
+            this.txtBatchNO.Location = new System.Drawing.Point(599, 132);
+            this.txtBatchNO.MaxLength = 10;
+            this.txtBatchNO.MustFill = false;
+            this.txtBatchNO.Name = "txtBatchNO";
+            this.txtBatchNO.PassWordChar = '\0';
+            this.txtBatchNO.Size = new System.Drawing.Size(170, 27);
+            this.txtBatchNO.TabIndex = 20;
+            this.txtBatchNO.TabStop = false;
+            this.txtBatchNO.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtBatchNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtBatchNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtBatchNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // txtUnKnown
+            // 
+            this.txtUnKnown.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtUnKnown.ControlDataCol = "";
+            this.txtUnKnown.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtUnKnown.ControlLabel = "税号";
+            this.txtUnKnown.DisplayOnly = false;
+            this.txtUnKnown.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtUnKnown.ErroCode = 0;
+            this.txtUnKnown.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtUnKnown.LabelWidth = 70;
+            this.txtUnKnown.LanguageColumn = "";
+            this.txtUnKnown.LanguageTable = "SalInvoiceC";
+            this.txtUnKnown.Location = new System.Drawing.Point(599, 165);
+            this.txtUnKnown.MaxLength = 10;
+            this.txtUnKnown.MustFill = false;
+            this.txtUnKnown.Name = "txtUnKnown";
+            this.txtUnKnown.PassWordChar = '\0';
+            this.txtUnKnown.Size = new System.Drawing.Size(170, 27);
+            this.txtUnKnown.TabIndex = 24;
+            this.txtUnKnown.TabStop = false;
+            this.txtUnKnown.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtUnKnown.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtUnKnown.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtUnKnown.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // txtImpOprtorName
+            // 
+            this.txtImpOprtorName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtImpOprtorName.ControlDataCol = "VImpOprtorName";
+            this.txtImpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtImpOprtorName.ControlLabel = "ImpOperator";
+            this.txtImpOprtorName.DisplayOnly = false;
+            this.txtImpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtorName.ErroCode = 0;
+            this.txtImpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtImpOprtorName.LabelWidth = 70;
+            this.txtImpOprtorName.LanguageColumn = "VImpOprtorName";
+            this.txtImpOprtorName.LanguageTable = "SalInvoiceC";
+            this.txtImpOprtorName.Location = new System.Drawing.Point(379, 165);
+            this.txtImpOprtorName.MaxLength = 32767;
+            this.txtImpOprtorName.MustFill = false;
+            this.txtImpOprtorName.Name = "txtImpOprtorName";
+            this.txtImpOprtorName.PassWordChar = '\0';
+            this.txtImpOprtorName.Size = new System.Drawing.Size(217, 27);
+            this.txtImpOprtorName.TabIndex = 23;
+            this.txtImpOprtorName.TabStop = false;
+            this.txtImpOprtorName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtImpOprtorName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtImpOprtorName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtImpOprtorName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // dtImp
+            // 
+            this.dtImp.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtImp.ControlDataCol = "DImp";
+            this.dtImp.ControlLabel = "导入Date";
+            this.dtImp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
+            this.dtImp.DisplayOnly = false;
+            this.dtImp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtImp.ErroCode = 0;
+            this.dtImp.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtImp.LabelWidth = 70;
+            this.dtImp.LanguageColumn = "DImp";
+            this.dtImp.LanguageTable = "SalInvoiceC";
+            this.dtImp.Location = new System.Drawing.Point(96, 165);
+            this.dtImp.MaxLength = 237;
+            this.dtImp.MustFill = false;
+            this.dtImp.Name = "dtImp";
+            this.dtImp.ShowUpDown = false;
+            this.dtImp.Size = new System.Drawing.Size(237, 27);
+            this.dtImp.TabIndex = 22;
+            this.dtImp.TabStop = false;
+            this.dtImp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            // 
+            // chkImpFlag
+            // 
+            this.chkImpFlag.Checked = false;
+            this.chkImpFlag.ControlDataCol = "VImpFlag";
+            this.chkImpFlag.ControlLabel = "导入Flag";
+            this.chkImpFlag.DisplayOnly = false;
+            this.chkImpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.chkImpFlag.ErroCode = 0;
+            this.chkImpFlag.LabelLeft = true;
+            this.chkImpFlag.LabelWidth = 70;
+            this.chkImpFlag.LanguageColumn = "VImpFlag";
+            this.chkImpFlag.LanguageTable = "SalInvoiceC";
+            this.chkImpFlag.Location = new System.Drawing.Point(3, 165);
+            this.chkImpFlag.MustFill = false;
+            this.chkImpFlag.Name = "chkImpFlag";
+            this.chkImpFlag.Size = new System.Drawing.Size(90, 27);
+            this.chkImpFlag.TabIndex = 21;
+            this.chkImpFlag.TabStop = false;
+            this.chkImpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // comQueryInvClass
+            // 
+            this.comQueryInvClass.BindingAndSetOriginalValue = false;
+            this.comQueryInvClass.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.comQueryInvClass.ChildControlName = "none";
+            this.comQueryInvClass.ComboBoxBackColor = System.Drawing.Color.White;
+            this.comQueryInvClass.ControlDataCol = "VInvcClass";
+            this.comQueryInvClass.ControlLabel = "*发票Class";
+            this.comQueryInvClass.DisplayOnly = false;
+            this.comQueryInvClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comQueryInvClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comQueryInvClass.ErroCode = 0;
+            this.comQueryInvClass.LabelWidth = 70;
+            this.comQueryInvClass.LanguageColumn = "VInvcClass";
+            this.comQueryInvClass.LanguageTable = "SalInvoiceC";
+            this.comQueryInvClass.Location = new System.Drawing.Point(465, 63);
+            this.comQueryInvClass.MaxLength = 160;
+            this.comQueryInvClass.MustFill = false;
+            this.comQueryInvClass.Name = "comQueryInvClass";
+            this.comQueryInvClass.SelectedIndex = -1;
+            this.comQueryInvClass.Size = new System.Drawing.Size(160, 27);
+            this.comQueryInvClass.TabIndex = 12;
+            this.comQueryInvClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.ControlDataCol = "";
+            this.labelControl1.ControlLabel = "%";
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.labelControl1.ErroCode = 0;
+            this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelControl1.LanguageColumn = "";
+            this.labelControl1.LanguageTable = "";
+            this.labelControl1.Location = new System.Drawing.Point(432, 33);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(10, 27);
+            this.labelControl1.TabIndex = 211;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            // 
+            // txtImpOprtor
+            // 
+            this.txtImpOprtor.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtImpOprtor.ControlDataCol = "VImpOprtor";
+            this.txtImpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtImpOprtor.ControlLabel = "OptCode";
+            this.txtImpOprtor.DisplayOnly = false;
+            this.txtImpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtor.ErroCode = 0;
+            this.txtImpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtImpOprtor.LabelWidth = 47;
+            this.txtImpOprtor.LanguageColumn = "";
+            this.txtImpOprtor.LanguageTable = "";
+            this.txtImpOprtor.Location = new System.Drawing.Point(432, 198);
+            this.txtImpOprtor.MaxLength = 32767;
+            this.txtImpOprtor.MustFill = false;
+            this.txtImpOprtor.Name = "txtImpOprtor";
+            this.txtImpOprtor.PassWordChar = '\0';
+            this.txtImpOprtor.Size = new System.Drawing.Size(69, 27);
+            this.txtImpOprtor.TabIndex = 224;
+            this.txtImpOprtor.TabStop = false;
+            this.txtImpOprtor.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtImpOprtor.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtImpOprtor.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtImpOprtor.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtImpOprtor.Visible = false;
+            // 
+            // txtImpOprtorID
+            // 
+            this.txtImpOprtorID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtImpOprtorID.ControlDataCol = "NImpOprtor";
+            this.txtImpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtImpOprtorID.ControlLabel = "OptID";
+            this.txtImpOprtorID.DisplayOnly = false;
+            this.txtImpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtorID.ErroCode = 0;
+            this.txtImpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtImpOprtorID.LabelWidth = 35;
+            this.txtImpOprtorID.LanguageColumn = "";
+            this.txtImpOprtorID.LanguageTable = "";
+            this.txtImpOprtorID.Location = new System.Drawing.Point(357, 198);
+            this.txtImpOprtorID.MaxLength = 32767;
+            this.txtImpOprtorID.MustFill = false;
+            this.txtImpOprtorID.Name = "txtImpOprtorID";
+            this.txtImpOprtorID.PassWordChar = '\0';
+            this.txtImpOprtorID.Size = new System.Drawing.Size(69, 27);
+            this.txtImpOprtorID.TabIndex = 223;
+            this.txtImpOprtorID.TabStop = false;
+            this.txtImpOprtorID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtImpOprtorID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtImpOprtorID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtImpOprtorID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtImpOprtorID.Visible = false;
+            // 
+            // txtExpOprtor
+            // 
+            this.txtExpOprtor.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtExpOprtor.ControlDataCol = "VExpOprtor";
+            this.txtExpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtExpOprtor.ControlLabel = "OptCode";
+            this.txtExpOprtor.DisplayOnly = false;
+            this.txtExpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtor.ErroCode = 0;
+            this.txtExpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtExpOprtor.LabelWidth = 47;
+            this.txtExpOprtor.LanguageColumn = "";
+            this.txtExpOprtor.LanguageTable = "";
+            this.txtExpOprtor.Location = new System.Drawing.Point(186, 198);
+            this.txtExpOprtor.MaxLength = 32767;
+            this.txtExpOprtor.MustFill = false;
+            this.txtExpOprtor.Name = "txtExpOprtor";
+            this.txtExpOprtor.PassWordChar = '\0';
+            this.txtExpOprtor.Size = new System.Drawing.Size(90, 27);
+            this.txtExpOprtor.TabIndex = 222;
+            this.txtExpOprtor.TabStop = false;
+            this.txtExpOprtor.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtExpOprtor.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtExpOprtor.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtExpOprtor.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtExpOprtor.Visible = false;
+            // 
+            // txtExpOprtorID
+            // 
+            this.txtExpOprtorID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtExpOprtorID.ControlDataCol = "NExpOprtor";
+            this.txtExpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtExpOprtorID.ControlLabel = "OptID";
+            this.txtExpOprtorID.DisplayOnly = false;
+            this.txtExpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtorID.ErroCode = 0;
+            this.txtExpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtExpOprtorID.LabelWidth = 35;
+            this.txtExpOprtorID.LanguageColumn = "";
+            this.txtExpOprtorID.LanguageTable = "";
+            this.txtExpOprtorID.Location = new System.Drawing.Point(282, 198);
+            this.txtExpOprtorID.MaxLength = 32767;
+            this.txtExpOprtorID.MustFill = false;
+            this.txtExpOprtorID.Name = "txtExpOprtorID";
+            this.txtExpOprtorID.PassWordChar = '\0';
+            this.txtExpOprtorID.Size = new System.Drawing.Size(69, 27);
+            this.txtExpOprtorID.TabIndex = 221;
+            this.txtExpOprtorID.TabStop = false;
+            this.txtExpOprtorID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtExpOprtorID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtExpOprtorID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtExpOprtorID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtExpOprtorID.Visible = false;
+            // 
+            // txtOptCode
+            // 
+            this.txtOptCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtOptCode.ControlDataCol = "VOprtor";
+            this.txtOptCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtOptCode.ControlLabel = "OptCode";
+            this.txtOptCode.DisplayOnly = false;
+            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptCode.ErroCode = 0;
+            this.txtOptCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtOptCode.LabelWidth = 47;
+            this.txtOptCode.LanguageColumn = "";
+            this.txtOptCode.LanguageTable = "";
+            this.txtOptCode.Location = new System.Drawing.Point(21, 198);
+            this.txtOptCode.MaxLength = 32767;
+            this.txtOptCode.MustFill = false;
+            this.txtOptCode.Name = "txtOptCode";
+            this.txtOptCode.PassWordChar = '\0';
+            this.txtOptCode.Size = new System.Drawing.Size(90, 27);
+            this.txtOptCode.TabIndex = 220;
+            this.txtOptCode.TabStop = false;
+            this.txtOptCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOptCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtOptCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOptCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtOptCode.Visible = false;
+            // 
+            // txtOptID
+            // 
+            this.txtOptID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtOptID.ControlDataCol = "NOprtor";
+            this.txtOptID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtOptID.ControlLabel = "OptID";
+            this.txtOptID.DisplayOnly = false;
+            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptID.ErroCode = 0;
+            this.txtOptID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtOptID.LabelWidth = 35;
+            this.txtOptID.LanguageColumn = "";
+            this.txtOptID.LanguageTable = "";
+            this.txtOptID.Location = new System.Drawing.Point(111, 198);
+            this.txtOptID.MaxLength = 32767;
+            this.txtOptID.MustFill = false;
+            this.txtOptID.Name = "txtOptID";
+            this.txtOptID.PassWordChar = '\0';
+            this.txtOptID.Size = new System.Drawing.Size(69, 27);
+            this.txtOptID.TabIndex = 219;
+            this.txtOptID.TabStop = false;
+            this.txtOptID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtOptID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtOptID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOptID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtOptID.Visible = false;
+            // 
+            // dtStamp
+            // 
+            this.dtStamp.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtStamp.ControlDataCol = "DTstamp";
+            this.dtStamp.ControlLabel = "Stamp";
+            this.dtStamp.DisplayOnly = false;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtStamp.ErroCode = 0;
+            this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtStamp.LabelWidth = 35;
+            this.dtStamp.LanguageColumn = "";
+            this.dtStamp.LanguageTable = "SalInvoiceC";
+            this.dtStamp.Location = new System.Drawing.Point(619, 198);
+            this.dtStamp.MaxLength = 61;
+            this.dtStamp.MustFill = false;
+            this.dtStamp.Name = "dtStamp";
+            this.dtStamp.ShowUpDown = false;
+            this.dtStamp.Size = new System.Drawing.Size(61, 27);
+            this.dtStamp.TabIndex = 218;
+            this.dtStamp.TabStop = false;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtStamp.Visible = false;
+            // 
+            // txtID
+            // 
+            this.txtID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtID.ControlDataCol = "ID";
+            this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtID.ControlLabel = "ID";
+            this.txtID.DisplayOnly = false;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtID.ErroCode = 0;
+            this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtID.LabelWidth = 20;
+            this.txtID.LanguageColumn = "";
+            this.txtID.LanguageTable = "SalInvoiceC";
+            this.txtID.Location = new System.Drawing.Point(686, 198);
+            this.txtID.MaxLength = 32767;
+            this.txtID.MustFill = false;
+            this.txtID.Name = "txtID";
+            this.txtID.PassWordChar = '\0';
+            this.txtID.Size = new System.Drawing.Size(60, 27);
+            this.txtID.TabIndex = 217;
+            this.txtID.TabStop = false;
+            this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtID.Visible = false;
+            // 
+            // UI_SPA_INVC_4020
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SPA_INVC_4020";
+            this.Text = "UI_SPA_INVC_4020";
+            this.tapBrowse.ResumeLayout(false);
+            this.tapMaintain.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.spcBrowse2.Panel1.ResumeLayout(false);
+            this.spcBrowse2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse2)).EndInit();
+            this.spcBrowse2.ResumeLayout(false);
+            this.spcMaintain.Panel1.ResumeLayout(false);
+            this.spcMaintain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintain)).EndInit();
+            this.spcMaintain.ResumeLayout(false);
+            this.pnlLayout.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.gpbRetrieve.PerformLayout();
+            this.spcBrowse.Panel1.ResumeLayout(false);
+            this.spcBrowse.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse)).EndInit();
+            this.spcBrowse.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).EndInit();
+            this.pnlMaster.ResumeLayout(false);
+            this.pnlChildBrowse.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.spcRetrieve.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcRetrieve)).EndInit();
+            this.spcRetrieve.ResumeLayout(false);
+            this.gpbMaintain.ResumeLayout(false);
+            this.spcChildMaintain.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcChildMaintain)).EndInit();
+            this.spcChildMaintain.ResumeLayout(false);
+            this.pnlChildMaintain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).EndInit();
+            this.spcMaintainTop.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainTop)).EndInit();
+            this.spcMaintainTop.ResumeLayout(false);
+            this.spcMaintainBottom.Panel1.ResumeLayout(false);
+            this.spcMaintainBottom.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainBottom)).EndInit();
+            this.spcMaintainBottom.ResumeLayout(false);
+            this.gbMaintainQuery.ResumeLayout(false);
+            this.gbMaintainQuery.PerformLayout();
+            this.gbMatainMain2.ResumeLayout(false);
+            this.gbMatainMain2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,1240 @@
+using System;
+
+using System.Windows.Forms;
+using System.Drawing;
+
+using DMS.BaseClasses;
+using DMS.CustomAttributes;
+using DMS.EventInterfaces;
+using DMS;
+using DMS.ComponentModel;
+using System.ComponentModel;
+using DMS.Algorithms;
+using DMS.CustomAttributes.State;
+using DMS.Exceptions;
+using DMS.ExceptionInterfaces;
+using SOLRIFEN.UI;
+using DMS.Filters;
+using DMS.Utility;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.Filters;
+using TDS.UI;
+using TDS.UI.Common;
+using TDS.UI.UserControls;
+namespace QUADEDOR.SPA04
+{
+    /// <summary>
+    /// DMS UI 窗体
+    /// </summary>
+    public partial class UI_SPA_SAL_3700 : MTMF
+    {
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dtc_start = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtc_end = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qs_fwz = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.tb_opt = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_order = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cbc_salArea = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.tb_order1 = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.dgvRightgrid = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.cbc_creditAcct = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbc_salArea1 = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.cbc_priceStry = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qs_wxz = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qs_branch = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbc_orderType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.qs_wh = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbc_status = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.tb_tax = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.labelControl1 = new SOLRIFEN.UI.UserControls.LabelControl();
+            this.qs_blnDlr = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbc_trafMode = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.dt_requireDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qs_disDlr = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.cbc_curr = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.tb_linkman = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_tel = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_linkTel = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_reciever = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.qs_oper = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dt_oper = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.tb_addr = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_remark = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cbc_refBilType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.txtID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtSum = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tb_refBill = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtServiceName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.cobNspahq = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.nudcExchrate = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.comBusinessType = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.tapBrowse.SuspendLayout();
+            this.tapMaintain.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse2)).BeginInit();
+            this.spcBrowse2.Panel1.SuspendLayout();
+            this.spcBrowse2.Panel2.SuspendLayout();
+            this.spcBrowse2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintain)).BeginInit();
+            this.spcMaintain.Panel1.SuspendLayout();
+            this.spcMaintain.Panel2.SuspendLayout();
+            this.spcMaintain.SuspendLayout();
+            this.pnlLayout.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse)).BeginInit();
+            this.spcBrowse.Panel1.SuspendLayout();
+            this.spcBrowse.Panel2.SuspendLayout();
+            this.spcBrowse.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).BeginInit();
+            this.pnlMaster.SuspendLayout();
+            this.pnlChildBrowse.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcRetrieve)).BeginInit();
+            this.spcRetrieve.Panel1.SuspendLayout();
+            this.spcRetrieve.SuspendLayout();
+            this.gpbMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcChildMaintain)).BeginInit();
+            this.spcChildMaintain.Panel1.SuspendLayout();
+            this.spcChildMaintain.Panel2.SuspendLayout();
+            this.spcChildMaintain.SuspendLayout();
+            this.pnlChildMaintain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainTop)).BeginInit();
+            this.spcMaintainTop.Panel1.SuspendLayout();
+            this.spcMaintainTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainBottom)).BeginInit();
+            this.spcMaintainBottom.Panel1.SuspendLayout();
+            this.spcMaintainBottom.Panel2.SuspendLayout();
+            this.spcMaintainBottom.SuspendLayout();
+            this.gbMaintainQuery.SuspendLayout();
+            this.gbMatainMain2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRightgrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // spcMaintain
+            // 
+            this.spcMaintain.SplitterDistance = 290;
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Controls.Add(this.tb_opt);
+            this.gpbRetrieve.Controls.Add(this.qs_fwz);
+            this.gpbRetrieve.Controls.Add(this.dtc_start);
+            this.gpbRetrieve.Controls.Add(this.dtc_end);
+            this.gpbRetrieve.Controls.Add(this.tb_order);
+            this.gpbRetrieve.Controls.Add(this.cbc_salArea);
+            this.gpbRetrieve.Controls.SetChildIndex(this.cbc_salArea, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.tb_order, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtc_end, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.btnBaseRetrieve, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.dtc_start, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.qs_fwz, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.tb_opt, 0);
+            // 
+            // btnBaseRetrieve
+            // 
+            this.btnBaseRetrieve.Location = new System.Drawing.Point(586, 36);
+            this.btnBaseRetrieve.TabIndex = 7;
+            // 
+            // gpbMaintain
+            // 
+            this.gpbMaintain.Controls.Add(this.comBusinessType);
+            this.gpbMaintain.Controls.Add(this.nudcExchrate);
+            this.gpbMaintain.Controls.Add(this.txtServiceName);
+            this.gpbMaintain.Controls.Add(this.tb_refBill);
+            this.gpbMaintain.Controls.Add(this.txtID);
+            this.gpbMaintain.Controls.Add(this.cbc_refBilType);
+            this.gpbMaintain.Controls.Add(this.qs_wxz);
+            this.gpbMaintain.Controls.Add(this.tb_order1);
+            this.gpbMaintain.Controls.Add(this.tb_remark);
+            this.gpbMaintain.Controls.Add(this.tb_addr);
+            this.gpbMaintain.Controls.Add(this.dt_oper);
+            this.gpbMaintain.Controls.Add(this.qs_oper);
+            this.gpbMaintain.Controls.Add(this.tb_reciever);
+            this.gpbMaintain.Controls.Add(this.tb_linkTel);
+            this.gpbMaintain.Controls.Add(this.tb_tel);
+            this.gpbMaintain.Controls.Add(this.tb_linkman);
+            this.gpbMaintain.Controls.Add(this.qs_disDlr);
+            this.gpbMaintain.Controls.Add(this.dt_requireDate);
+            this.gpbMaintain.Controls.Add(this.cbc_trafMode);
+            this.gpbMaintain.Controls.Add(this.qs_blnDlr);
+            this.gpbMaintain.Controls.Add(this.labelControl1);
+            this.gpbMaintain.Controls.Add(this.tb_tax);
+            this.gpbMaintain.Controls.Add(this.cbc_status);
+            this.gpbMaintain.Controls.Add(this.qs_wh);
+            this.gpbMaintain.Controls.Add(this.cbc_orderType);
+            this.gpbMaintain.Controls.Add(this.qs_branch);
+            this.gpbMaintain.Controls.Add(this.cbc_priceStry);
+            this.gpbMaintain.Controls.Add(this.cbc_creditAcct);
+            this.gpbMaintain.Controls.Add(this.cbc_salArea1);
+            this.gpbMaintain.Controls.Add(this.txtSum);
+            this.gpbMaintain.Controls.Add(this.cbc_curr);
+            this.gpbMaintain.Controls.Add(this.cobNspahq);
+            this.gpbMaintain.Size = new System.Drawing.Size(772, 270);
+            // 
+            // spcChildMaintain
+            // 
+            this.spcChildMaintain.Panel2.Controls.Add(this.dgvRightgrid);
+            this.spcChildMaintain.Panel2Collapsed = false;
+            this.spcChildMaintain.Size = new System.Drawing.Size(778, 222);
+            this.spcChildMaintain.SplitterDistance = 566;
+            // 
+            // pnlChildMaintain
+            // 
+            this.pnlChildMaintain.Size = new System.Drawing.Size(566, 222);
+            // 
+            // dgvChildMaintain
+            // 
+            this.dgvChildMaintain.Size = new System.Drawing.Size(566, 222);
+            // 
+            // spcMaintainTop
+            // 
+            this.spcMaintainTop.Size = new System.Drawing.Size(778, 290);
+            // 
+            // spcMaintainBottom
+            // 
+            this.spcMaintainBottom.Size = new System.Drawing.Size(778, 222);
+            // 
+            // dtc_start
+            // 
+            this.dtc_start.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtc_start.ControlDataCol = "";
+            this.dtc_start.ControlLabel = "createDate";
+            this.dtc_start.DisplayOnly = false;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dtc_start.ErroCode = 0;
+            this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtc_start.LabelWidth = 70;
+            this.dtc_start.LanguageColumn = "createDate";
+            this.dtc_start.LanguageTable = "orderspa";
+            this.dtc_start.Location = new System.Drawing.Point(3, 3);
+            this.dtc_start.MaxLength = 182;
+            this.dtc_start.MustFill = false;
+            this.dtc_start.Name = "dtc_start";
+            this.dtc_start.ShowUpDown = false;
+            this.dtc_start.Size = new System.Drawing.Size(182, 27);
+            this.dtc_start.TabIndex = 0;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            // 
+            // dtc_end
+            // 
+            this.dtc_end.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtc_end.ControlDataCol = "";
+            this.dtc_end.ControlLabel = "-";
+            this.dtc_end.DisplayOnly = false;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dtc_end.ErroCode = 0;
+            this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dtc_end.LabelWidth = 70;
+            this.dtc_end.LanguageColumn = "";
+            this.dtc_end.LanguageTable = "";
+            this.dtc_end.Location = new System.Drawing.Point(126, 3);
+            this.dtc_end.MaxLength = 181;
+            this.dtc_end.MustFill = false;
+            this.dtc_end.Name = "dtc_end";
+            this.dtc_end.ShowUpDown = false;
+            this.dtc_end.Size = new System.Drawing.Size(181, 27);
+            this.dtc_end.TabIndex = 1;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            // 
+            // qs_fwz
+            // 
+            this.qs_fwz.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_fwz.ChildControlName = "none";
+            this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
+            this.qs_fwz.ControlLabel = "fwz";
+            this.qs_fwz.DisplayOnly = false;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_fwz.ErroCode = 0;
+            this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_fwz.IsShowError = true;
+            this.qs_fwz.LabelWidth = 60;
+            this.qs_fwz.LanguageColumn = "wxz";
+            this.qs_fwz.LanguageTable = "orderspa";
+            this.qs_fwz.Location = new System.Drawing.Point(347, 3);
+            this.qs_fwz.MainLength = 50;
+            this.qs_fwz.MustFill = false;
+            this.qs_fwz.Name = "qs_fwz";
+            this.qs_fwz.RefreshData = true;
+            this.qs_fwz.SearchFields = null;
+            this.qs_fwz.Size = new System.Drawing.Size(236, 27);
+            this.qs_fwz.SubordinateLength = 120;
+            this.qs_fwz.TabIndex = 3;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // tb_opt
+            // 
+            this.tb_opt.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_opt.ControlDataCol = "";
+            this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_opt.ControlLabel = "Opreator";
+            this.tb_opt.DisplayOnly = false;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_opt.ErroCode = 0;
+            this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_opt.LabelWidth = 70;
+            this.tb_opt.LanguageColumn = "OPRTOR";
+            this.tb_opt.LanguageTable = "orderspa";
+            this.tb_opt.Location = new System.Drawing.Point(2, 36);
+            this.tb_opt.MaxLength = 32767;
+            this.tb_opt.MustFill = false;
+            this.tb_opt.Name = "tb_opt";
+            this.tb_opt.PassWordChar = '\0';
+            this.tb_opt.Size = new System.Drawing.Size(161, 27);
+            this.tb_opt.TabIndex = 4;
+            this.tb_opt.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_opt.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_opt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_opt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // tb_order
+            // 
+            this.tb_order.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_order.ControlDataCol = "";
+            this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_order.ControlLabel = "VBILLNO";
+            this.tb_order.DisplayOnly = false;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_order.ErroCode = 0;
+            this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_order.LabelWidth = 100;
+            this.tb_order.LanguageColumn = "THDBILLNO";
+            this.tb_order.LanguageTable = "orderspa";
+            this.tb_order.Location = new System.Drawing.Point(132, 35);
+            this.tb_order.MaxLength = 32767;
+            this.tb_order.MustFill = false;
+            this.tb_order.Name = "tb_order";
+            this.tb_order.PassWordChar = '\0';
+            this.tb_order.Size = new System.Drawing.Size(220, 27);
+            this.tb_order.TabIndex = 5;
+            this.tb_order.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_order.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_order.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_order.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cbc_salArea
+            // 
+            this.cbc_salArea.BindingAndSetOriginalValue = false;
+            this.cbc_salArea.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_salArea.ChildControlName = "none";
+            this.cbc_salArea.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_salArea.ControlDataCol = "";
+            this.cbc_salArea.ControlLabel = "VSPAAREA";
+            this.cbc_salArea.DisplayOnly = false;
+            this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_salArea.ErroCode = 0;
+            this.cbc_salArea.LabelWidth = 70;
+            this.cbc_salArea.LanguageColumn = "VSPAAREA";
+            this.cbc_salArea.LanguageTable = "orderspa";
+            this.cbc_salArea.Location = new System.Drawing.Point(337, 36);
+            this.cbc_salArea.MaxLength = 163;
+            this.cbc_salArea.MustFill = false;
+            this.cbc_salArea.Name = "cbc_salArea";
+            this.cbc_salArea.SelectedIndex = -1;
+            this.cbc_salArea.Size = new System.Drawing.Size(163, 27);
+            this.cbc_salArea.TabIndex = 2;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // tb_order1
+            // 
+            this.tb_order1.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_order1.ControlDataCol = "Vbillno";
+            this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.tb_order1.ControlLabel = "Vbillno";
+            this.tb_order1.DisplayOnly = false;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.tb_order1.ErroCode = 0;
+            this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_order1.LabelWidth = 70;
+            this.tb_order1.LanguageColumn = "THDBILLNO";
+            this.tb_order1.LanguageTable = "orderspa";
+            this.tb_order1.Location = new System.Drawing.Point(15, 4);
+            this.tb_order1.MaxLength = 32767;
+            this.tb_order1.MustFill = false;
+            this.tb_order1.Name = "tb_order1";
+            this.tb_order1.PassWordChar = '\0';
+            this.tb_order1.Size = new System.Drawing.Size(193, 27);
+            this.tb_order1.TabIndex = 1;
+            this.tb_order1.TabStop = false;
+            this.tb_order1.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_order1.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_order1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_order1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // dgvRightgrid
+            // 
+            this.dgvRightgrid.AllowSort = true;
+            this.dgvRightgrid.AllowUserToAddRows = false;
+            this.dgvRightgrid.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvRightgrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvRightgrid.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvRightgrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Oracle;
+            this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
+            this.dgvRightgrid.IfHideZero = false;
+            this.dgvRightgrid.IsShowRowNumber = true;
+            this.dgvRightgrid.Location = new System.Drawing.Point(0, 0);
+            this.dgvRightgrid.MultiSelect = false;
+            this.dgvRightgrid.Name = "dgvRightgrid";
+            this.dgvRightgrid.ReadOnlyButNotSetCol = false;
+            this.dgvRightgrid.RowHeadersVisible = true;
+            this.dgvRightgrid.RowHeadersWidth = 30;
+            this.dgvRightgrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvRightgrid.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvRightgrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvRightgrid.ShieldValueChange = false;
+            this.dgvRightgrid.Size = new System.Drawing.Size(208, 222);
+            this.dgvRightgrid.TabIndex = 0;
+            // 
+            // cbc_creditAcct
+            // 
+            this.cbc_creditAcct.BindingAndSetOriginalValue = false;
+            this.cbc_creditAcct.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_creditAcct.ChildControlName = "none";
+            this.cbc_creditAcct.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_creditAcct.ControlDataCol = "VCreditAcct|VCreditAcctname";
+            this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
+            this.cbc_creditAcct.DisplayOnly = false;
+            this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_creditAcct.ErroCode = 0;
+            this.cbc_creditAcct.LabelWidth = 70;
+            this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
+            this.cbc_creditAcct.LanguageTable = "orderspa";
+            this.cbc_creditAcct.Location = new System.Drawing.Point(398, 4);
+            this.cbc_creditAcct.MaxLength = 175;
+            this.cbc_creditAcct.MustFill = true;
+            this.cbc_creditAcct.Name = "cbc_creditAcct";
+            this.cbc_creditAcct.SelectedIndex = -1;
+            this.cbc_creditAcct.Size = new System.Drawing.Size(175, 27);
+            this.cbc_creditAcct.TabIndex = 2;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_salArea1
+            // 
+            this.cbc_salArea1.BindingAndSetOriginalValue = false;
+            this.cbc_salArea1.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_salArea1.ChildControlName = "none";
+            this.cbc_salArea1.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_salArea1.ControlDataCol = "VSpaArea|Vspaareaname";
+            this.cbc_salArea1.ControlLabel = "VSPAAREA";
+            this.cbc_salArea1.DisplayOnly = false;
+            this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_salArea1.ErroCode = 0;
+            this.cbc_salArea1.LabelWidth = 70;
+            this.cbc_salArea1.LanguageColumn = "VSPAAREA";
+            this.cbc_salArea1.LanguageTable = "orderspa";
+            this.cbc_salArea1.Location = new System.Drawing.Point(578, 4);
+            this.cbc_salArea1.MaxLength = 162;
+            this.cbc_salArea1.MustFill = true;
+            this.cbc_salArea1.Name = "cbc_salArea1";
+            this.cbc_salArea1.SelectedIndex = -1;
+            this.cbc_salArea1.Size = new System.Drawing.Size(162, 27);
+            this.cbc_salArea1.TabIndex = 3;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_priceStry
+            // 
+            this.cbc_priceStry.BindingAndSetOriginalValue = false;
+            this.cbc_priceStry.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_priceStry.ChildControlName = "none";
+            this.cbc_priceStry.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_priceStry.ControlDataCol = "VPRICESTRY|Vpricestryname";
+            this.cbc_priceStry.ControlLabel = "VPRICESTRY";
+            this.cbc_priceStry.DisplayOnly = false;
+            this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_priceStry.ErroCode = 0;
+            this.cbc_priceStry.LabelWidth = 70;
+            this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
+            this.cbc_priceStry.LanguageTable = "orderspa";
+            this.cbc_priceStry.Location = new System.Drawing.Point(15, 37);
+            this.cbc_priceStry.MaxLength = 193;
+            this.cbc_priceStry.MustFill = true;
+            this.cbc_priceStry.Name = "cbc_priceStry";
+            this.cbc_priceStry.SelectedIndex = -1;
+            this.cbc_priceStry.Size = new System.Drawing.Size(193, 27);
+            this.cbc_priceStry.TabIndex = 5;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // qs_wxz
+            // 
+            this.qs_wxz.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_wxz.ChildControlName = "none";
+            this.qs_wxz.ControlDataCol = "Ndlr|Vdlr|Vdlr";
+            this.qs_wxz.ControlLabel = "ServiceStation";
+            this.qs_wxz.Cursor = System.Windows.Forms.Cursors.IBeam;
+            this.qs_wxz.DisplayOnly = false;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_wxz.ErroCode = 0;
+            this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_wxz.IsShowError = true;
+            this.qs_wxz.LabelWidth = 65;
+            this.qs_wxz.LanguageColumn = "wxz";
+            this.qs_wxz.LanguageTable = "orderspa";
+            this.qs_wxz.Location = new System.Drawing.Point(211, 37);
+            this.qs_wxz.MainLength = 60;
+            this.qs_wxz.MustFill = true;
+            this.qs_wxz.Name = "qs_wxz";
+            this.qs_wxz.RefreshData = true;
+            this.qs_wxz.SearchFields = null;
+            this.qs_wxz.Size = new System.Drawing.Size(134, 27);
+            this.qs_wxz.SubordinateLength = 3;
+            this.qs_wxz.TabIndex = 6;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // qs_branch
+            // 
+            this.qs_branch.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_branch.ChildControlName = "none";
+            this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
+            this.qs_branch.ControlLabel = "BRANCH";
+            this.qs_branch.DisplayOnly = false;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_branch.ErroCode = 0;
+            this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_branch.IsShowError = true;
+            this.qs_branch.LabelWidth = 65;
+            this.qs_branch.LanguageColumn = "BRANCH";
+            this.qs_branch.LanguageTable = "orderspa";
+            this.qs_branch.Location = new System.Drawing.Point(473, 37);
+            this.qs_branch.MainLength = 60;
+            this.qs_branch.MustFill = true;
+            this.qs_branch.Name = "qs_branch";
+            this.qs_branch.RefreshData = true;
+            this.qs_branch.SearchFields = null;
+            this.qs_branch.Size = new System.Drawing.Size(265, 27);
+            this.qs_branch.SubordinateLength = 134;
+            this.qs_branch.TabIndex = 8;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_orderType
+            // 
+            this.cbc_orderType.BindingAndSetOriginalValue = false;
+            this.cbc_orderType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_orderType.ChildControlName = "none";
+            this.cbc_orderType.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_orderType.ControlDataCol = "vBillType|Vbilltypename";
+            this.cbc_orderType.ControlLabel = "VBILLTYPE";
+            this.cbc_orderType.DisplayOnly = false;
+            this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.cbc_orderType.ErroCode = 0;
+            this.cbc_orderType.LabelWidth = 70;
+            this.cbc_orderType.LanguageColumn = "VBILLTYPE";
+            this.cbc_orderType.LanguageTable = "orderspa";
+            this.cbc_orderType.Location = new System.Drawing.Point(15, 70);
+            this.cbc_orderType.MaxLength = 193;
+            this.cbc_orderType.MustFill = true;
+            this.cbc_orderType.Name = "cbc_orderType";
+            this.cbc_orderType.SelectedIndex = -1;
+            this.cbc_orderType.Size = new System.Drawing.Size(193, 27);
+            this.cbc_orderType.TabIndex = 9;
+            this.cbc_orderType.TabStop = false;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // qs_wh
+            // 
+            this.qs_wh.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_wh.ChildControlName = "none";
+            this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
+            this.qs_wh.ControlLabel = "WH";
+            this.qs_wh.DisplayOnly = false;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_wh.ErroCode = 0;
+            this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_wh.IsShowError = true;
+            this.qs_wh.LabelWidth = 70;
+            this.qs_wh.LanguageColumn = "WH";
+            this.qs_wh.LanguageTable = "orderspa";
+            this.qs_wh.Location = new System.Drawing.Point(206, 70);
+            this.qs_wh.MainLength = 60;
+            this.qs_wh.MustFill = true;
+            this.qs_wh.Name = "qs_wh";
+            this.qs_wh.RefreshData = true;
+            this.qs_wh.SearchFields = null;
+            this.qs_wh.Size = new System.Drawing.Size(276, 27);
+            this.qs_wh.SubordinateLength = 140;
+            this.qs_wh.TabIndex = 10;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_status
+            // 
+            this.cbc_status.BindingAndSetOriginalValue = false;
+            this.cbc_status.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_status.ChildControlName = "none";
+            this.cbc_status.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_status.ControlDataCol = "VFinishState|Vfinishstatdesc";
+            this.cbc_status.ControlLabel = "status";
+            this.cbc_status.DisplayOnly = false;
+            this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.cbc_status.ErroCode = 0;
+            this.cbc_status.LabelWidth = 70;
+            this.cbc_status.LanguageColumn = "status";
+            this.cbc_status.LanguageTable = "orderspa";
+            this.cbc_status.Location = new System.Drawing.Point(547, 70);
+            this.cbc_status.MaxLength = 193;
+            this.cbc_status.MustFill = false;
+            this.cbc_status.Name = "cbc_status";
+            this.cbc_status.SelectedIndex = -1;
+            this.cbc_status.Size = new System.Drawing.Size(193, 27);
+            this.cbc_status.TabIndex = 13;
+            this.cbc_status.TabStop = false;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // tb_tax
+            // 
+            this.tb_tax.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_tax.ControlDataCol = "NTaxRate";
+            this.tb_tax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.tb_tax.ControlLabel = "TAXRATE";
+            this.tb_tax.DisplayOnly = false;
+            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.tb_tax.ErroCode = 0;
+            this.tb_tax.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_tax.LabelWidth = 70;
+            this.tb_tax.LanguageColumn = "TAXRATE";
+            this.tb_tax.LanguageTable = "orderspa";
+            this.tb_tax.Location = new System.Drawing.Point(15, 103);
+            this.tb_tax.MaxLength = 32767;
+            this.tb_tax.MustFill = false;
+            this.tb_tax.Name = "tb_tax";
+            this.tb_tax.PassWordChar = '\0';
+            this.tb_tax.Size = new System.Drawing.Size(156, 27);
+            this.tb_tax.TabIndex = 14;
+            this.tb_tax.TabStop = false;
+            this.tb_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tb_tax.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_tax.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_tax.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.ControlDataCol = "";
+            this.labelControl1.ControlLabel = "%";
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.I;
+            this.labelControl1.ErroCode = 0;
+            this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelControl1.LanguageColumn = "";
+            this.labelControl1.LanguageTable = "";
+            this.labelControl1.Location = new System.Drawing.Point(170, 110);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(17, 15);
+            this.labelControl1.TabIndex = 18;
+            this.labelControl1.TabStop = false;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // qs_blnDlr
+            // 
+            this.qs_blnDlr.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_blnDlr.ChildControlName = "none";
+            this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
+            this.qs_blnDlr.ControlLabel = "BLNDLR";
+            this.qs_blnDlr.DisplayOnly = false;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.qs_blnDlr.ErroCode = 0;
+            this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_blnDlr.IsShowError = true;
+            this.qs_blnDlr.LabelWidth = 80;
+            this.qs_blnDlr.LanguageColumn = "BLNDLR";
+            this.qs_blnDlr.LanguageTable = "orderspa";
+            this.qs_blnDlr.Location = new System.Drawing.Point(196, 103);
+            this.qs_blnDlr.MainLength = 60;
+            this.qs_blnDlr.MustFill = true;
+            this.qs_blnDlr.Name = "qs_blnDlr";
+            this.qs_blnDlr.RefreshData = true;
+            this.qs_blnDlr.SearchFields = null;
+            this.qs_blnDlr.Size = new System.Drawing.Size(286, 27);
+            this.qs_blnDlr.SubordinateLength = 140;
+            this.qs_blnDlr.TabIndex = 15;
+            this.qs_blnDlr.TabStop = false;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_trafMode
+            // 
+            this.cbc_trafMode.BindingAndSetOriginalValue = false;
+            this.cbc_trafMode.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_trafMode.ChildControlName = "none";
+            this.cbc_trafMode.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_trafMode.ControlDataCol = "VTrafMode|Vtrafmodename";
+            this.cbc_trafMode.ControlLabel = "VTRAFMODE";
+            this.cbc_trafMode.DisplayOnly = false;
+            this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_trafMode.ErroCode = 0;
+            this.cbc_trafMode.LabelWidth = 70;
+            this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
+            this.cbc_trafMode.LanguageTable = "orderspa";
+            this.cbc_trafMode.Location = new System.Drawing.Point(547, 105);
+            this.cbc_trafMode.MaxLength = 193;
+            this.cbc_trafMode.MustFill = false;
+            this.cbc_trafMode.Name = "cbc_trafMode";
+            this.cbc_trafMode.SelectedIndex = -1;
+            this.cbc_trafMode.Size = new System.Drawing.Size(193, 27);
+            this.cbc_trafMode.TabIndex = 17;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // dt_requireDate
+            // 
+            this.dt_requireDate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dt_requireDate.ControlDataCol = "Dreq";
+            this.dt_requireDate.ControlLabel = "requireDate";
+            this.dt_requireDate.DisplayOnly = false;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dt_requireDate.ErroCode = 0;
+            this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dt_requireDate.LabelWidth = 70;
+            this.dt_requireDate.LanguageColumn = "requireDate";
+            this.dt_requireDate.LanguageTable = "orderspa";
+            this.dt_requireDate.Location = new System.Drawing.Point(15, 136);
+            this.dt_requireDate.MaxLength = 191;
+            this.dt_requireDate.MustFill = false;
+            this.dt_requireDate.Name = "dt_requireDate";
+            this.dt_requireDate.ShowUpDown = false;
+            this.dt_requireDate.Size = new System.Drawing.Size(191, 27);
+            this.dt_requireDate.TabIndex = 19;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            // 
+            // qs_disDlr
+            // 
+            this.qs_disDlr.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_disDlr.ChildControlName = "none";
+            this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
+            this.qs_disDlr.ControlLabel = "DISDLR";
+            this.qs_disDlr.DisplayOnly = false;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_disDlr.ErroCode = 0;
+            this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_disDlr.IsShowError = true;
+            this.qs_disDlr.LabelWidth = 70;
+            this.qs_disDlr.LanguageColumn = "DISDLR";
+            this.qs_disDlr.LanguageTable = "orderspa";
+            this.qs_disDlr.Location = new System.Drawing.Point(206, 136);
+            this.qs_disDlr.MainLength = 60;
+            this.qs_disDlr.MustFill = false;
+            this.qs_disDlr.Name = "qs_disDlr";
+            this.qs_disDlr.RefreshData = true;
+            this.qs_disDlr.SearchFields = null;
+            this.qs_disDlr.Size = new System.Drawing.Size(276, 27);
+            this.qs_disDlr.SubordinateLength = 140;
+            this.qs_disDlr.TabIndex = 20;
+            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // cbc_curr
+            // 
+            this.cbc_curr.BindingAndSetOriginalValue = false;
+            this.cbc_curr.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_curr.ChildControlName = "none";
+            this.cbc_curr.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_curr.ControlDataCol = "VCur|Vcurname";
+            this.cbc_curr.ControlLabel = "VCUR";
+            this.cbc_curr.DisplayOnly = false;
+            this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_curr.ErroCode = 0;
+            this.cbc_curr.LabelWidth = 100;
+            this.cbc_curr.LanguageColumn = "VCUR";
+            this.cbc_curr.LanguageTable = "orderspa";
+            this.cbc_curr.Location = new System.Drawing.Point(517, 136);
+            this.cbc_curr.MaxLength = 223;
+            this.cbc_curr.MustFill = false;
+            this.cbc_curr.Name = "cbc_curr";
+            this.cbc_curr.SelectedIndex = -1;
+            this.cbc_curr.Size = new System.Drawing.Size(223, 27);
+            this.cbc_curr.TabIndex = 21;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // tb_linkman
+            // 
+            this.tb_linkman.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_linkman.ControlDataCol = "VLinkMan";
+            this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_linkman.ControlLabel = "VLinkMan";
+            this.tb_linkman.DisplayOnly = false;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_linkman.ErroCode = 0;
+            this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_linkman.LabelWidth = 70;
+            this.tb_linkman.LanguageColumn = "VLINKMAN";
+            this.tb_linkman.LanguageTable = "orderspa";
+            this.tb_linkman.Location = new System.Drawing.Point(14, 171);
+            this.tb_linkman.MaxLength = 32767;
+            this.tb_linkman.MustFill = false;
+            this.tb_linkman.Name = "tb_linkman";
+            this.tb_linkman.PassWordChar = '\0';
+            this.tb_linkman.Size = new System.Drawing.Size(192, 27);
+            this.tb_linkman.TabIndex = 23;
+            this.tb_linkman.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_linkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_linkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_linkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // tb_tel
+            // 
+            this.tb_tel.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_tel.ControlDataCol = "VTel";
+            this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_tel.ControlLabel = "VTel";
+            this.tb_tel.DisplayOnly = false;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_tel.ErroCode = 0;
+            this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_tel.LabelWidth = 70;
+            this.tb_tel.LanguageColumn = "VTEL";
+            this.tb_tel.LanguageTable = "orderspa";
+            this.tb_tel.Location = new System.Drawing.Point(205, 171);
+            this.tb_tel.MaxLength = 32767;
+            this.tb_tel.MustFill = false;
+            this.tb_tel.Name = "tb_tel";
+            this.tb_tel.PassWordChar = '\0';
+            this.tb_tel.Size = new System.Drawing.Size(186, 27);
+            this.tb_tel.TabIndex = 24;
+            this.tb_tel.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_tel.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_tel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_tel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // tb_linkTel
+            // 
+            this.tb_linkTel.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_linkTel.ControlDataCol = "VMobile";
+            this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_linkTel.ControlLabel = "VMobile";
+            this.tb_linkTel.DisplayOnly = false;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_linkTel.ErroCode = 0;
+            this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_linkTel.LabelWidth = 70;
+            this.tb_linkTel.LanguageColumn = "VMOBILE";
+            this.tb_linkTel.LanguageTable = "orderspa";
+            this.tb_linkTel.Location = new System.Drawing.Point(393, 171);
+            this.tb_linkTel.MaxLength = 32767;
+            this.tb_linkTel.MustFill = false;
+            this.tb_linkTel.Name = "tb_linkTel";
+            this.tb_linkTel.PassWordChar = '\0';
+            this.tb_linkTel.Size = new System.Drawing.Size(180, 27);
+            this.tb_linkTel.TabIndex = 25;
+            this.tb_linkTel.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_linkTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_linkTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_linkTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // tb_reciever
+            // 
+            this.tb_reciever.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_reciever.ControlDataCol = "Vconsignee";
+            this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_reciever.ControlLabel = "reciever";
+            this.tb_reciever.DisplayOnly = false;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_reciever.ErroCode = 0;
+            this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_reciever.LabelWidth = 70;
+            this.tb_reciever.LanguageColumn = "RECEIVER";
+            this.tb_reciever.LanguageTable = "orderspa";
+            this.tb_reciever.Location = new System.Drawing.Point(576, 171);
+            this.tb_reciever.MaxLength = 32767;
+            this.tb_reciever.MustFill = false;
+            this.tb_reciever.Name = "tb_reciever";
+            this.tb_reciever.PassWordChar = '\0';
+            this.tb_reciever.Size = new System.Drawing.Size(164, 27);
+            this.tb_reciever.TabIndex = 26;
+            this.tb_reciever.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_reciever.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_reciever.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_reciever.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // qs_oper
+            // 
+            this.qs_oper.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qs_oper.ChildControlName = "none";
+            this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
+            this.qs_oper.ControlLabel = "OPRTOR";
+            this.qs_oper.DisplayOnly = false;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.qs_oper.ErroCode = 0;
+            this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qs_oper.IsShowError = true;
+            this.qs_oper.LabelWidth = 70;
+            this.qs_oper.LanguageColumn = "OPRTOR";
+            this.qs_oper.LanguageTable = "orderspa";
+            this.qs_oper.Location = new System.Drawing.Point(14, 235);
+            this.qs_oper.MainLength = 70;
+            this.qs_oper.MustFill = false;
+            this.qs_oper.Name = "qs_oper";
+            this.qs_oper.RefreshData = true;
+            this.qs_oper.SearchFields = null;
+            this.qs_oper.Size = new System.Drawing.Size(266, 27);
+            this.qs_oper.SubordinateLength = 120;
+            this.qs_oper.TabIndex = 30;
+            this.qs_oper.TabStop = false;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // dt_oper
+            // 
+            this.dt_oper.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dt_oper.ControlDataCol = "DOprt";
+            this.dt_oper.ControlLabel = "DOPRT";
+            this.dt_oper.DisplayOnly = false;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.dt_oper.ErroCode = 0;
+            this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.dt_oper.LabelWidth = 70;
+            this.dt_oper.LanguageColumn = "DOPRT";
+            this.dt_oper.LanguageTable = "orderspa";
+            this.dt_oper.Location = new System.Drawing.Point(283, 235);
+            this.dt_oper.MaxLength = 184;
+            this.dt_oper.MustFill = false;
+            this.dt_oper.Name = "dt_oper";
+            this.dt_oper.ShowUpDown = false;
+            this.dt_oper.Size = new System.Drawing.Size(184, 27);
+            this.dt_oper.TabIndex = 31;
+            this.dt_oper.TabStop = false;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            // 
+            // tb_addr
+            // 
+            this.tb_addr.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_addr.ControlDataCol = "Vaddr";
+            this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_addr.ControlLabel = "VADDR";
+            this.tb_addr.DisplayOnly = false;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_addr.ErroCode = 0;
+            this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_addr.LabelWidth = 70;
+            this.tb_addr.LanguageColumn = "VADDR";
+            this.tb_addr.LanguageTable = "orderspa";
+            this.tb_addr.Location = new System.Drawing.Point(393, 202);
+            this.tb_addr.MaxLength = 32767;
+            this.tb_addr.MustFill = false;
+            this.tb_addr.Name = "tb_addr";
+            this.tb_addr.PassWordChar = '\0';
+            this.tb_addr.Size = new System.Drawing.Size(347, 27);
+            this.tb_addr.TabIndex = 27;
+            this.tb_addr.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_addr.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_addr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_addr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // tb_remark
+            // 
+            this.tb_remark.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_remark.ControlDataCol = "VRemark";
+            this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.tb_remark.ControlLabel = "VREMARK";
+            this.tb_remark.DisplayOnly = false;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_remark.ErroCode = 0;
+            this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.tb_remark.LabelWidth = 70;
+            this.tb_remark.LanguageColumn = "VREMARK";
+            this.tb_remark.LanguageTable = "orderspa";
+            this.tb_remark.Location = new System.Drawing.Point(471, 235);
+            this.tb_remark.MaxLength = 32767;
+            this.tb_remark.MustFill = false;
+            this.tb_remark.Name = "tb_remark";
+            this.tb_remark.PassWordChar = '\0';
+            this.tb_remark.Size = new System.Drawing.Size(269, 27);
+            this.tb_remark.TabIndex = 32;
+            this.tb_remark.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.tb_remark.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.tb_remark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tb_remark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cbc_refBilType
+            // 
+            this.cbc_refBilType.BindingAndSetOriginalValue = false;
+            this.cbc_refBilType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cbc_refBilType.ChildControlName = "none";
+            this.cbc_refBilType.ComboBoxBackColor = System.Drawing.Color.White;
+            this.cbc_refBilType.ControlDataCol = "vRefBillType|Vrefbilltypename";
+            this.cbc_refBilType.ControlLabel = "VREFBILLTYPE1";
+            this.cbc_refBilType.DisplayOnly = false;
+            this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_refBilType.ErroCode = 0;
+            this.cbc_refBilType.LabelWidth = 90;
+            this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
+            this.cbc_refBilType.LanguageTable = "orderspa";
+            this.cbc_refBilType.Location = new System.Drawing.Point(-6, 204);
+            this.cbc_refBilType.MaxLength = 212;
+            this.cbc_refBilType.MustFill = false;
+            this.cbc_refBilType.Name = "cbc_refBilType";
+            this.cbc_refBilType.SelectedIndex = -1;
+            this.cbc_refBilType.Size = new System.Drawing.Size(212, 27);
+            this.cbc_refBilType.TabIndex = 28;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // txtID
+            // 
+            this.txtID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtID.ControlDataCol = "Id";
+            this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtID.ControlLabel = "ID";
+            this.txtID.DisplayOnly = false;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtID.ErroCode = 0;
+            this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtID.LabelWidth = 20;
+            this.txtID.LanguageColumn = "";
+            this.txtID.LanguageTable = "";
+            this.txtID.Location = new System.Drawing.Point(488, 70);
+            this.txtID.MaxLength = 32767;
+            this.txtID.MustFill = false;
+            this.txtID.Name = "txtID";
+            this.txtID.PassWordChar = '\0';
+            this.txtID.Size = new System.Drawing.Size(37, 27);
+            this.txtID.TabIndex = 11;
+            this.txtID.TabStop = false;
+            this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtID.Visible = false;
+            // 
+            // txtSum
+            // 
+            this.txtSum.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtSum.ControlDataCol = "Namt";
+            this.txtSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtSum.ControlLabel = "Sum";
+            this.txtSum.DisplayOnly = false;
+            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtSum.ErroCode = 0;
+            this.txtSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtSum.LabelWidth = 60;
+            this.txtSum.LanguageColumn = "namt";
+            this.txtSum.LanguageTable = "orderspa";
+            this.txtSum.Location = new System.Drawing.Point(444, 138);
+            this.txtSum.MaxLength = 32767;
+            this.txtSum.MustFill = false;
+            this.txtSum.Name = "txtSum";
+            this.txtSum.PassWordChar = '\0';
+            this.txtSum.Size = new System.Drawing.Size(140, 27);
+            this.txtSum.TabIndex = 22;
+            this.txtSum.TabStop = false;
+            this.txtSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSum.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtSum.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtSum.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtSum.Visible = false;
+            // 
+            // tb_refBill
+            // 
+            this.tb_refBill.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.tb_refBill.ChildControlName = "none";
+            this.tb_refBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
+            this.tb_refBill.ControlLabel = "RefBill";
+            this.tb_refBill.DisplayOnly = true;
+            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_refBill.ErroCode = 0;
+            this.tb_refBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.tb_refBill.IsShowError = true;
+            this.tb_refBill.LabelWidth = 70;
+            this.tb_refBill.LanguageColumn = "NREFBILL";
+            this.tb_refBill.LanguageTable = "orderspa";
+            this.tb_refBill.Location = new System.Drawing.Point(206, 204);
+            this.tb_refBill.MainLength = 111;
+            this.tb_refBill.MustFill = false;
+            this.tb_refBill.Name = "tb_refBill";
+            this.tb_refBill.RefreshData = true;
+            this.tb_refBill.SearchFields = null;
+            this.tb_refBill.Size = new System.Drawing.Size(190, 27);
+            this.tb_refBill.SubordinateLength = 3;
+            this.tb_refBill.TabIndex = 29;
+            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // txtServiceName
+            // 
+            this.txtServiceName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtServiceName.ControlDataCol = "Vdlrname";
+            this.txtServiceName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtServiceName.ControlLabel = "";
+            this.txtServiceName.DisplayOnly = false;
+            this.txtServiceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtServiceName.ErroCode = 0;
+            this.txtServiceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtServiceName.LabelWidth = 0;
+            this.txtServiceName.LanguageColumn = "";
+            this.txtServiceName.LanguageTable = "";
+            this.txtServiceName.Location = new System.Drawing.Point(340, 37);
+            this.txtServiceName.MaxLength = 32767;
+            this.txtServiceName.MustFill = false;
+            this.txtServiceName.Name = "txtServiceName";
+            this.txtServiceName.PassWordChar = '\0';
+            this.txtServiceName.Size = new System.Drawing.Size(144, 27);
+            this.txtServiceName.TabIndex = 7;
+            this.txtServiceName.TabStop = false;
+            this.txtServiceName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtServiceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtServiceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtServiceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // cobNspahq
+            // 
+            this.cobNspahq.BindingAndSetOriginalValue = false;
+            this.cobNspahq.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.cobNspahq.ChildControlName = "none";
+            this.cobNspahq.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cobNspahq.ControlDataCol = "Nspahq|Vspahqname";
+            this.cobNspahq.ControlLabel = "Nspahq";
+            this.cobNspahq.DisplayOnly = false;
+            this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cobNspahq.ErroCode = 0;
+            this.cobNspahq.LabelWidth = 20;
+            this.cobNspahq.LanguageColumn = "Nspahq";
+            this.cobNspahq.LanguageTable = "SaleBillC";
+            this.cobNspahq.Location = new System.Drawing.Point(496, 103);
+            this.cobNspahq.MaxLength = 45;
+            this.cobNspahq.MustFill = false;
+            this.cobNspahq.Name = "cobNspahq";
+            this.cobNspahq.SelectedIndex = -1;
+            this.cobNspahq.Size = new System.Drawing.Size(45, 27);
+            this.cobNspahq.TabIndex = 16;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cobNspahq.Visible = false;
+            // 
+            // nudcExchrate
+            // 
+            this.nudcExchrate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.nudcExchrate.ControlDataCol = "NEXCHRATE";
+            this.nudcExchrate.ControlLabel = "汇率1";
+            this.nudcExchrate.DecimalPlaces = 6;
+            this.nudcExchrate.DisplayOnly = false;
+            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.nudcExchrate.ErroCode = 0;
+            this.nudcExchrate.LabelWidth = 20;
+            this.nudcExchrate.LanguageColumn = "";
+            this.nudcExchrate.LanguageTable = "";
+            this.nudcExchrate.Location = new System.Drawing.Point(529, 70);
+            this.nudcExchrate.Maximum = new decimal(new int[] {
+            -1486618625,
+            232830643,
+            0,
+            0});
+            this.nudcExchrate.Minimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.nudcExchrate.MustFill = false;
+            this.nudcExchrate.Name = "nudcExchrate";
+            this.nudcExchrate.Size = new System.Drawing.Size(34, 27);
+            this.nudcExchrate.TabIndex = 12;
+            this.nudcExchrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.nudcExchrate.ThousandSeparator = false;
+            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.MoneyValid;
+            this.nudcExchrate.Visible = false;
+            // 
+            // comBusinessType
+            // 
+            this.comBusinessType.BindingAndSetOriginalValue = false;
+            this.comBusinessType.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.comBusinessType.ChildControlName = "none";
+            this.comBusinessType.ComboBoxBackColor = System.Drawing.Color.White;
+            this.comBusinessType.ControlDataCol = "vBsnsType|VBsnsName";
+            this.comBusinessType.ControlLabel = "BusinessType";
+            this.comBusinessType.DisplayOnly = false;
+            this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.comBusinessType.ErroCode = 0;
+            this.comBusinessType.LabelWidth = 70;
+            this.comBusinessType.LanguageColumn = "VBSNSTYPE";
+            this.comBusinessType.LanguageTable = "orderspa";
+            this.comBusinessType.Location = new System.Drawing.Point(214, 5);
+            this.comBusinessType.MaxLength = 180;
+            this.comBusinessType.MustFill = true;
+            this.comBusinessType.Name = "comBusinessType";
+            this.comBusinessType.SelectedIndex = -1;
+            this.comBusinessType.Size = new System.Drawing.Size(180, 27);
+            this.comBusinessType.TabIndex = 4;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            // 
+            // UI_SPA_SAL_3700
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SPA_SAL_3700";
+            this.Text = "UI_SPA_SAL_3700";
+            this.tapBrowse.ResumeLayout(false);
+            this.tapMaintain.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.spcBrowse2.Panel1.ResumeLayout(false);
+            this.spcBrowse2.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse2)).EndInit();
+            this.spcBrowse2.ResumeLayout(false);
+            this.spcMaintain.Panel1.ResumeLayout(false);
+            this.spcMaintain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintain)).EndInit();
+            this.spcMaintain.ResumeLayout(false);
+            this.pnlLayout.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcBrowse.Panel1.ResumeLayout(false);
+            this.spcBrowse.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcBrowse)).EndInit();
+            this.spcBrowse.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaster)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildBrowse)).EndInit();
+            this.pnlMaster.ResumeLayout(false);
+            this.pnlChildBrowse.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.spcRetrieve.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcRetrieve)).EndInit();
+            this.spcRetrieve.ResumeLayout(false);
+            this.gpbMaintain.ResumeLayout(false);
+            this.spcChildMaintain.Panel1.ResumeLayout(false);
+            this.spcChildMaintain.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcChildMaintain)).EndInit();
+            this.spcChildMaintain.ResumeLayout(false);
+            this.pnlChildMaintain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvChildMaintain)).EndInit();
+            this.spcMaintainTop.Panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainTop)).EndInit();
+            this.spcMaintainTop.ResumeLayout(false);
+            this.spcMaintainBottom.Panel1.ResumeLayout(false);
+            this.spcMaintainBottom.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcMaintainBottom)).EndInit();
+            this.spcMaintainBottom.ResumeLayout(false);
+            this.gbMaintainQuery.ResumeLayout(false);
+            this.gbMaintainQuery.PerformLayout();
+            this.gbMatainMain2.ResumeLayout(false);
+            this.gbMatainMain2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvRightgrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+    }
+}

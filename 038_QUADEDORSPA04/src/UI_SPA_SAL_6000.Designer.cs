@@ -1,0 +1,75 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using SOLRIFEN.UI;
+
+namespace QUADEDOR.SPA04
+{
+    public partial class UI_SPA_SAL_6000
+    {
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，则为 true，否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.spcGrid.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // spcGrid
+            // 
+            this.spcGrid.SplitterDistance = 258;
+            // 
+            // Retrieve
+            // 
+            this.Retrieve.Text = "Not find";
+            // 
+            // UI_SPA_SAL_6000
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SPA_SAL_6000";
+            this.Text = "UI_SPA_SAL_6000";
+            this.pnlLayout.ResumeLayout(false);
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.spcGrid.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        #region 变量声明
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        #endregion
+
+    }
+}

@@ -1,0 +1,162 @@
+namespace QUADEDOR.SPA06
+{
+    partial class UI_SPA_STAT_9210
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvTop1 = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.dgvTop2 = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.spcDoubleGrid.Panel1.SuspendLayout();
+            this.spcDoubleGrid.Panel2.SuspendLayout();
+            this.spcDoubleGrid.SuspendLayout();
+            this.spcLeftRight.Panel1.SuspendLayout();
+            this.spcLeftRight.Panel2.SuspendLayout();
+            this.spcLeftRight.SuspendLayout();
+            this.pnlTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop2)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.Controls.Add(this.dgvTop2);
+            this.pnlTop.Controls.Add(this.dgvTop1);
+            this.pnlTop.Controls.SetChildIndex(this.dgvTop1, 0);
+            this.pnlTop.Controls.SetChildIndex(this.dgvTop2, 0);
+            // 
+            // dgvTop1
+            // 
+            this.dgvTop1.AllowRightKeyFilter = true;
+            this.dgvTop1.AllowSort = true;
+            this.dgvTop1.AllowUserToAddRows = false;
+            this.dgvTop1.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvTop1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvTop1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvTop1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportWay1;
+            this.dgvTop1.HideColumnsUndefinedInDataObject = true;
+            this.dgvTop1.IfHideZero = false;
+            this.dgvTop1.IsShowRowNumber = true;
+            this.dgvTop1.Location = new System.Drawing.Point(0, 0);
+            this.dgvTop1.MultiSelect = false;
+            this.dgvTop1.Name = "dgvTop1";
+            this.dgvTop1.ReadOnlyButNotSetCol = false;
+            this.dgvTop1.RowHeadersWidth = 30;
+            this.dgvTop1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvTop1.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvTop1.RowTemplate.Height = 20;
+            this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvTop1.ShieldValueChange = false;
+            this.dgvTop1.Size = new System.Drawing.Size(792, 485);
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FirstRow;
+            this.dgvTop1.TabIndex = 2;
+            // 
+            // dgvTop2
+            // 
+            this.dgvTop2.AllowRightKeyFilter = true;
+            this.dgvTop2.AllowSort = true;
+            this.dgvTop2.AllowUserToAddRows = false;
+            this.dgvTop2.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.Beige;
+            this.dgvTop2.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvTop2.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvTop2.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvTop2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTop2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvTop2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvTop2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportWay1;
+            this.dgvTop2.HideColumnsUndefinedInDataObject = true;
+            this.dgvTop2.IfHideZero = false;
+            this.dgvTop2.IsShowRowNumber = true;
+            this.dgvTop2.Location = new System.Drawing.Point(0, 0);
+            this.dgvTop2.MultiSelect = false;
+            this.dgvTop2.Name = "dgvTop2";
+            this.dgvTop2.ReadOnlyButNotSetCol = false;
+            this.dgvTop2.RowHeadersWidth = 30;
+            this.dgvTop2.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.Bisque;
+            this.dgvTop2.RowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dgvTop2.RowTemplate.Height = 20;
+            this.dgvTop2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvTop2.ShieldValueChange = false;
+            this.dgvTop2.Size = new System.Drawing.Size(792, 485);
+            this.dgvTop2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.FirstRow;
+            this.dgvTop2.TabIndex = 3;
+            // 
+            // UI_SPA_STAT_9210
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SPA_STAT_9210";
+            this.Text = "UI_SPA_STAT_9210";
+            this.spcDoubleGrid.Panel1.ResumeLayout(false);
+            this.spcDoubleGrid.Panel2.ResumeLayout(false);
+            this.spcDoubleGrid.ResumeLayout(false);
+            this.spcLeftRight.Panel1.ResumeLayout(false);
+            this.spcLeftRight.Panel2.ResumeLayout(false);
+            this.spcLeftRight.Panel2.PerformLayout();
+            this.spcLeftRight.ResumeLayout(false);
+            this.pnlTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTop2)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvTop1;
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvTop2;
+    }
+}

@@ -1,0 +1,71 @@
+namespace QUADEDOR.SPA07
+{
+    partial class UI_SPA_CATA_1130_1
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlLayout
+            // 
+            this.pnlLayout.Size = new System.Drawing.Size(818, 504);
+            // 
+            // tabLayout
+            // 
+            this.tabLayout.Size = new System.Drawing.Size(818, 504);
+            // 
+            // tapBM
+            // 
+            this.tapBM.Size = new System.Drawing.Size(810, 479);
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Size = new System.Drawing.Size(798, 99);
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.Size = new System.Drawing.Size(804, 473);
+            // 
+            // pnlToolStrip
+            // 
+            this.pnlToolStrip.Size = new System.Drawing.Size(818, 25);
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Size = new System.Drawing.Size(804, 350);
+            // 
+            // UI_SPA_CATA_1130_1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(818, 529);
+            this.Name = "UI_SPA_CATA_1130_1";
+            this.Text = "UI_SPA_CATA_1130_1";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            this.spcLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace QUADEDOR.SPA10
+{
+    partial class UI_SPA_NEWITEM_0003_01
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Text = "UI_SPA_NEWITEM_0003_01";
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace QUADEDOR.Alderel
+{
+    partial class UI_ALDEREL_MDA_058_01
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Text = "UI_ALDEREL_MDA_058_01";
+        }
+
+        #endregion
+    }
+}

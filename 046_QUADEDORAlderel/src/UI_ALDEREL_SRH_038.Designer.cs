@@ -1,0 +1,132 @@
+namespace QUADEDOR.Alderel
+{
+    partial class UI_ALDEREL_SRH_038
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UI_ALDEREL_SRH_038));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvBrowse = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.spcDoubleGrid.Panel1.SuspendLayout();
+            this.spcDoubleGrid.Panel2.SuspendLayout();
+            this.spcDoubleGrid.SuspendLayout();
+            this.spcLeftRight.Panel1.SuspendLayout();
+            this.spcLeftRight.Panel2.SuspendLayout();
+            this.spcLeftRight.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBrowse)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // spcDoubleGrid.Panel1
+            // 
+            this.spcDoubleGrid.Panel1.Controls.Add(this.dgvBrowse);
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.Dock = System.Windows.Forms.DockStyle.None;
+            this.pnlTop.Location = new System.Drawing.Point(728, 454);
+            this.pnlTop.Size = new System.Drawing.Size(64, 38);
+            this.pnlTop.Visible = false;
+            // 
+            // dgvBrowse
+            // 
+            this.dgvBrowse.AllowRightKeyFilter = true;
+            this.dgvBrowse.AllowSort = true;
+            this.dgvBrowse.AllowUserToAddRows = false;
+            this.dgvBrowse.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvBrowse.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvBrowse.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvBrowse.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvBrowse.DynamicColumnTable = ((System.Collections.Generic.Dictionary<string, int>)(resources.GetObject("dgvBrowse.DynamicColumnTable")));
+            this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvBrowse.ExportInformation = null;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ShowDefaultMenu;
+            this.dgvBrowse.HasSumColumn = false;
+            this.dgvBrowse.IfHideZero = false;
+            this.dgvBrowse.IsShowRowNumber = true;
+            this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
+            this.dgvBrowse.MultiSelect = false;
+            this.dgvBrowse.Name = "dgvBrowse";
+            this.dgvBrowse.PrintInfo = null;
+            this.dgvBrowse.ReadOnlyButNotSetCol = false;
+            this.dgvBrowse.RowHeadersWidth = 30;
+            this.dgvBrowse.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvBrowse.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvBrowse.RowTemplate.Height = 20;
+            this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvBrowse.ShieldValueChange = false;
+            this.dgvBrowse.Size = new System.Drawing.Size(792, 492);
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.ShowFirstRow;
+            this.dgvBrowse.TabIndex = 1;
+            this.dgvBrowse.TransGroup = null;
+            // 
+            // UI_ALDEREL_SRH_038
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_ALDEREL_SRH_038";
+            this.Text = "UI_ALDEREL_SRH_038";
+            this.Load += new System.EventHandler(this.UI_ALDEREL_SRH_038_Load);
+            this.spcDoubleGrid.Panel1.ResumeLayout(false);
+            this.spcDoubleGrid.Panel2.ResumeLayout(false);
+            this.spcDoubleGrid.ResumeLayout(false);
+            this.spcLeftRight.Panel1.ResumeLayout(false);
+            this.spcLeftRight.Panel2.ResumeLayout(false);
+            this.spcLeftRight.Panel2.PerformLayout();
+            this.spcLeftRight.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBrowse)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvBrowse;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtManufactureType;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtManufactureColor;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtCertificateColor;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsSalType;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsColor;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsProduct;
+
+
+    }
+}

@@ -1,0 +1,160 @@
+namespace QUADEDOR.Alderel
+{
+    partial class UI_ALDEREL_WHM_001
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtVin = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtEngine = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.pnlLayout.SuspendLayout();
+            this.tabLayout.SuspendLayout();
+            this.tapBM.SuspendLayout();
+            this.gpbRetrieve.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spcLayout)).BeginInit();
+            this.spcLayout.Panel1.SuspendLayout();
+            this.spcLayout.Panel2.SuspendLayout();
+            this.spcLayout.SuspendLayout();
+            this.pnlToolStrip.SuspendLayout();
+            this.pnlMaintain.SuspendLayout();
+            this.Retrieve.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gpbRetrieve
+            // 
+            this.gpbRetrieve.Controls.Add(this.txtVin);
+            this.gpbRetrieve.Controls.Add(this.txtEngine);
+            this.gpbRetrieve.Size = new System.Drawing.Size(772, 40);
+            this.gpbRetrieve.Controls.SetChildIndex(this.btnRetrieve, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtEngine, 0);
+            this.gpbRetrieve.Controls.SetChildIndex(this.txtVin, 0);
+            // 
+            // dgvMaintain
+            // 
+            this.dgvMaintain.Size = new System.Drawing.Size(778, 352);
+            // 
+            // spcLayout
+            // 
+            this.spcLayout.SplitterDistance = 60;
+            // 
+            // btnRetrieve
+            // 
+            this.btnRetrieve.Location = new System.Drawing.Point(487, 4);
+            // 
+            // pnlMaintain
+            // 
+            this.pnlMaintain.Location = new System.Drawing.Point(0, 100);
+            this.pnlMaintain.Size = new System.Drawing.Size(778, 352);
+            // 
+            // Retrieve
+            // 
+            this.Retrieve.Size = new System.Drawing.Size(778, 60);
+            // 
+            // txtVin
+            // 
+            this.txtVin.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtVin.ControlDataCol = "";
+            this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtVin.ControlLabel = "[VIn码] ";
+            this.txtVin.DisplayOnly = false;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotSet;
+            this.txtVin.ErroCode = 0;
+            this.txtVin.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtVin.LabelWidth = 100;
+            this.txtVin.LanguageColumn = "VVin";
+            this.txtVin.LanguageTable = "InWarehouse";
+            this.txtVin.Location = new System.Drawing.Point(0, 3);
+            this.txtVin.MaxLength = 32767;
+            this.txtVin.MustFill = false;
+            this.txtVin.Name = "txtVin";
+            this.txtVin.PassWordChar = '\0';
+            this.txtVin.Size = new System.Drawing.Size(232, 27);
+            this.txtVin.TabIndex = 5;
+            this.txtVin.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtVin.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtVin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtVin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // txtEngine
+            // 
+            this.txtEngine.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtEngine.ControlDataCol = "";
+            this.txtEngine.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtEngine.ControlLabel = "[发动机]";
+            this.txtEngine.DisplayOnly = false;
+            this.txtEngine.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotSet;
+            this.txtEngine.ErroCode = 0;
+            this.txtEngine.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.txtEngine.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtEngine.LabelWidth = 100;
+            this.txtEngine.LanguageColumn = "VEngine";
+            this.txtEngine.LanguageTable = "InWarehouse";
+            this.txtEngine.Location = new System.Drawing.Point(233, 3);
+            this.txtEngine.MaxLength = 32767;
+            this.txtEngine.MustFill = false;
+            this.txtEngine.Name = "txtEngine";
+            this.txtEngine.PassWordChar = '\0';
+            this.txtEngine.Size = new System.Drawing.Size(212, 27);
+            this.txtEngine.TabIndex = 6;
+            this.txtEngine.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtEngine.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtEngine.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtEngine.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            // 
+            // UI_ALDEREL_WHM_001
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_ALDEREL_WHM_001";
+            this.Text = "UI_ALDEREL_WHM_001";
+            this.pnlLayout.ResumeLayout(false);
+            this.tabLayout.ResumeLayout(false);
+            this.tapBM.ResumeLayout(false);
+            this.gpbRetrieve.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvMaintain)).EndInit();
+            this.spcLayout.Panel1.ResumeLayout(false);
+            this.spcLayout.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.spcLayout)).EndInit();
+            this.spcLayout.ResumeLayout(false);
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.pnlMaintain.ResumeLayout(false);
+            this.Retrieve.ResumeLayout(false);
+            this.Retrieve.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtVin;
+        private SOLRIFEN.UI.UserControls.TextBoxControl txtEngine;
+    }
+}

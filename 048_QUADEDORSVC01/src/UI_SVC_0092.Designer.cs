@@ -1,0 +1,353 @@
+namespace QUADEDOR.SVC01
+{
+    partial class UI_SVC_0092
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.txtID = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtSpaName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.chkStop = new SOLRIFEN.UI.UserControls.CheckBoxControl();
+            this.dtStop = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.qsUnion = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtPartName = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.txtCode = new SOLRIFEN.UI.UserControls.TextBoxControl();
+            this.tabSTDP.SuspendLayout();
+            this.tapSTDPBrowse.SuspendLayout();
+            this.tapSTDPMaintain.SuspendLayout();
+            this.spcSTDPMaintain.Panel1.SuspendLayout();
+            this.spcSTDPMaintain.SuspendLayout();
+            this.spcDivider.Panel1.SuspendLayout();
+            this.spcDivider.Panel2.SuspendLayout();
+            this.spcDivider.SuspendLayout();
+            this.gpbSTDPRetrieve.SuspendLayout();
+            this.STDPMaintain.SuspendLayout();
+            this.gpbSTSPRetrieve.SuspendLayout();
+            this.spcSTSPBottom.Panel2.SuspendLayout();
+            this.spcSTSPBottom.SuspendLayout();
+            this.gpbSTSPMaintain.SuspendLayout();
+            this.tabSTSP.SuspendLayout();
+            this.tapSTSP.SuspendLayout();
+            this.spcSTSPTop.Panel2.SuspendLayout();
+            this.spcSTSPTop.SuspendLayout();
+            this.spcSTDPBrowse.Panel2.SuspendLayout();
+            this.spcSTDPBrowse.SuspendLayout();
+            this.pnlLayout.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabSTDP
+            // 
+            this.tabSTDP.Size = new System.Drawing.Size(790, 376);
+            // 
+            // tapSTDPBrowse
+            // 
+            this.tapSTDPBrowse.Size = new System.Drawing.Size(782, 351);
+            this.tapSTDPBrowse.Text = "Not find";
+            // 
+            // tapSTDPMaintain
+            // 
+            this.tapSTDPMaintain.Size = new System.Drawing.Size(782, 351);
+            this.tapSTDPMaintain.Text = "Not find";
+            // 
+            // spcSTDPMaintain
+            // 
+            this.spcSTDPMaintain.Size = new System.Drawing.Size(776, 345);
+            // 
+            // spcDivider
+            // 
+            this.spcDivider.Panel1Collapsed = true;
+            this.spcDivider.Panel2Collapsed = false;
+            // 
+            // STDPMaintain
+            // 
+            this.STDPMaintain.Size = new System.Drawing.Size(776, 345);
+            this.STDPMaintain.Text = "Not find";
+            // 
+            // gpbSTDPMaintain
+            // 
+            this.gpbSTDPMaintain.Size = new System.Drawing.Size(770, 325);
+            // 
+            // gpbSTSPRetrieve
+            // 
+            this.gpbSTSPRetrieve.Size = new System.Drawing.Size(770, 5);
+            // 
+            // spcSTSPBottom
+            // 
+            this.spcSTSPBottom.Size = new System.Drawing.Size(776, 515);
+            this.spcSTSPBottom.SplitterDistance = 115;
+            // 
+            // gpbSTSPMaintain
+            // 
+            this.gpbSTSPMaintain.Controls.Add(this.txtCode);
+            this.gpbSTSPMaintain.Controls.Add(this.txtPartName);
+            this.gpbSTSPMaintain.Controls.Add(this.qsUnion);
+            this.gpbSTSPMaintain.Controls.Add(this.chkStop);
+            this.gpbSTSPMaintain.Controls.Add(this.dtStop);
+            this.gpbSTSPMaintain.Controls.Add(this.txtSpaName);
+            this.gpbSTSPMaintain.Controls.Add(this.txtID);
+            this.gpbSTSPMaintain.Size = new System.Drawing.Size(770, 95);
+            // 
+            // tabSTSP
+            // 
+            this.tabSTSP.Size = new System.Drawing.Size(790, 546);
+            // 
+            // tapSTSP
+            // 
+            this.tapSTSP.Size = new System.Drawing.Size(782, 521);
+            this.tapSTSP.Text = "Not find";
+            // 
+            // pnlSTSPBrowse
+            // 
+            this.pnlSTSPBrowse.Size = new System.Drawing.Size(776, 396);
+            // 
+            // spcSTSPTop
+            // 
+            this.spcSTSPTop.Panel1Collapsed = true;
+            this.spcSTSPTop.Size = new System.Drawing.Size(776, 515);
+            // 
+            // spcSTDPBrowse
+            // 
+            this.spcSTDPBrowse.Size = new System.Drawing.Size(776, 345);
+            // 
+            // pnlSTDP
+            // 
+            this.pnlSTDP.Size = new System.Drawing.Size(776, 227);
+            // 
+            // txtID
+            // 
+            this.txtID.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtID.ControlDataCol = "ID";
+            this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtID.ControlLabel = "ID:";
+            this.txtID.DisplayOnly = false;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.txtID.ErroCode = 0;
+            this.txtID.ForceLengthLimit = false;
+            this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtID.LabelWidth = 100;
+            this.txtID.LanguageColumn = "ID";
+            this.txtID.LanguageTable = "Union";
+            this.txtID.Location = new System.Drawing.Point(24, 0);
+            this.txtID.MaxLength = 32767;
+            this.txtID.MustFill = false;
+            this.txtID.Name = "txtID";
+            this.txtID.PassWordChar = '\0';
+            this.txtID.Size = new System.Drawing.Size(232, 27);
+            this.txtID.TabIndex = 0;
+            this.txtID.TabStop = false;
+            this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            // 
+            // txtSpaName
+            // 
+            this.txtSpaName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtSpaName.ControlDataCol = "VUnionName";
+            this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtSpaName.ControlLabel = "总成名称:";
+            this.txtSpaName.DisplayOnly = false;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtSpaName.ErroCode = 0;
+            this.txtSpaName.ForceLengthLimit = false;
+            this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtSpaName.LabelWidth = 100;
+            this.txtSpaName.LanguageColumn = "VUnionName";
+            this.txtSpaName.LanguageTable = "Union";
+            this.txtSpaName.Location = new System.Drawing.Point(262, 0);
+            this.txtSpaName.MaxLength = 32767;
+            this.txtSpaName.MustFill = true;
+            this.txtSpaName.Name = "txtSpaName";
+            this.txtSpaName.PassWordChar = '\0';
+            this.txtSpaName.Size = new System.Drawing.Size(466, 27);
+            this.txtSpaName.TabIndex = 1;
+            this.txtSpaName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            // 
+            // chkStop
+            // 
+            this.chkStop.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.chkStop.Checked = false;
+            this.chkStop.ControlDataCol = "VStop";
+            this.chkStop.ControlLabel = "停用标识:";
+            this.chkStop.DisplayOnly = false;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.chkStop.ErroCode = 0;
+            this.chkStop.LabelLeft = true;
+            this.chkStop.LabelWidth = 100;
+            this.chkStop.LanguageColumn = "VStop";
+            this.chkStop.LanguageTable = "Union";
+            this.chkStop.Location = new System.Drawing.Point(24, 66);
+            this.chkStop.MustFill = false;
+            this.chkStop.Name = "chkStop";
+            this.chkStop.Size = new System.Drawing.Size(120, 27);
+            this.chkStop.TabIndex = 3;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            // 
+            // dtStop
+            // 
+            this.dtStop.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
+            this.dtStop.ControlDataCol = "DStopDate";
+            this.dtStop.ControlLabel = "停用日期:";
+            this.dtStop.CustomFormat = "";
+            this.dtStop.DisplayOnly = false;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.dtStop.ErroCode = 0;
+            this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
+            this.dtStop.LabelWidth = 100;
+            this.dtStop.LanguageColumn = "DStopDate";
+            this.dtStop.LanguageTable = "Union";
+            this.dtStop.Location = new System.Drawing.Point(262, 66);
+            this.dtStop.MaxLength = 232;
+            this.dtStop.MustFill = false;
+            this.dtStop.Name = "dtStop";
+            this.dtStop.ShowUpDown = false;
+            this.dtStop.Size = new System.Drawing.Size(232, 27);
+            this.dtStop.TabIndex = 4;
+            this.dtStop.TabStop = false;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            // 
+            // qsUnion
+            // 
+            this.qsUnion.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.qsUnion.ChildControlName = "none";
+            this.qsUnion.ControlDataCol = "NPart|NPart";
+            this.qsUnion.ControlLabel = "对应部位:";
+            this.qsUnion.DisplayOnly = true;
+            this.qsUnion.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.qsUnion.ErroCode = 0;
+            this.qsUnion.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.qsUnion.IsShowError = true;
+            this.qsUnion.LabelWidth = 100;
+            this.qsUnion.LanguageColumn = "NPart";
+            this.qsUnion.LanguageTable = "Union";
+            this.qsUnion.Location = new System.Drawing.Point(24, 33);
+            this.qsUnion.MainLength = 128;
+            this.qsUnion.MustFill = true;
+            this.qsUnion.Name = "qsUnion";
+            this.qsUnion.RefreshData = true;
+            this.qsUnion.Size = new System.Drawing.Size(237, 27);
+            this.qsUnion.SubordinateLength = 0;
+            this.qsUnion.TabIndex = 5;
+            this.qsUnion.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            // 
+            // txtPartName
+            // 
+            this.txtPartName.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtPartName.ControlDataCol = "Vpartname";
+            this.txtPartName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.txtPartName.ControlLabel = "所属部位名称";
+            this.txtPartName.DisplayOnly = false;
+            this.txtPartName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unlock;
+            this.txtPartName.ErroCode = 0;
+            this.txtPartName.ForceLengthLimit = false;
+            this.txtPartName.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtPartName.LabelWidth = 100;
+            this.txtPartName.LanguageColumn = "Vpartname";
+            this.txtPartName.LanguageTable = "Union";
+            this.txtPartName.Location = new System.Drawing.Point(262, 33);
+            this.txtPartName.MaxLength = 32767;
+            this.txtPartName.MustFill = true;
+            this.txtPartName.Name = "txtPartName";
+            this.txtPartName.PassWordChar = '\0';
+            this.txtPartName.Size = new System.Drawing.Size(466, 27);
+            this.txtPartName.TabIndex = 7;
+            this.txtPartName.TabStop = false;
+            this.txtPartName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtPartName.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtPartName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtPartName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtPartName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            // 
+            // txtCode
+            // 
+            this.txtCode.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtCode.ControlDataCol = "Vpart";
+            this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.txtCode.ControlLabel = "userLabel1";
+            this.txtCode.DisplayOnly = false;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.txtCode.ErroCode = 0;
+            this.txtCode.ForceLengthLimit = false;
+            this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
+            this.txtCode.LabelWidth = 100;
+            this.txtCode.LanguageColumn = "";
+            this.txtCode.LanguageTable = "Union";
+            this.txtCode.Location = new System.Drawing.Point(509, 66);
+            this.txtCode.MaxLength = 32767;
+            this.txtCode.MustFill = false;
+            this.txtCode.Name = "txtCode";
+            this.txtCode.PassWordChar = '\0';
+            this.txtCode.Size = new System.Drawing.Size(232, 27);
+            this.txtCode.TabIndex = 8;
+            this.txtCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
+            this.txtCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
+            this.txtCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
+            this.txtCode.Visible = false;
+            // 
+            // UI_SVC_0092
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(790, 571);
+            this.Name = "UI_SVC_0092";
+            this.Text = "UI_SVC_0092";
+            this.tabSTDP.ResumeLayout(false);
+            this.tapSTDPBrowse.ResumeLayout(false);
+            this.tapSTDPMaintain.ResumeLayout(false);
+            this.spcSTDPMaintain.Panel1.ResumeLayout(false);
+            this.spcSTDPMaintain.ResumeLayout(false);
+            this.spcDivider.Panel1.ResumeLayout(false);
+            this.spcDivider.Panel2.ResumeLayout(false);
+            this.spcDivider.ResumeLayout(false);
+            this.gpbSTDPRetrieve.ResumeLayout(false);
+            this.STDPMaintain.ResumeLayout(false);
+            this.STDPMaintain.PerformLayout();
+            this.gpbSTSPRetrieve.ResumeLayout(false);
+            this.spcSTSPBottom.Panel2.ResumeLayout(false);
+            this.spcSTSPBottom.ResumeLayout(false);
+            this.gpbSTSPMaintain.ResumeLayout(false);
+            this.tabSTSP.ResumeLayout(false);
+            this.tapSTSP.ResumeLayout(false);
+            this.spcSTSPTop.Panel2.ResumeLayout(false);
+            this.spcSTSPTop.ResumeLayout(false);
+            this.spcSTDPBrowse.Panel2.ResumeLayout(false);
+            this.spcSTDPBrowse.ResumeLayout(false);
+            this.pnlLayout.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

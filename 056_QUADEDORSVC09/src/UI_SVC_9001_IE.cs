@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using DMS.Common;
+using DMS.Model;
+using DMS.Model.Data;
+using DMS.Business.Cache;
+using DMS.ExcelHelper;
+using DMS.BusinessShare.Base;
+using DMS.CodeHelper;
+using DMS.BusinessShare.DataAuthority;
+using DMS.BusinessShare;
+using QUADEDOR.Service03.ClaimSVC;
+using QUADEDOR.Service09.ClaimSVC;
+using QUADEDOR.Proxy.ClaimSVCProxy;
+
+namespace QUADEDOR.SVC09
+{
+    public partial class UI_SVC_9001_IE : SOLRIFEN.UI.TemplateForms.FreeBaseForm
+    {
+        #region 自动生成
+
+        private bool isLoadingData;
+        private QUADEDOR.Proxy.ClaimSVCProxy.LoginKey loginKey;
+        private decimal nClaimId = 0;
+        #endregion 自动生成
+    }
+}

@@ -1,0 +1,107 @@
+namespace QUADEDOR.SVC09
+{
+    partial class UI_SVC_9141
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.dgvBrowse = new SOLRIFEN.UI.UserControls.GeneralGrid();
+            this.palLayout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBrowse)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // palLayout
+            // 
+            this.palLayout.Controls.Add(this.dgvBrowse);
+            // 
+            // dgvBrowse
+            // 
+            this.dgvBrowse.AllowRightKeyFilter = true;
+            this.dgvBrowse.AllowSort = true;
+            this.dgvBrowse.AllowUserToAddRows = false;
+            this.dgvBrowse.AllowUserToDeleteRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Beige;
+            this.dgvBrowse.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvBrowse.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvBrowse.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.RemoveFooter_DataSource;
+            this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
+            this.dgvBrowse.IfHideZero = false;
+            this.dgvBrowse.IsShowRowNumber = true;
+            this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
+            this.dgvBrowse.MultiSelect = false;
+            this.dgvBrowse.Name = "dgvBrowse";
+            this.dgvBrowse.ReadOnly = true;
+            this.dgvBrowse.ReadOnlyButNotSetCol = true;
+            this.dgvBrowse.RowHeadersWidth = 30;
+            this.dgvBrowse.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.Bisque;
+            this.dgvBrowse.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvBrowse.RowTemplate.Height = 20;
+            this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvBrowse.ShieldValueChange = false;
+            this.dgvBrowse.Size = new System.Drawing.Size(792, 548);
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DataGridView_DynamicUpdate;
+            this.dgvBrowse.TabIndex = 0;
+            // 
+            // UI_SVC_9141
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Name = "UI_SVC_9141";
+            this.Text = "UI_SVC_9141";
+            this.palLayout.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvBrowse)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private SOLRIFEN.UI.UserControls.GeneralGrid dgvBrowse;
+
+
+
+
+
+
+    }
+}
