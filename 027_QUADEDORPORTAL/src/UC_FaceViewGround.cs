@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.PORTAL.Properties;
 
 namespace QUADEDOR.PORTAL

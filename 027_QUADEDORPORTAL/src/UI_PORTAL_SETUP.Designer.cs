@@ -1,4 +1,4 @@
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -32,7 +32,7 @@ namespace QUADEDOR.PORTAL
         /// </summary>
         private void InitializeComponent()
         {
-            this.pnlPortalPanel = new SOLRIFEN.UI.WinFormsUI.Docking.DockPanel();
+            this.pnlPortalPanel = new WeifenLuo.WinFormsUI.Docking.DockPanel();
             this.palLayout.SuspendLayout();
             this.pnlToolStrip.SuspendLayout();
             this.SuspendLayout();
@@ -69,7 +69,7 @@ namespace QUADEDOR.PORTAL
 
         #endregion
 
-        private SOLRIFEN.UI.WinFormsUI.Docking.DockPanel pnlPortalPanel;
+        private WeifenLuo.WinFormsUI.Docking.DockPanel pnlPortalPanel;
 
         private bool _HasSavedConfig;
 

@@ -2,7 +2,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.Portal;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

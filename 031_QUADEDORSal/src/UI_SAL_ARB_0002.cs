@@ -7,7 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using DMS.ToolSet;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControlsReport;
 using QUADEDOR.Global;

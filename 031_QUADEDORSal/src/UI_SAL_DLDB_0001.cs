@@ -13,7 +13,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Proxy.OrderSVC;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.DataSetSVCProxy;

@@ -9,7 +9,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.UserControls.Common;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using SOLRIFEN.UI.UserControls.ReportViewer;
-    using SOLRIFEN.UI.WinFormsUI.Docking;
+    using WeifenLuo.WinFormsUI.Docking;
     using SOLRIFEN.UI.WorkFLow;
     using Proxy = QUADEDOR.Proxy;
     using System;

@@ -13,7 +13,7 @@ namespace QUADEDOR.Sal
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
-    using SOLRIFEN.UI.WinFormsUI.Docking;
+    using WeifenLuo.WinFormsUI.Docking;
     using SOLRIFEN.UI.WorkFLow;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;

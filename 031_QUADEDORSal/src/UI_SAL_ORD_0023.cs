@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Global;

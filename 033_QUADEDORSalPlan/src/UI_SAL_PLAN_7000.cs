@@ -8,7 +8,7 @@ using SOLRIFEN.UI.Common.ToolButtons;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.UserControls.Grid.Columns;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Headers;

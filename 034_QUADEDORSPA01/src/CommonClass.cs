@@ -7,7 +7,7 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.WinFormsUI;

@@ -12,7 +12,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.LogInfo;
 using SOLRIFEN.UI.Global.DecimalCalc;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 //服务代理类
 using SpaDealSalOrderSVCProxy = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
 using GeneralProxy = QUADEDOR.Proxy.GeneralSVCProxy;

@@ -13,7 +13,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Global;
 using RunTimeInformation = QUADEDOR.Global.RunTimeInformation;
 using System.ServiceModel;

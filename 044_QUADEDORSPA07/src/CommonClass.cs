@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using SOLRIFEN.UI.Global;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using System.Reflection;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;

@@ -115,11 +115,11 @@ namespace QUADEDOR.SPA07
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(792, 573);
-            this.DockAreas = ((SOLRIFEN.UI.WinFormsUI.Docking.DockAreas)((((((SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.Float | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockLeft)
-                        | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockRight)
-                        | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockTop)
-                        | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockBottom)
-                        | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.Document)));
+            this.DockAreas = ((WeifenLuo.WinFormsUI.Docking.DockAreas)((((((WeifenLuo.WinFormsUI.Docking.DockAreas.Float | WeifenLuo.WinFormsUI.Docking.DockAreas.DockLeft)
+                        | WeifenLuo.WinFormsUI.Docking.DockAreas.DockRight)
+                        | WeifenLuo.WinFormsUI.Docking.DockAreas.DockTop)
+                        | WeifenLuo.WinFormsUI.Docking.DockAreas.DockBottom)
+                        | WeifenLuo.WinFormsUI.Docking.DockAreas.Document)));
             this.Name = "UI_SPA_CATA_1607";
             this.Text = "";
             this.pnlLayout.ResumeLayout(false);

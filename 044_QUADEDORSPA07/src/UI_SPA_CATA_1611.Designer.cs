@@ -596,11 +596,11 @@ namespace QUADEDOR.SPA07
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(784, 562);
             this.Controls.Add(this.splitContainer1);
-            this.DockAreas = ((SOLRIFEN.UI.WinFormsUI.Docking.DockAreas)((((((SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.Float | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockLeft) 
-            | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockRight) 
-            | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockTop) 
-            | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockBottom) 
-            | SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.Document)));
+            this.DockAreas = ((WeifenLuo.WinFormsUI.Docking.DockAreas)((((((WeifenLuo.WinFormsUI.Docking.DockAreas.Float | WeifenLuo.WinFormsUI.Docking.DockAreas.DockLeft) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockRight) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockTop) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.DockBottom) 
+            | WeifenLuo.WinFormsUI.Docking.DockAreas.Document)));
             this.Name = "UI_SPA_CATA_1611";
             this.Text = "UI_SPA_CATA_1611";
             this.Controls.SetChildIndex(this.pnlToolStrip, 0);

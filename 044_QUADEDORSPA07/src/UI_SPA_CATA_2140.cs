@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SPA07 {
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x48b, 0x2b9);
             base.Name = "UI_SPA_CATA_2140";
-            base.ShowHint = SOLRIFEN.UI.WinFormsUI.Docking.DockState.Unknown;
+            base.ShowHint = WeifenLuo.WinFormsUI.Docking.DockState.Unknown;
             this.Text = "UI_SPA_CATA_2140";
             this.palLayout.ResumeLayout(false);
             this.pnlToolStrip.ResumeLayout(false);

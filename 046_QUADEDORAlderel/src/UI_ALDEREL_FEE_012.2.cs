@@ -17,7 +17,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Toolbar;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using TDS.UI.Controls;
 using QUADEDOR.Global;
 

@@ -3,7 +3,7 @@ namespace QUADEDOR.SVC02
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.TemplateForms.GUI;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.WinFormsUI.Docking;
+    using WeifenLuo.WinFormsUI.Docking;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;

@@ -8,7 +8,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.SystemForms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PDISVCProxy;
 namespace QUADEDOR.SVC03 {

@@ -7,7 +7,7 @@ using SOLRIFEN.UI.Utility;
 using SOLRIFEN.UI.EditorControls;
 using SOLRIFEN.UI.WinFormsUI.Base;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace QUADEDOR.SVC03
 {

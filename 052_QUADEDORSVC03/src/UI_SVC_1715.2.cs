@@ -2457,7 +2457,7 @@ namespace QUADEDOR.SVC03
                   this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
                   this.ClientSize = new System.Drawing.Size(978, 685);
                   this.Name = "UI_SVC_1715";
-                  this.ShowHint = SOLRIFEN.UI.WinFormsUI.Docking.DockState.Unknown;
+                  this.ShowHint = WeifenLuo.WinFormsUI.Docking.DockState.Unknown;
                   this.Text = "UI_SVC_1715";
                   this.tabSTDP.ResumeLayout(false);
                   this.tapSTDPBrowse.ResumeLayout(false);

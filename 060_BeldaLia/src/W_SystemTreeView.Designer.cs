@@ -155,10 +155,10 @@ namespace BeldaLia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(190, 367);
             this.Controls.Add(this.tvSystem);
-            this.DockAreas = SOLRIFEN.UI.WinFormsUI.Docking.DockAreas.DockLeft;
+            this.DockAreas = WeifenLuo.WinFormsUI.Docking.DockAreas.DockLeft;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "W_SystemTreeView";
-            this.ShowHint = SOLRIFEN.UI.WinFormsUI.Docking.DockState.DockLeftAutoHide;
+            this.ShowHint = WeifenLuo.WinFormsUI.Docking.DockState.DockLeftAutoHide;
             this.TabText = "系统菜单";
             this.Text = "系统菜单";
             this.Load += new System.EventHandler(this.W_SystemTreeView_Load);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;

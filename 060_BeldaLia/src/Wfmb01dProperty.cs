@@ -224,7 +224,7 @@ namespace BeldaLia {
 
         private void menuItem3_Click(object sender, EventArgs e) {
             MaintainWfmb01f maintain = new MaintainWfmb01f(wfmb01d.Flowid, wfmb01d.Stepid);
-            ((SOLRIFEN.UI.WinFormsUI.Docking.DockContent)maintain).Show();
+            ((WeifenLuo.WinFormsUI.Docking.DockContent)maintain).Show();
         }
 
     }

@@ -6,7 +6,7 @@ using System.Data;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.TemplateForms;
 using System.Text.RegularExpressions;
 using System.Text;

@@ -10,7 +10,7 @@ using System.Windows.Forms.Design;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 namespace SOLRIFEN.UI.UserControls
 {
     //可以获取和设置日期的控件

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SOLRIFEN.UI.Common.I.Portal
 {

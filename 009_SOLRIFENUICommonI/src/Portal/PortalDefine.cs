@@ -4,7 +4,7 @@ namespace SOLRIFEN.UI.Common.I.Portal
     /// 创建打开的子窗口时
     /// </summary>
     /// <param name="subForm"></param>
-    public delegate void AfterCreateSubForm(SOLRIFEN.UI.WinFormsUI.Docking.DockContent subForm);
+    public delegate void AfterCreateSubForm(WeifenLuo.WinFormsUI.Docking.DockContent subForm);
 
     /// <summary>
     /// Portal取得快捷消息的数据委托

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SOLRIFEN.UI.Common.I.PublicFunctions
 {

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
-using SOLRIFEN.UI.WinFormsUI.Docking;
+using WeifenLuo.WinFormsUI.Docking;
 
 namespace SOLRIFEN.UI.UserControls.Design
 {
