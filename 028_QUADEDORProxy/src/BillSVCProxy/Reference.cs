@@ -586,7 +586,6 @@ namespace QUADEDOR.Proxy.BillSVCProxy {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://TDSService.ServiceContracts/2007/08", ConfigurationName="BillSVCProxy.IBillSVC")]
     public interface IBillSVC {

@@ -86,7 +86,6 @@ namespace QUADEDOR.Proxy.CRMIVRSVCProxy {
         }
     }
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", ConfigurationName="CRMIVRSVCProxy.ICRMIVRSVC")]
     public interface ICRMIVRSVC {

@@ -203,7 +203,6 @@ namespace QUADEDOR.Proxy.CreditSVCProxy
 namespace QUADEDOR.Proxy.CreditSVCProxy
 {
     using System.Collections.Generic;
-    using QUADEDOR.BusinessEntity;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

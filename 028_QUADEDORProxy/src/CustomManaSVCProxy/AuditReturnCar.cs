@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AuditReturnCar", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class AuditReturnCar : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class AuditReturnCar : BusinessEntityBase {
         
         /// <summary>
         /// 审核时间 为服务对象AuditReturnCar的DAuditDate匹配而添加的属性

@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AuditReturnCarMx", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class AuditReturnCarMx : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class AuditReturnCarMx : BusinessEntityBase {
         
         /// <summary>
         /// 时间戳 为服务对象AuditReturnCarMx的DTStamp匹配而添加的属性

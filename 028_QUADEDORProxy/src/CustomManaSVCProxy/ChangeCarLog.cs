@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ChangeCarLog", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class ChangeCarLog : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class ChangeCarLog : BusinessEntityBase {
         
         /// <summary>
         /// 登记日期 为服务对象ChangeCarLog的DDate匹配而添加的属性

@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ImportCus", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class ImportCus : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class ImportCus : BusinessEntityBase {
         
         /// <summary>
         ///拥有年限 为服务对象ImportCus的NYears匹配而添加的属性

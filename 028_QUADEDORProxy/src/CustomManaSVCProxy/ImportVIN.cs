@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ImportVIN", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class ImportVIN : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class ImportVIN : BusinessEntityBase {
         
         /// <summary>
         /// 车辆识别码(VIN) 为服务对象ImportVIN的VVin匹配而添加的属性

@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OldCustomerQuestion", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class OldCustomerQuestion : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class OldCustomerQuestion : BusinessEntityBase {
         
         /// <summary>
         /// 修改区人 为服务对象OldCustomerQuestion的DOperatetime匹配而添加的属性

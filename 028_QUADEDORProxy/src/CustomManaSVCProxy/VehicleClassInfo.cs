@@ -7,7 +7,7 @@ namespace QUADEDOR.Proxy.CustomManaSVCProxy
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VehicleClassInfo", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class VehicleClassInfo : TDS.Business.Framework.Core.BusinessEntityBase {
+    public class VehicleClassInfo : BusinessEntityBase {
         
         /// <summary>
         /// 购车日期 为服务对象VehicleClassInfo的DBuyDate匹配而添加的属性

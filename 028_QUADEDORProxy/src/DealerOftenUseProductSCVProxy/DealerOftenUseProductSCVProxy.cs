@@ -103,7 +103,7 @@ namespace QUADEDOR.Proxy.DealerOftenUseProductSCVProxy {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    public class DealerOftenProductLDC : QUADEDOR.Proxy.DealerOftenUseProductSCVProxy.ProductInfoDC {
+    public class DealerOftenProductLDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime DCreateDateField;
@@ -133,7 +133,7 @@ namespace QUADEDOR.Proxy.DealerOftenUseProductSCVProxy {
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    public class DealerOftenProductRDC : QUADEDOR.Proxy.DealerOftenUseProductSCVProxy.ProductInfoDC {
+    public class DealerOftenProductRDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime DCreateDateField;

@@ -111,7 +111,6 @@ namespace QUADEDOR.Proxy.DigestSVCProxy {
         }
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://TDSService.ServiceContracts/2007/06", ConfigurationName="DigestSVCProxy.IDigestSVC")]
     public interface IDigestSVC {

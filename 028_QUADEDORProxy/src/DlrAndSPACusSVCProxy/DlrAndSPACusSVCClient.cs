@@ -3,7 +3,6 @@ namespace QUADEDOR.Proxy.DlrAndSPACusSVCProxy
     using System;
     using System.ComponentModel;
     using System.ServiceModel;
-    using QUADEDOR.Common;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

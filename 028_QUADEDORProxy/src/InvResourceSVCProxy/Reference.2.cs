@@ -26,75 +26,75 @@ namespace QUADEDOR.Proxy.InvResourceSVCProxy {
                 base(binding, remoteAddress) {
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PropertyWHAcctDC> GetPropertyWHAcctList(decimal vPropertyWHID, decimal nVehicleType, decimal nSalVehicle, decimal nColor, decimal nSaleOfficeID, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHAcctDC> GetPropertyWHAcctList(decimal vPropertyWHID, decimal nVehicleType, decimal nSalVehicle, decimal nColor, decimal nSaleOfficeID, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPropertyWHAcctList(vPropertyWHID, nVehicleType, nSalVehicle, nColor, nSaleOfficeID, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PropertyWHAcctDC> GetPropertyWHAcctListForAcct(decimal vPropertyWHID, decimal nProductID, string vVehicleAttr, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHAcctDC> GetPropertyWHAcctListForAcct(decimal vPropertyWHID, decimal nProductID, string vVehicleAttr, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPropertyWHAcctListForAcct(vPropertyWHID, nProductID, vVehicleAttr, loginkey);
         }
         
-        public bool SavePropertyWHAcctLock(ref QUADEDOR.Proxy.ExportPlanSVCProxy.PropertyWHAcctDC propertyWHAcct, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool SavePropertyWHAcctLock(ref QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHAcctDC propertyWHAcct, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.SavePropertyWHAcctLock(ref propertyWHAcct, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PropertyWHLockLogDC> GetPropertyWHLockLogList(decimal nWHID, decimal nProductID, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHLockLogDC> GetPropertyWHLockLogList(decimal nWHID, decimal nProductID, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPropertyWHLockLogList(nWHID, nProductID, loginkey);
         }
         
-        public bool GetPlanWHAcctList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PlanWHAcctDC> planWHADCList, string vPlanWH, decimal nSaleOffice, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool GetPlanWHAcctList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PlanWHAcctDC> planWHADCList, string vPlanWH, decimal nSaleOffice, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPlanWHAcctList(out planWHADCList, vPlanWH, nSaleOffice, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PlanWHAcctDC> GetPlanWHAcctListByGuange(QUADEDOR.Proxy.ExportPlanSVCProxy.InDC request) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PlanWHAcctDC> GetPlanWHAcctListByGuange(QUADEDOR.Proxy.InvResourceSVCProxy.InDC request) {
             return base.Channel.GetPlanWHAcctListByGuange(request);
         }
         
-        public QUADEDOR.Proxy.ExportPlanSVCProxy.PlanWHAcctDC GetSinglePlanWHAcct(decimal planWHID, decimal productID, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginKey) {
+        public QUADEDOR.Proxy.InvResourceSVCProxy.PlanWHAcctDC GetSinglePlanWHAcct(decimal planWHID, decimal productID, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginKey) {
             return base.Channel.GetSinglePlanWHAcct(planWHID, productID, loginKey);
         }
         
-        public void SavePlanWHAcctModify(QUADEDOR.Proxy.ExportPlanSVCProxy.PlanWHAcctDC planWHAcctDC, string remark, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public void SavePlanWHAcctModify(QUADEDOR.Proxy.InvResourceSVCProxy.PlanWHAcctDC planWHAcctDC, string remark, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             base.Channel.SavePlanWHAcctModify(planWHAcctDC, remark, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PlanWHAcctModifyLogDC> GetPlanWHAcctModifyLogList(decimal nWHID, decimal nProductID, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PlanWHAcctModifyLogDC> GetPlanWHAcctModifyLogList(decimal nWHID, decimal nProductID, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPlanWHAcctModifyLogList(nWHID, nProductID, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC> GetTransferWHAssignmentModifyList(string vYM, decimal nWHID, string vBrand, string vEmission, string vVehicleType, string vSaleType, string vColor, string vsalearea, decimal nsaleoffice, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC> GetTransferWHAssignmentModifyList(string vYM, decimal nWHID, string vBrand, string vEmission, string vVehicleType, string vSaleType, string vColor, string vsalearea, decimal nsaleoffice, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetTransferWHAssignmentModifyList(vYM, nWHID, vBrand, vEmission, vVehicleType, vSaleType, vColor, vsalearea, nsaleoffice, loginkey);
         }
         
-        public void SaveTransferWHAssignmentModify(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC> modifyDCList, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public void SaveTransferWHAssignmentModify(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC> modifyDCList, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             base.Channel.SaveTransferWHAssignmentModify(ref modifyDCList, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentLogDC> GetTransferWHAssignmentModifyLogList(string vYM, decimal nWHID, decimal nDealerID, decimal nProductID, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentLogDC> GetTransferWHAssignmentModifyLogList(string vYM, decimal nWHID, decimal nDealerID, decimal nProductID, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetTransferWHAssignmentModifyLogList(vYM, nWHID, nDealerID, nProductID, loginkey);
         }
         
-        public bool AddPropertyWHAcctLock(System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.PropertyWHAcctDC> addDCList, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool AddPropertyWHAcctLock(System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHAcctDC> addDCList, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.AddPropertyWHAcctLock(addDCList, loginkey);
         }
         
-        public bool SaveTransferWHTask(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHTask> modifyDCList, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool SaveTransferWHTask(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHTask> modifyDCList, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveTransferWHTask(ref modifyDCList, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC> GetTransferWHAssignmentModifyListForDealer(QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC modifyDC, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC> GetTransferWHAssignmentModifyListForDealer(QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC modifyDC, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.GetTransferWHAssignmentModifyListForDealer(modifyDC, loginkey);
         }
         
-        public bool ChangeCars(decimal nDealer, decimal nInDealerId, string vvin, decimal nUserid, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool ChangeCars(decimal nDealer, decimal nInDealerId, string vvin, decimal nUserid, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.ChangeCars(nDealer, nInDealerId, vvin, nUserid, loginkey);
         }
         
-        public bool SaveTransferWHAssignmentAddOrModify(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC> dclist, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool SaveTransferWHAssignmentAddOrModify(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC> dclist, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveTransferWHAssignmentAddOrModify(ref dclist, loginkey);
         }
         
-        public bool AddDealer(ref QUADEDOR.Proxy.ExportPlanSVCProxy.TransferWHAssignmentModifyDC dc, QUADEDOR.Proxy.ExportPlanSVCProxy.LoginKey loginkey) {
+        public bool AddDealer(ref QUADEDOR.Proxy.InvResourceSVCProxy.TransferWHAssignmentModifyDC dc, QUADEDOR.Proxy.InvResourceSVCProxy.LoginKey loginkey) {
             return base.Channel.AddDealer(ref dc, loginkey);
         }
     }

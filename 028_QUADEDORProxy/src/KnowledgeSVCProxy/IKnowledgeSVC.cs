@@ -2,7 +2,6 @@ namespace QUADEDOR.Proxy.KnowledgeSVCProxy
 {
     using System.ServiceModel;
     using System;
-    using QUADEDOR.WinProxy;
     using System.Windows.Forms;
     using System.ComponentModel;
     

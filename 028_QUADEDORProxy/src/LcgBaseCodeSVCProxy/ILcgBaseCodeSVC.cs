@@ -2,7 +2,6 @@ namespace QUADEDOR.Proxy.LcgBaseCodeSVCProxy
 {
     using System.ServiceModel;
     using System;
-    using QUADEDOR.WinProxy;
     using System.ComponentModel;
     
     

@@ -3,41 +3,6 @@ namespace QUADEDOR.Proxy.OutSuccorStdSVCProxy {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="LoginKey", Namespace="http://TDSService.Utility/2007/07")]
-    [System.SerializableAttribute()]
-    public partial class LoginKey : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="OutSuccorSTDBE", Namespace="http://TDSService.EntityContracts/2007/07")]
-    [System.SerializableAttribute()]
-    public partial class OutSuccorSTDBE : object, System.Runtime.Serialization.IExtensibleDataObject {
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SetOutSuccorSTDMileBE", Namespace="http://TDSService.EntityContracts/2007/07")]
-    [System.SerializableAttribute()]
-    public partial class SetOutSuccorSTDMileBE : object, System.Runtime.Serialization.IExtensibleDataObject {
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="AssignOutSuccorSTDBE", Namespace="http://TDSService.EntityContracts/2007/07")]
-    [System.SerializableAttribute()]
-    public partial class AssignOutSuccorSTDBE : object, System.Runtime.Serialization.IExtensibleDataObject {
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SetOutSuccorSTDTrafficBE", Namespace="http://TDSService.EntityContracts/2007/07")]
-    [System.SerializableAttribute()]
-    public partial class SetOutSuccorSTDTrafficBE : object, System.Runtime.Serialization.IExtensibleDataObject {
-    }
-    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", ConfigurationName="QUADEDOR.Proxy.OutSuccorStdSVCProxy.IOutSuccorStdSVC")]
     public interface IOutSuccorStdSVC {

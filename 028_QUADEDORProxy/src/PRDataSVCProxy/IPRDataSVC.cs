@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ServiceModel;
-using QUADEDOR.DataEntity.DataContract;
 
 namespace QUADEDOR.Proxy.PRDataSVCProxy
 {

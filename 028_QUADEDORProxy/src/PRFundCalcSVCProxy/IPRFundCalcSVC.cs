@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ServiceModel;
-using QUADEDOR.DataEntity.DataContract;
 
 namespace QUADEDOR.Proxy.PRFundCalcSVCProxy
 {

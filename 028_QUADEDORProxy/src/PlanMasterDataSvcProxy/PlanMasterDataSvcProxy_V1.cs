@@ -531,191 +531,191 @@ namespace QUADEDOR.Proxy.PlanMasterDataSvcProxy {
                 base(binding, remoteAddress) {
         }
         
-        public void DeletePlanModePeriodDList(System.ComponentModel.BindingList<PlanModePeriodDDC> pmpdList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public void DeletePlanModePeriodDList(System.ComponentModel.BindingList<PlanModePeriodDDC> pmpdList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             base.Channel.DeletePlanModePeriodDList(pmpdList, loginKey);
         }
         
-        public PlanModePeriodCDC GetPlanCalendar(decimal nSaleOfficeID, string vSaleArea, string vPlanType, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public PlanModePeriodCDC GetPlanCalendar(decimal nSaleOfficeID, string vSaleArea, string vPlanType, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanCalendar(nSaleOfficeID, vSaleArea, vPlanType, loginkey);
         }
 
-        public PlanModePeriodCDC GetPlanCalendarByYM(decimal _CalendarID, string _FillYM, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public PlanModePeriodCDC GetPlanCalendarByYM(decimal _CalendarID, string _FillYM, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanCalendarByYM(_CalendarID, _FillYM, loginkey);
         }
         
-        public AssignPlanTypeDC GetPlanType(decimal nSaleOfficeID, string vSaleArea, string vPlanType, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public AssignPlanTypeDC GetPlanType(decimal nSaleOfficeID, string vSaleArea, string vPlanType, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanType(nSaleOfficeID, vSaleArea, vPlanType, loginkey);
         }
 
-        public System.ComponentModel.BindingList<AssignPlanTypeDC> GetAssignPlanTypeList(decimal nCompanyID, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<AssignPlanTypeDC> GetAssignPlanTypeList(decimal nCompanyID, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetAssignPlanTypeList(nCompanyID, loginkey);
         }
 
-        public AssignPlanTypeDC SavAssignPlanType(int state, AssignPlanTypeDC assignPlanTypeDC, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public AssignPlanTypeDC SavAssignPlanType(int state, AssignPlanTypeDC assignPlanTypeDC, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavAssignPlanType(state, assignPlanTypeDC, loginkey);
         }
         
-        public System.ComponentModel.BindingList<DealerForRemainDC> GetDealerForRemains(QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<DealerForRemainDC> GetDealerForRemains(QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetDealerForRemains(loginkey);
         }
         
-        public int SaveDealerForRemain(DealerForRemainDC dealerForRemainDC, string nowstate, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SaveDealerForRemain(DealerForRemainDC dealerForRemainDC, string nowstate, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SaveDealerForRemain(dealerForRemainDC, nowstate, loginkey);
         }
 
-        public decimal GetChangeRateArea(out decimal mininuse, string planratetype, string salarea, string fillym, string planym, decimal filltimes, decimal pero, decimal nDealerId, decimal nProductId, decimal planqty, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public decimal GetChangeRateArea(out decimal mininuse, string planratetype, string salarea, string fillym, string planym, decimal filltimes, decimal pero, decimal nDealerId, decimal nProductId, decimal planqty, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetChangeRateArea(out mininuse, planratetype, salarea, fillym, planym, filltimes, pero, nDealerId, nProductId, planqty, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanChangeRateConfigCDC> GetPlanChangeRateConfigC(decimal officeid, string salarea, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanChangeRateConfigCDC> GetPlanChangeRateConfigC(decimal officeid, string salarea, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanChangeRateConfigC(officeid, salarea, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanChangeRateConfigDDC> GetPlanChangeRateConfigD(decimal configcid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanChangeRateConfigDDC> GetPlanChangeRateConfigD(decimal configcid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanChangeRateConfigD(configcid, loginkey);
         }
         
-        public bool SavePlanRateConfigC(out PlanChangeRateConfigCDC outdc, string status, PlanChangeRateConfigCDC configc, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public bool SavePlanRateConfigC(out PlanChangeRateConfigCDC outdc, string status, PlanChangeRateConfigCDC configc, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanRateConfigC(out outdc, status, configc, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanChangeRateConfigLDC> GetPlanChangeRateConfigL(decimal configdid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanChangeRateConfigLDC> GetPlanChangeRateConfigL(decimal configdid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanChangeRateConfigL(configdid, loginkey);
         }
         
-        public bool SavePlanChangeRateConfigL1(string status, PlanChangeRateConfigLDC planChangeRateConfigLDC, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavePlanChangeRateConfigL1(string status, PlanChangeRateConfigLDC planChangeRateConfigLDC, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavePlanChangeRateConfigL1(status, planChangeRateConfigLDC, loginKey);
         }
         
-        public System.ComponentModel.BindingList<PlanDealerDC> GetPlanDealerList(decimal nSaleOfficeId, decimal nOrgId, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanDealerDC> GetPlanDealerList(decimal nSaleOfficeId, decimal nOrgId, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanDealerList(nSaleOfficeId, nOrgId, loginkey);
         }
         
-        public int SavePlanDealerList(System.ComponentModel.BindingList<PlanDealerDC> PlanDealers, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanDealerList(System.ComponentModel.BindingList<PlanDealerDC> PlanDealers, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanDealerList(PlanDealers, loginkey);
         }
 
-        public System.ComponentModel.BindingList<AuditShortMiddlePlanDC> GetAuditShortMiddlePlan(QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public System.ComponentModel.BindingList<AuditShortMiddlePlanDC> GetAuditShortMiddlePlan(QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.GetAuditShortMiddlePlan(loginKey);
         }
         
-        public System.ComponentModel.BindingList<PlanAdjustSetting> GetPlanAdjustSetList(QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanAdjustSetting> GetPlanAdjustSetList(QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanAdjustSetList(loginkey);
         }
 
-        public bool SetPlanAdjustSetList(ref PlanAdjustSetting be, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public bool SetPlanAdjustSetList(ref PlanAdjustSetting be, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SetPlanAdjustSetList(ref be, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanChangeRateCDC> GetPlanChangeRateCList(QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public System.ComponentModel.BindingList<PlanChangeRateCDC> GetPlanChangeRateCList(QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.GetPlanChangeRateCList(loginKey);
         }
         
-        public bool SavPlanChangeRateCList(PlanChangeRateCDC planChangeRateCDCm, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavPlanChangeRateCList(PlanChangeRateCDC planChangeRateCDCm, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavPlanChangeRateCList(planChangeRateCDCm, loginKey);
         }
         
-        public bool DeletePlanChangeRateC(PlanChangeRateCDC planChangeRateCDC, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool DeletePlanChangeRateC(PlanChangeRateCDC planChangeRateCDC, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.DeletePlanChangeRateC(planChangeRateCDC, loginKey);
         }
         
-        public System.ComponentModel.BindingList<PlanChangeRateDDC> GetPlanChangeRateDList(decimal nmainID, decimal nBIID, decimal ndealerID, decimal nConfigItemID, decimal nProductCodeID, decimal nFillMonthQTY, decimal nFillTimes, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public System.ComponentModel.BindingList<PlanChangeRateDDC> GetPlanChangeRateDList(decimal nmainID, decimal nBIID, decimal ndealerID, decimal nConfigItemID, decimal nProductCodeID, decimal nFillMonthQTY, decimal nFillTimes, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.GetPlanChangeRateDList(nmainID, nBIID, ndealerID, nConfigItemID, nProductCodeID, nFillMonthQTY, nFillTimes, loginKey);
         }
 
-        public bool SavPlanChangeRateD(PlanChangeRateDDC planChangeRateDDC, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavPlanChangeRateD(PlanChangeRateDDC planChangeRateDDC, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavPlanChangeRateD(planChangeRateDDC, loginKey);
         }
 
-        public bool SavPlanChangeRateDList(System.ComponentModel.BindingList<PlanChangeRateDDC> planChangeRateDDCList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavPlanChangeRateDList(System.ComponentModel.BindingList<PlanChangeRateDDC> planChangeRateDDCList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavPlanChangeRateDList(planChangeRateDDCList, loginKey);
         }
         
-        public bool DeletePlanChangeRateD(PlanChangeRateDDC planChangeRateDDC, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool DeletePlanChangeRateD(PlanChangeRateDDC planChangeRateDDC, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.DeletePlanChangeRateD(planChangeRateDDC, loginKey);
         }
         
-        public bool BatchUpdatePlanChangeRateD(PlanChangeRateDDC planChangeRateDDCList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool BatchUpdatePlanChangeRateD(PlanChangeRateDDC planChangeRateDDCList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.BatchUpdatePlanChangeRateD(planChangeRateDDCList, loginKey);
         }
         
-        public System.ComponentModel.BindingList<PlanPreAssignConfigCDC> GetPlanPreAssignConfigC(decimal salofficeid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanPreAssignConfigCDC> GetPlanPreAssignConfigC(decimal salofficeid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanPreAssignConfigC(salofficeid, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanPreAssignConfigD1DC> GetPlanPreAssignConfigD(decimal nmainid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanPreAssignConfigD1DC> GetPlanPreAssignConfigD(decimal nmainid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanPreAssignConfigD(nmainid, loginkey);
         }
         
-        public int SavePlanPreAssignConfigC(out PlanPreAssignConfigCDC outdc, string status, PlanPreAssignConfigCDC configc, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanPreAssignConfigC(out PlanPreAssignConfigCDC outdc, string status, PlanPreAssignConfigCDC configc, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanPreAssignConfigC(out outdc, status, configc, loginkey);
         }
         
-        public int SavePlanPreAssignConfigD(decimal nmainid, System.ComponentModel.BindingList<PlanPreAssignConfigD1DC> configd1dcs, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanPreAssignConfigD(decimal nmainid, System.ComponentModel.BindingList<PlanPreAssignConfigD1DC> configd1dcs, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanPreAssignConfigD(nmainid, configd1dcs, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD2DC> GetPlanPreAssignConfigD2(string status, decimal nmainid, string brandcode, string pai, string vehtype, string salaotocode, string colorcode, string mode, decimal power, decimal beginm, decimal endm, System.DateTime begindate, System.DateTime enddate, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD2DC> GetPlanPreAssignConfigD2(string status, decimal nmainid, string brandcode, string pai, string vehtype, string salaotocode, string colorcode, string mode, decimal power, decimal beginm, decimal endm, System.DateTime begindate, System.DateTime enddate, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanPreAssignConfigD2(status, nmainid, brandcode, pai, vehtype, salaotocode, colorcode, mode, power, beginm, endm, begindate, enddate, loginkey);
         }
         
-        public int SavePlanPreAssignConfigD2(string status, QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD2DC configd2dc, decimal nmainid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanPreAssignConfigD2(string status, QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD2DC configd2dc, decimal nmainid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanPreAssignConfigD2(status, configd2dc, nmainid, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD4DC> GetPlanPreAssignConfigD4(decimal nmainid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD4DC> GetPlanPreAssignConfigD4(decimal nmainid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanPreAssignConfigD4(nmainid, loginkey);
         }
         
-        public int SavePlanPreAssignConfigD4(string status, QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD4DC planconfigd4dc, decimal nmainid, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanPreAssignConfigD4(string status, QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigD4DC planconfigd4dc, decimal nmainid, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanPreAssignConfigD4(status, planconfigd4dc, nmainid, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PlanPreAssignConfigL3DC> GetPlanPreAssignConfigL3(string status, decimal d1nmainid, decimal areaid, string vdealer, string brandcode, string emissioncode, string carcode, string saltypecode, string colorcode, decimal score, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PlanPreAssignConfigL3DC> GetPlanPreAssignConfigL3(string status, decimal d1nmainid, decimal areaid, string vdealer, string brandcode, string emissioncode, string carcode, string saltypecode, string colorcode, decimal score, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetPlanPreAssignConfigL3(status, d1nmainid, areaid, vdealer, brandcode, emissioncode, carcode, saltypecode, colorcode, score, loginkey);
         }
         
-        public int SavePlanPreAssignConfigL3(string status, decimal d1nmainid, System.ComponentModel.BindingList<PlanPreAssignConfigL3DC> configl3dcs, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SavePlanPreAssignConfigL3(string status, decimal d1nmainid, System.ComponentModel.BindingList<PlanPreAssignConfigL3DC> configl3dcs, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SavePlanPreAssignConfigL3(status, d1nmainid, configl3dcs, loginkey);
         }
         
-        public System.ComponentModel.BindingList<DealerAssessDC> GetDealerAssessList(string vItemCode, decimal saleOfficeID, decimal areaID, decimal nDealerId, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<DealerAssessDC> GetDealerAssessList(string vItemCode, decimal saleOfficeID, decimal areaID, decimal nDealerId, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetDealerAssessList(vItemCode, saleOfficeID, areaID, nDealerId, loginkey);
         }
         
-        public int SaveDealerAssessList(string flag, System.ComponentModel.BindingList<DealerAssessDC> dealerAssessDCs, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public int SaveDealerAssessList(string flag, System.ComponentModel.BindingList<DealerAssessDC> dealerAssessDCs, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.SaveDealerAssessList(flag, dealerAssessDCs, loginkey);
         }
         
-        public System.ComponentModel.BindingList<ChoiceDealerDC> GetNewDealerList(string vItemCode, decimal saleOfficeID, decimal areaID, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<ChoiceDealerDC> GetNewDealerList(string vItemCode, decimal saleOfficeID, decimal areaID, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginkey) {
             return base.Channel.GetNewDealerList(vItemCode, saleOfficeID, areaID, loginkey);
         }
         
-        public bool GetPlanModePeriodCList(out System.ComponentModel.BindingList<PlanModePeriodCDC> planModePeriodCDcList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool GetPlanModePeriodCList(out System.ComponentModel.BindingList<PlanModePeriodCDC> planModePeriodCDcList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.GetPlanModePeriodCList(out planModePeriodCDcList, loginKey);
         }
         
-        public bool SavePlanModePeriodCList(System.ComponentModel.BindingList<PlanModePeriodCDC> planModePeriodCDcList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavePlanModePeriodCList(System.ComponentModel.BindingList<PlanModePeriodCDC> planModePeriodCDcList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavePlanModePeriodCList(planModePeriodCDcList, loginKey);
         }
         
-        public bool GetPlanModePeriodDList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDcList, decimal calendarID, string planY, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool GetPlanModePeriodDList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDcList, decimal calendarID, string planY, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.GetPlanModePeriodDList(out planModePeriodDDcList, calendarID, planY, loginKey);
         }
         
-        public void DeletePlanModePeriodList(System.ComponentModel.BindingList<PlanModePeriodCDC> pmpcList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public void DeletePlanModePeriodList(System.ComponentModel.BindingList<PlanModePeriodCDC> pmpcList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             base.Channel.DeletePlanModePeriodList(pmpcList, loginKey);
         }
         
-        public bool SavePlanModePeriodDList(decimal calendarID, System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool SavePlanModePeriodDList(decimal calendarID, System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.SavePlanModePeriodDList(calendarID, planModePeriodDDCList, loginKey);
         }
         
-        public bool CreatePlanModePeriodDList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, decimal calendarID, string planY, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool CreatePlanModePeriodDList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, decimal calendarID, string planY, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.CreatePlanModePeriodDList(out planModePeriodDDCList, calendarID, planY, loginKey);
         }
         
-        public bool CreatePlanModePeriodDByMonthList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, decimal calendarID, string planY, string planM, QUADEDOR.Proxy.PlanExchangeSVC.LoginKey loginKey) {
+        public bool CreatePlanModePeriodDByMonthList(out System.ComponentModel.BindingList<PlanModePeriodDDC> planModePeriodDDCList, decimal calendarID, string planY, string planM, QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey loginKey) {
             return base.Channel.CreatePlanModePeriodDByMonthList(out planModePeriodDDCList, calendarID, planY, planM, loginKey);
         }
     }

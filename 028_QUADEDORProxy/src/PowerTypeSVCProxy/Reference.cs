@@ -176,83 +176,83 @@ namespace QUADEDOR.Proxy.PowerTypeSVCProxy {
                 base(binding, remoteAddress) {
         }
         
-        public void GetPowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetPowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetPowerCList(ref powerc, loginkey);
         }
         
-        public void SavePowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SavePowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SavePowerCList(ref powerc, loginkey);
         }
         
-        public void DelPowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelPowerCList(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerCDC> powerc, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelPowerCList(ref powerc, loginkey);
         }
         
-        public void GetOperaterDPZ(decimal nmainid, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetOperaterDPZ(decimal nmainid, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetOperaterDPZ(nmainid, ref operatepower, loginkey);
         }
         
-        public void SaveOperaterDPZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveOperaterDPZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveOperaterDPZ(ref operatepower, loginkey);
         }
         
-        public void DelOperaterDPZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelOperaterDPZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelOperaterDPZ(ref operatepower, loginkey);
         }
         
-        public void GetOperaterDKM(decimal nmainid, string type, string year, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetOperaterDKM(decimal nmainid, string type, string year, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetOperaterDKM(nmainid, type, year, ref operatepower, loginkey);
         }
         
-        public void SaveOperaterDKM(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveOperaterDKM(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveOperaterDKM(ref operatepower, loginkey);
         }
         
-        public void DelOperaterDKM(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelOperaterDKM(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelOperaterDKM(ref operatepower, loginkey);
         }
         
-        public void SaveHistory(decimal nmainid, string type, decimal nyear, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveHistory(decimal nmainid, string type, decimal nyear, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveHistory(nmainid, type, nyear, loginkey);
         }
         
-        public void GetOperaterDPZZ(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetOperaterDPZZ(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetOperaterDPZZ(nmainid, type, ref operatepower, loginkey);
         }
         
-        public void SaveOperaterDPZZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveOperaterDPZZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveOperaterDPZZ(ref operatepower, loginkey);
         }
         
-        public void DelOperaterDPZZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelOperaterDPZZ(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelOperaterDPZZ(ref operatepower, loginkey);
         }
         
-        public void GetOperaterDHS(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetOperaterDHS(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetOperaterDHS(nmainid, type, ref operatepower, loginkey);
         }
         
-        public void SaveOperaterDHS(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveOperaterDHS(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveOperaterDHS(ref operatepower, loginkey);
         }
         
-        public void DelOperaterDHS(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelOperaterDHS(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelOperaterDHS(ref operatepower, loginkey);
         }
         
-        public void GetOperaterDJE(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void GetOperaterDJE(decimal nmainid, string type, ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.GetOperaterDJE(nmainid, type, ref operatepower, loginkey);
         }
         
-        public global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC GetOperaterDJEByOperatorId(global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginKey, decimal nOperatorId) {
+        public global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC GetOperaterDJEByOperatorId(global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginKey, decimal nOperatorId) {
             return base.Channel.GetOperaterDJEByOperatorId(loginKey, nOperatorId);
         }
         
-        public void SaveOperaterDJE(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void SaveOperaterDJE(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.SaveOperaterDJE(ref operatepower, loginkey);
         }
         
-        public void DelOperaterDJE(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.OperationManagerSVCProxy.LoginKey loginkey) {
+        public void DelOperaterDJE(ref System.ComponentModel.BindingList<global::QUADEDOR.Proxy.PowerTypeSVCProxy.OperatePowerDDC> operatepower, global::QUADEDOR.Proxy.PowerTypeSVCProxy.LoginKey loginkey) {
             base.Channel.DelOperaterDJE(ref operatepower, loginkey);
         }
     }

@@ -15,14 +15,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetQueryConditionRequest() {
         }
         
         /// <remarks/>
-        public GetQueryConditionRequest(decimal queryID, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetQueryConditionRequest(decimal queryID, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.loginKey = loginKey;
         }
@@ -74,14 +74,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetQueryResultsFromTemplateRequest() {
         }
         
         /// <remarks/>
-        public GetQueryResultsFromTemplateRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetQueryResultsFromTemplateRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters1 = parameters1;
             this.parameters2 = parameters2;
@@ -129,14 +129,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetQueryResultsByQueryIDRequest() {
         }
         
         /// <remarks/>
-        public GetQueryResultsByQueryIDRequest(decimal queryID, string[] parameters, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetQueryResultsByQueryIDRequest(decimal queryID, string[] parameters, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters = parameters;
             this.loginKey = loginKey;
@@ -189,14 +189,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetQueryResultsByQueryIDTempTalbeRequest() {
         }
         
         /// <remarks/>
-        public GetQueryResultsByQueryIDTempTalbeRequest(decimal queryID, string[] parameters, decimal[] valueList, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetQueryResultsByQueryIDTempTalbeRequest(decimal queryID, string[] parameters, decimal[] valueList, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters = parameters;
             this.valueList = valueList;
@@ -250,14 +250,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public ExecuteStoreProcedureByBIQueryRequest() {
         }
         
         /// <remarks/>
-        public ExecuteStoreProcedureByBIQueryRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public ExecuteStoreProcedureByBIQueryRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters1 = parameters1;
             this.parameters2 = parameters2;
@@ -301,14 +301,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public ExecuteStoreProcedureCustomRequest() {
         }
         
         /// <remarks/>
-        public ExecuteStoreProcedureCustomRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public ExecuteStoreProcedureCustomRequest(decimal queryID, string[] parameters1, string[] parameters2, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters1 = parameters1;
             this.parameters2 = parameters2;
@@ -356,14 +356,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public ExecuteStoreProcedureWRequest() {
         }
         
         /// <remarks/>
-        public ExecuteStoreProcedureWRequest(decimal queryID, string[] parameters1, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public ExecuteStoreProcedureWRequest(decimal queryID, string[] parameters1, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters1 = parameters1;
             this.loginKey = loginKey;
@@ -418,14 +418,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=6)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetQueryResultsFromTemplatePagingRequest() {
         }
         
         /// <remarks/>
-        public GetQueryResultsFromTemplatePagingRequest(decimal queryID, string[] parameters1, string[] parameters2, int rowsIndex, int rowsPerPage, bool isFirstQuery, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetQueryResultsFromTemplatePagingRequest(decimal queryID, string[] parameters1, string[] parameters2, int rowsIndex, int rowsPerPage, bool isFirstQuery, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.queryID = queryID;
             this.parameters1 = parameters1;
             this.parameters2 = parameters2;
@@ -476,14 +476,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=1)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public ExecuteSqlRequest() {
         }
         
         /// <remarks/>
-        public ExecuteSqlRequest(string sqlText, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public ExecuteSqlRequest(string sqlText, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.sqlText = sqlText;
             this.loginKey = loginKey;
         }
@@ -529,14 +529,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetItfadReceiveSetRequest() {
         }
         
         /// <remarks/>
-        public GetItfadReceiveSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetItfadReceiveSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.vBegin = vBegin;
             this.vEnd = vEnd;
             this.loginKey = loginKey;
@@ -588,14 +588,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=3)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetItfadWHJobSetRequest() {
         }
         
         /// <remarks/>
-        public GetItfadWHJobSetRequest(string vBegin, string vEnd, string vwhjobno, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetItfadWHJobSetRequest(string vBegin, string vEnd, string vwhjobno, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.vBegin = vBegin;
             this.vEnd = vEnd;
             this.vwhjobno = vwhjobno;
@@ -643,14 +643,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetItfadOutSetRequest() {
         }
         
         /// <remarks/>
-        public GetItfadOutSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetItfadOutSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.vBegin = vBegin;
             this.vEnd = vEnd;
             this.loginKey = loginKey;
@@ -697,14 +697,14 @@ namespace QUADEDOR.Proxy.QueryTemplate {
         /// <remarks/>
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://TDSService.ServiceContracts/2007/07", Order=2)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public QUADEDOR.Proxy.Base.LoginKey loginKey;
+        public QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
         
         /// <remarks/>
         public GetItfadOfflineinSetRequest() {
         }
         
         /// <remarks/>
-        public GetItfadOfflineinSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.Base.LoginKey loginKey) {
+        public GetItfadOfflineinSetRequest(string vBegin, string vEnd, QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey) {
             this.vBegin = vBegin;
             this.vEnd = vEnd;
             this.loginKey = loginKey;

@@ -84,8 +84,8 @@ namespace QUADEDOR.Proxy.SpaCreatePickBillSVCProxy {
             return base.Channel.SavPickBillDlist(nbill, ref saleBillD, vmodifystatus, ref saleBillC, loginkey);
         }
         
-        public bool SpaCreatePickBill_GetReqCListForJALVITIA(out System.ComponentModel.BindingList<SaleBillC> SaleBillC, string vBeginDate, string vEndDate, string vStat, decimal nWH, string vBillNO, string vSpaArea, decimal nDisDlr, string vIdentity, string vDocuNo, LoginKey loginkey) {
-            return base.Channel.SpaCreatePickBill_GetReqCListForJALVITIA(out SaleBillC, vBeginDate, vEndDate, vStat, nWH, vBillNO, vSpaArea, nDisDlr, vIdentity, vDocuNo, loginkey);
+        public bool SpaCreatePickBill_GetReqCListForFAWIE(out System.ComponentModel.BindingList<SaleBillC> SaleBillC, string vBeginDate, string vEndDate, string vStat, decimal nWH, string vBillNO, string vSpaArea, decimal nDisDlr, string vIdentity, string vDocuNo, LoginKey loginkey) {
+            return base.Channel.SpaCreatePickBill_GetReqCListForFAWIE(out SaleBillC, vBeginDate, vEndDate, vStat, nWH, vBillNO, vSpaArea, nDisDlr, vIdentity, vDocuNo, loginkey);
         }
         
         public bool SpaSavNewItem(System.ComponentModel.BindingList<SaleBillD> saleBillDList, decimal nbillid, LoginKey loginkey) {

@@ -4,8 +4,6 @@ namespace QUADEDOR.Proxy.SpaForecastSVCProxy {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.ServiceModel;
-    using QUADEDOR.Proxy.Common;
-    using QUADEDOR.Proxy.SpaForecastSVCProxy.NCalend;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

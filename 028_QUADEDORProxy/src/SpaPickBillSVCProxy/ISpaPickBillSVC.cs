@@ -13,21 +13,21 @@ namespace QUADEDOR.Proxy.SpaPickBillSVCProxy {
     public interface ISpaPickBillSVC {
         
         [System.ServiceModel.OperationContractAttribute(Action="GetPickBillClist", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/GetPickBillClistResponse")]
-        bool GetPickBillClist(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool fxs, QUADEDOR.Proxy.LoginKey loginkey);
+        bool GetPickBillClist(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool fxs, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="GetPickBillDlist", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/GetPickBillDlistResponse")]
-        bool GetPickBillDlist(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.LoginKey loginkey);
+        bool GetPickBillDlist(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="GetPickBillDlist_JF", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/GetPickBillDlist_JFResponse")]
-        bool GetPickBillDlist_JF(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.LoginKey loginkey);
+        bool GetPickBillDlist_JF(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="SavPickBillClist", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/SavPickBillClistResponse")]
-        bool SavPickBillClist(ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.LoginKey loginkey);
+        bool SavPickBillClist(ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="SavPickBillDlist", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/SavPickBillDlistResponse")]
-        bool SavPickBillDlist(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> saleBillD, string vmodifystatus, ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC saleBillC, QUADEDOR.Proxy.LoginKey loginkey);
+        bool SavPickBillDlist(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillD> saleBillD, string vmodifystatus, ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC saleBillC, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
         
         [System.ServiceModel.OperationContractAttribute(Action="Do_workflow_ForSalebillc", ReplyAction="http://TDSService.ServiceContracts/2007/07/ISpaPickBillSVC/Do_workflow_ForSalebillcResponse")]
-        bool Do_workflow_ForSalebillc(ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC salebillc, decimal noperid, string vstep, string vlan, QUADEDOR.Proxy.LoginKey loginkey);
+        bool Do_workflow_ForSalebillc(ref QUADEDOR.Proxy.SpaPickBillSVCProxy.SaleBillC salebillc, decimal noperid, string vstep, string vlan, QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginkey);
     }
 }

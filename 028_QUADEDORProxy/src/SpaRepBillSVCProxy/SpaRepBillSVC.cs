@@ -551,99 +551,99 @@ namespace QUADEDOR.Proxy.SpaRepBillSVCProxy {
                 base(binding, remoteAddress) {
         }
         
-        public bool GetReqCList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool flag, string vProgram, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetReqCList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool flag, string vProgram, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetReqCList(out SaleBillC, dbegindate, denddate, vdlr, vspaarea, vpsncode, vbillno, nbill, vbilltype, vreftype, nrefbill, flag, vProgram, loginkey);
         }
         
-        public bool GetReqCList_XC(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool flag, string vProgram, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetReqCList_XC(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string dbegindate, string denddate, string vdlr, string vspaarea, string vpsncode, string vbillno, decimal nbill, string vbilltype, string vreftype, decimal nrefbill, bool flag, string vProgram, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetReqCList_XC(out SaleBillC, dbegindate, denddate, vdlr, vspaarea, vpsncode, vbillno, nbill, vbilltype, vreftype, nrefbill, flag, vProgram, loginkey);
         }
         
-        public bool GetReqDList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetReqDList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetReqDList(out SaleBillD, nbill, vbilltype, loginkey);
         }
         
-        public bool GetReqDList_JF(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetReqDList_JF(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetReqDList_JF(out SaleBillD, nbill, vbilltype, loginkey);
         }
         
-        public bool SavReqCList(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool SavReqCList(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavReqCList(ref saleBillC, vmodifystatus, loginkey);
         }
         
-        public bool SavReqDList(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, string vmodifystatus, ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool SavReqDList(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, string vmodifystatus, ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavReqDList(nbill, ref saleBillD, vmodifystatus, ref saleBillC, loginkey);
         }
         
-        public bool Do_workflow_ForSalebillc(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC salebillc, decimal noperid, string vstep, string vlan, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool Do_workflow_ForSalebillc(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC salebillc, decimal noperid, string vstep, string vlan, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.Do_workflow_ForSalebillc(ref salebillc, noperid, vstep, vlan, loginkey);
         }
         
-        public bool GetDealReqCList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, System.DateTime dbegindate, System.DateTime denddate, decimal ndisdlr, string vspaarea, string vpsncode, string vbillno, string vfinishstate, string vWh, bool flag, string vCheckflag, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetDealReqCList(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, System.DateTime dbegindate, System.DateTime denddate, decimal ndisdlr, string vspaarea, string vpsncode, string vbillno, string vfinishstate, string vWh, bool flag, string vCheckflag, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetDealReqCList(out SaleBillC, dbegindate, denddate, ndisdlr, vspaarea, vpsncode, vbillno, vfinishstate, vWh, flag, vCheckflag, loginkey);
         }
         
-        public bool GetTHDCList_ST(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string vBillNo, string vBeginDate, string vEndDate, string vState, string vCompany, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetTHDCList_ST(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC> SaleBillC, string vBillNo, string vBeginDate, string vEndDate, string vState, string vCompany, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetTHDCList_ST(out SaleBillC, vBillNo, vBeginDate, vEndDate, vState, vCompany, loginkey);
         }
         
-        public bool GetTHDDList_ST(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetTHDDList_ST(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetTHDDList_ST(out SaleBillD, nbill, loginkey);
         }
         
-        public bool SavTHDCList_ST(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool SavTHDCList_ST(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, string vmodifystatus, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavTHDCList_ST(ref saleBillC, vmodifystatus, loginkey);
         }
         
-        public bool SavTHDDList_ST(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool SavTHDDList_ST(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavTHDDList_ST(nbill, ref saleBillD, loginkey);
         }
         
-        public bool SavTHDDList_STRefBill(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool SavTHDDList_STRefBill(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavTHDDList_STRefBill(nbill, ref saleBillD, loginkey);
         }
         
-        public bool AuditTHD_ST(QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool AuditTHD_ST(QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC saleBillC, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditTHD_ST(saleBillC, saleBillD, loginkey);
         }
         
-        public bool DelTHDDList_STRefBill(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool DelTHDDList_STRefBill(decimal nbill, ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> saleBillD, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.DelTHDDList_STRefBill(nbill, ref saleBillD, loginkey);
         }
         
-        public bool CreateDBD(out QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC billCDBD, decimal nRefId, decimal nSpa, decimal nQty, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool CreateDBD(out QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC billCDBD, decimal nRefId, decimal nSpa, decimal nQty, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.CreateDBD(out billCDBD, nRefId, nSpa, nQty, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication> GetLockQuantityApplicationList(string vBeginDate, string vEndDate, string vfinishstate, string vTransCode, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication> GetLockQuantityApplicationList(string vBeginDate, string vEndDate, string vfinishstate, string vTransCode, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.GetLockQuantityApplicationList(vBeginDate, vEndDate, vfinishstate, vTransCode, loginKey);
         }
         
-        public bool SaveLockQuantityApplication(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication beInfo, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public bool SaveLockQuantityApplication(ref QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication beInfo, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.SaveLockQuantityApplication(ref beInfo, loginKey);
         }
         
-        public bool DeleteLockQuantityApplication(QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication beInfo, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public bool DeleteLockQuantityApplication(QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplication beInfo, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.DeleteLockQuantityApplication(beInfo, loginKey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> GetLockQuantityApplicationDList(decimal nMainID, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> GetLockQuantityApplicationDList(decimal nMainID, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.GetLockQuantityApplicationDList(nMainID, loginKey);
         }
         
-        public bool SaveLockQuantityApplicationDList(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> beList, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public bool SaveLockQuantityApplicationDList(ref System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> beList, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.SaveLockQuantityApplicationDList(ref beList, loginKey);
         }
         
-        public bool DeleteLockQuantityApplicationD(QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD beInfo, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginKey) {
+        public bool DeleteLockQuantityApplicationD(QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD beInfo, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginKey) {
             return base.Channel.DeleteLockQuantityApplicationD(beInfo, loginKey);
         }
         
-        public decimal SavAllLockQuantityApplicationD_HQ(System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> newLockQuantityApplicationDs, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> modifyLockQuantityApplicationDs, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> deleteLockQuantityApplicationDs, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public decimal SavAllLockQuantityApplicationD_HQ(System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> newLockQuantityApplicationDs, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> modifyLockQuantityApplicationDs, System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.LockQuantityApplicationD> deleteLockQuantityApplicationDs, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.SavAllLockQuantityApplicationD_HQ(newLockQuantityApplicationDs, modifyLockQuantityApplicationDs, deleteLockQuantityApplicationDs, loginkey);
         }
         
-        public bool GetReqDList_DBDHQ(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkey) {
+        public bool GetReqDList_DBDHQ(out System.ComponentModel.BindingList<QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD> SaleBillD, decimal nbill, string vbilltype, QUADEDOR.Proxy.SpaRepBillSVCProxy.LoginKey loginkey) {
             return base.Channel.GetReqDList_DBDHQ(out SaleBillD, nbill, vbilltype, loginkey);
         }
     }

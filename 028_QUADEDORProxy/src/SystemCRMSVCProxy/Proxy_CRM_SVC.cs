@@ -1,6 +1,5 @@
 namespace QUADEDOR.Proxy.SystemCRMSVCProxy {
     using System;
-    using TDSCore.Data;
     using System.ServiceModel;
     using System.Xml.Serialization;
 

@@ -1084,111 +1084,111 @@ namespace QUADEDOR.Proxy.TransportFeeSVCProxy {
                 base(binding, remoteAddress) {
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.FeePriceDC> GetFeePriceDCList(System.DateTime p_DStartUp, string p_VFeeType, QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.TransportFeeSVCProxy.FeePriceDC> GetFeePriceDCList(System.DateTime p_DStartUp, string p_VFeeType, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.GetFeePriceDCList(p_DStartUp, p_VFeeType, loginkey);
         }
         
-        public System.ComponentModel.BindingList<QUADEDOR.Proxy.FeePriceDC> SaveFeePrice(ref QUADEDOR.Proxy.FeePriceDC p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<QUADEDOR.Proxy.TransportFeeSVCProxy.FeePriceDC> SaveFeePrice(ref QUADEDOR.Proxy.TransportFeeSVCProxy.FeePriceDC p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveFeePrice(ref p_FeePriceDC, loginkey);
         }
         
-        public void DeleteFeePrice(QUADEDOR.Proxy.FeePriceDC p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public void DeleteFeePrice(QUADEDOR.Proxy.TransportFeeSVCProxy.FeePriceDC p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             base.Channel.DeleteFeePrice(p_FeePriceDC, loginkey);
         }
         
-        public System.ComponentModel.BindingList<StorageAndServiceFeePriceDC> GetStorageAndServiceFeePriceList(decimal nPhysicalwhID, string vFeeType, QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<StorageAndServiceFeePriceDC> GetStorageAndServiceFeePriceList(decimal nPhysicalwhID, string vFeeType, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.GetStorageAndServiceFeePriceList(nPhysicalwhID, vFeeType, loginkey);
         }
         
-        public bool SaveStorageAndServiceFeePriceList(System.ComponentModel.BindingList<StorageAndServiceFeePriceDC> p_ListOfDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveStorageAndServiceFeePriceList(System.ComponentModel.BindingList<StorageAndServiceFeePriceDC> p_ListOfDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveStorageAndServiceFeePriceList(p_ListOfDC, loginkey);
         }
         
-        public System.ComponentModel.BindingList<FeePrice2> GetFeePrice2List(System.DateTime p_DStartUpBegin, System.DateTime p_DStartUpEnd, decimal nPhysicalWH, decimal nProvince, decimal nCity, string vState, QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<FeePrice2> GetFeePrice2List(System.DateTime p_DStartUpBegin, System.DateTime p_DStartUpEnd, decimal nPhysicalWH, decimal nProvince, decimal nCity, string vState, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.GetFeePrice2List(p_DStartUpBegin, p_DStartUpEnd, nPhysicalWH, nProvince, nCity, vState, loginkey);
         }
         
-        public bool SaveFeePrice2(ref FeePrice2 p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveFeePrice2(ref FeePrice2 p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveFeePrice2(ref p_FeePriceDC, loginkey);
         }
         
-        public bool DeleteFeePrice2(ref FeePrice2 p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool DeleteFeePrice2(ref FeePrice2 p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.DeleteFeePrice2(ref p_FeePriceDC, loginkey);
         }
         
-        public bool SaveBatch(ref System.ComponentModel.BindingList<FeePrice2> price2List, decimal nCstmGroupID, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveBatch(ref System.ComponentModel.BindingList<FeePrice2> price2List, decimal nCstmGroupID, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveBatch(ref price2List, nCstmGroupID, loginkey);
         }
         
-        public bool SaveBatchFeePrice3FromExcel(ref System.ComponentModel.BindingList<FeePrice3> price3List, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveBatchFeePrice3FromExcel(ref System.ComponentModel.BindingList<FeePrice3> price3List, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveBatchFeePrice3FromExcel(ref price3List, loginkey);
         }
         
-        public bool AddFeePrice2List(ref System.ComponentModel.BindingList<FeePrice2> p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AddFeePrice2List(ref System.ComponentModel.BindingList<FeePrice2> p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AddFeePrice2List(ref p_FeePriceDC, loginkey);
         }
         
-        public bool SaveFeePrice3(ref FeePrice3 p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveFeePrice3(ref FeePrice3 p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveFeePrice3(ref p_FeePriceDC, loginkey);
         }
         
-        public System.ComponentModel.BindingList<FeePrice3> GetFeePrice3List(System.DateTime dStartUpBegin, System.DateTime dStartUpEnd, System.DateTime dFailureDate, decimal nPhysicalWH, string vState, string vBrand, QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<FeePrice3> GetFeePrice3List(System.DateTime dStartUpBegin, System.DateTime dStartUpEnd, System.DateTime dFailureDate, decimal nPhysicalWH, string vState, string vBrand, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.GetFeePrice3List(dStartUpBegin, dStartUpEnd, dFailureDate, nPhysicalWH, vState, vBrand, loginkey);
         }
         
-        public bool DeleteFeePrice3(ref FeePrice3 p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool DeleteFeePrice3(ref FeePrice3 p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.DeleteFeePrice3(ref p_FeePriceDC, loginkey);
         }
         
-        public bool BatchAddFeePrice3(ref FeePrice3 p_FeePriceDC, string vPropertyWHType, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool BatchAddFeePrice3(ref FeePrice3 p_FeePriceDC, string vPropertyWHType, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.BatchAddFeePrice3(ref p_FeePriceDC, vPropertyWHType, loginkey);
         }
         
-        public bool AuditPrice3(ref FeePrice3 priceBE, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AuditPrice3(ref FeePrice3 priceBE, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditPrice3(ref priceBE, loginkey);
         }
         
-        public bool AuditPrice2(ref FeePrice2 priceBE, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AuditPrice2(ref FeePrice2 priceBE, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditPrice2(ref priceBE, loginkey);
         }
         
-        public bool AuditMorePrice3(System.ComponentModel.BindingList<decimal> priceBElist, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AuditMorePrice3(System.ComponentModel.BindingList<decimal> priceBElist, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditMorePrice3(priceBElist, loginkey);
         }
         
-        public bool AuditMorePrice2(System.ComponentModel.BindingList<decimal> priceBElist, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AuditMorePrice2(System.ComponentModel.BindingList<decimal> priceBElist, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditMorePrice2(priceBElist, loginkey);
         }
         
-        public bool AuditNotPass(ref FeePrice3 priceBE, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool AuditNotPass(ref FeePrice3 priceBE, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.AuditNotPass(ref priceBE, loginkey);
         }
         
-        public bool BatchAuditNotPass(ref System.ComponentModel.BindingList<FeePrice3> priceBElist, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool BatchAuditNotPass(ref System.ComponentModel.BindingList<FeePrice3> priceBElist, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.BatchAuditNotPass(ref priceBElist, loginkey);
         }
         
-        public bool SaveFeePrice3List(ref System.ComponentModel.BindingList<FeePrice3> p_FeePriceDC, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SaveFeePrice3List(ref System.ComponentModel.BindingList<FeePrice3> p_FeePriceDC, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SaveFeePrice3List(ref p_FeePriceDC, loginkey);
         }
         
-        public bool BlankOutPrice(System.ComponentModel.BindingList<decimal> iDList, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool BlankOutPrice(System.ComponentModel.BindingList<decimal> iDList, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.BlankOutPrice(iDList, loginkey);
         }
         
-        public System.ComponentModel.BindingList<PrepareFeePrice> GetPrepareFeePriceList(QUADEDOR.Proxy.LoginKey loginkey) {
+        public System.ComponentModel.BindingList<PrepareFeePrice> GetPrepareFeePriceList(QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.GetPrepareFeePriceList(loginkey);
         }
         
-        public bool SavePrepareFeePrice(ref PrepareFeePrice priceBE, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool SavePrepareFeePrice(ref PrepareFeePrice priceBE, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.SavePrepareFeePrice(ref priceBE, loginkey);
         }
         
-        public bool DeletePrepareFeePrice(PrepareFeePrice priceBE, QUADEDOR.Proxy.LoginKey loginkey) {
+        public bool DeletePrepareFeePrice(PrepareFeePrice priceBE, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginkey) {
             return base.Channel.DeletePrepareFeePrice(priceBE, loginkey);
         }
         
-        public bool FreezeFreight(string v_whjobno, string v_vin, string v_freezereason, string v_freezeflag, QUADEDOR.Proxy.LoginKey loginKey) {
+        public bool FreezeFreight(string v_whjobno, string v_vin, string v_freezereason, string v_freezeflag, QUADEDOR.Proxy.TransportFeeSVCProxy.LoginKey loginKey) {
             return base.Channel.FreezeFreight(v_whjobno, v_vin, v_freezereason, v_freezeflag, loginKey);
         }
     }

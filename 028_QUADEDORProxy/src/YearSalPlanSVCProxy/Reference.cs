@@ -4,7 +4,7 @@ namespace QUADEDOR.Proxy.YearSalPlanSVCProxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="YearSalePlanDealDDC", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class YearSalePlanDealDDC : QUADEDOR.Proxy.YearSalPlanSVCProxy.ProductInfoDC {
+    public class YearSalePlanDealDDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal IdField;
@@ -517,7 +517,7 @@ namespace QUADEDOR.Proxy.YearSalPlanSVCProxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="YearPlanConfigDC", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class YearPlanConfigDC : QUADEDOR.Proxy.YearSalPlanSVCProxy.ProductInfoDC {
+    public class YearPlanConfigDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal IdField;
@@ -1043,7 +1043,7 @@ namespace QUADEDOR.Proxy.YearSalPlanSVCProxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OrgDisTaskPlanDC", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class OrgDisTaskPlanDC : QUADEDOR.Proxy.YearSalPlanSVCProxy.ProductInfoDC {
+    public class OrgDisTaskPlanDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal NDisTaskQtyField;
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.Proxy.YearSalPlanSVCProxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="YearSaleTaskD1DC", Namespace="http://TDSService.DataContracts/2007/08")]
     [System.SerializableAttribute()]
-    public class YearSaleTaskD1DC : QUADEDOR.Proxy.YearSalPlanSVCProxy.ProductInfoDC {
+    public class YearSaleTaskD1DC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal IdField;

@@ -6,7 +6,7 @@ namespace QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="RequisitionDetailDC", Namespace="http://TDSService.DataContracts/2007/08")]
-    public partial class RequisitionDetailDC : QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.ProductInfoDC {
+    public partial class RequisitionDetailDC : QUADEDOR.Proxy.ProductInfoDC {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.DateTime DTstampField;
