@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using SOLRIFEN.UI.Skin.Natives;
+using static SOLRIFEN.UI.Skin.Natives.NativeConstants;
 
 namespace SOLRIFEN.UI.Skin.Hooks
 {

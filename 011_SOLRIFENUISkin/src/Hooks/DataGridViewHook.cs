@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Skin.Paints;
 using System.Drawing;
 using SOLRIFEN.UI.Skin.Natives;
+using static SOLRIFEN.UI.Skin.Natives.NativeConstants;
 using System.Reflection;
 
 namespace SOLRIFEN.UI.Skin.Hooks

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Skin.Paints;
 using System.Drawing;
 using SOLRIFEN.UI.Skin.Natives;
+using static SOLRIFEN.UI.Skin.Natives.NativeConstants;
 
 namespace SOLRIFEN.UI.Skin.Hooks
 {

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Skin.Paints;
 using System.Drawing;
 using SOLRIFEN.UI.Skin.Natives;
+using static SOLRIFEN.UI.Skin.Natives.NativeConstants;
 using SOLRIFEN.UI.Skin.Base;
 
 namespace SOLRIFEN.UI.Skin.Hooks

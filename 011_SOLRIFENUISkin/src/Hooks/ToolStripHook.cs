@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using SOLRIFEN.UI.Skin.Paints;
 using SOLRIFEN.UI.Skin.Natives;
+using static SOLRIFEN.UI.Skin.Natives.NativeConstants;
 
 namespace SOLRIFEN.UI.Skin.Hooks
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Skin.Forms;
 using SOLRIFEN.UI.Skin.Natives;
 
 namespace SOLRIFEN.UI.Skin.Hooks.Self
