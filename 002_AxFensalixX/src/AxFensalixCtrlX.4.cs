@@ -6,7 +6,6 @@ namespace AxFensalixX
     using System.Windows.Forms;
     using FensalixX;
 
-    [DesignTimeVisible(true), DefaultEvent("OnSignInFailure"), ClsidAttribute("{014d83a5-7e35-11d3-8af9-00c0df245e51}")]
     public partial class AxFensalixCtrlX : AxHost
     {
         /// <summary>

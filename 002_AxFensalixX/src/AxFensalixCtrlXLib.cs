@@ -14,7 +14,7 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnRestTimeOut occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnRestTimeOutEventHandler OnRestTimeOut;
+        public event IFensalixCtrlXEvents_OnRestTimeOutEventHandler OnRestTimeOut;
         /// <summary>
         /// occurs when OnStartRest occurs
         /// </summary>
@@ -26,19 +26,19 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnTcpRecv occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnTcpRecvEventHandler OnTcpRecv;
+        public event IFensalixCtrlXEvents_OnTcpRecvEventHandler OnTcpRecv;
         /// <summary>
         /// occurs when OnUserDisconnect occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnUserDisconnectEventHandler OnUserDisconnect;
+        public event IFensalixCtrlXEvents_OnUserDisconnectEventHandler OnUserDisconnect;
         /// <summary>
         /// occurs when OnRegisterOutboundFailure occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnRegisterOutboundFailureEventHandler OnRegisterOutboundFailure;
+        public event IFensalixCtrlXEvents_OnRegisterOutboundFailureEventHandler OnRegisterOutboundFailure;
         /// <summary>
         /// occurs when OnReceiveMessage occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnReceiveMessageEventHandler OnReceiveMessage;
+        public event IFensalixCtrlXEvents_OnReceiveMessageEventHandler OnReceiveMessage;
         /// <summary>
         /// occurs when OnSignInFailure occurs
         /// </summary>
@@ -146,11 +146,11 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnTransOutSuccess occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnTransOutSuccessEventHandler OnTransOutSuccess;
+        public event IFensalixCtrlXEvents_OnTransOutSuccessEventHandler OnTransOutSuccess;
         /// <summary>
         /// occurs when OnTransOutFailure occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnTransOutFailureEventHandler OnTransOutFailure;
+        public event IFensalixCtrlXEvents_OnTransOutFailureEventHandler OnTransOutFailure;
         /// <summary>
         /// occurs when OnCallInnerSuccess occurs
         /// </summary>
@@ -166,7 +166,7 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnCallOutFailure occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnCallOutFailureEventHandler OnCallOutFailure;
+        public event IFensalixCtrlXEvents_OnCallOutFailureEventHandler OnCallOutFailure;
         /// <summary>
         /// occurs when OnHoldSuccess occurs
         /// </summary>
@@ -202,11 +202,11 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnInternalHelpSuccess occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnInternalHelpSuccessEventHandler OnInternalHelpSuccess;
+        public event IFensalixCtrlXEvents_OnInternalHelpSuccessEventHandler OnInternalHelpSuccess;
         /// <summary>
         /// occurs when OnInternalHelpFailure occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnInternalHelpFailureEventHandler OnInternalHelpFailure;
+        public event IFensalixCtrlXEvents_OnInternalHelpFailureEventHandler OnInternalHelpFailure;
         /// <summary>
         /// occurs when OnInternalHelpRefused occurs
         /// </summary>
@@ -226,27 +226,27 @@ namespace AxFensalixX
         /// <summary>
         /// occurs when OnCallerNoArrived occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnCallerNoArrivedEventHandler OnCallerNoArrived;
+        public event IFensalixCtrlXEvents_OnCallerNoArrivedEventHandler OnCallerNoArrived;
         /// <summary>
         /// occurs when OnCalledNoArrived occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnCalledNoArrivedEventHandler OnCalledNoArrived;
+        public event IFensalixCtrlXEvents_OnCalledNoArrivedEventHandler OnCalledNoArrived;
         /// <summary>
         /// occurs when OnDelCallInConf occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnDelCallInConfEventHandler OnDelCallInConf;
+        public event IFensalixCtrlXEvents_OnDelCallInConfEventHandler OnDelCallInConf;
         /// <summary>
         /// occurs when OnBeforeAnswer occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnBeforeAnswerEventHandler OnBeforeAnswer;
+        public event IFensalixCtrlXEvents_OnBeforeAnswerEventHandler OnBeforeAnswer;
         /// <summary>
         /// occurs when OnBeforeRelease occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnBeforeReleaseEventHandler OnBeforeRelease;
+        public event IFensalixCtrlXEvents_OnBeforeReleaseEventHandler OnBeforeRelease;
         /// <summary>
         /// occurs when OnBeforeHold occurs
         /// </summary>
-        public event FensalixX.IFensalixCtrlXEvents_OnBeforeHoldEventHandler OnBeforeHold;
+        public event IFensalixCtrlXEvents_OnBeforeHoldEventHandler OnBeforeHold;
         /// <summary>
         /// occurs when OnIsTalkingChanged occurs
         /// </summary>

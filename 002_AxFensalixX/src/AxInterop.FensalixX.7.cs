@@ -992,11 +992,11 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnReceiveBulletinMsgEx(object sender, IFensalixCtrlXEvents_OnReceiveBulletinMsgExEvent e)
         {
-            if ((this.OnOnReceiveBulletinMsgEx != null))
+            if ((this.a != null))
             {
                 // Subscribers are invoked in the order they were added. An exception from any
                 // handler propagates back into the multicaster's call.
-                this.OnOnReceiveBulletinMsgEx(sender, e);
+                this.a(sender, e);
             }
         }
         
@@ -1005,89 +1005,89 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnEmailCallOutFailure(object sender, System.EventArgs e)
         {
-            if ((this.OnOnEmailCallOutFailure != null))
+            if ((this.b != null))
             {
-                this.OnOnEmailCallOutFailure(sender, e);
+                this.b(sender, e);
             }
         }
         
         internal void RaiseOnOnBeforeIntercept(object sender, IFensalixCtrlXEvents_OnBeforeInterceptEvent e)
         {
-            if ((this.OnOnBeforeIntercept != null))
+            if ((this.c != null))
             {
-                this.OnOnBeforeIntercept(sender, e);
+                this.c(sender, e);
             }
         }
         
         internal void RaiseOnOnConfigChanged(object sender, System.EventArgs e)
         {
-            if ((this.OnOnConfigChanged != null))
+            if ((this.d != null))
             {
-                this.OnOnConfigChanged(sender, e);
+                this.d(sender, e);
             }
         }
         
         internal void RaiseOnOnQcAckMsg(object sender, IFensalixCtrlXEvents_OnQcAckMsgEvent e)
         {
-            if ((this.OnOnQcAckMsg != null))
+            if ((this.f != null))
             {
-                this.OnOnQcAckMsg(sender, e);
+                this.f(sender, e);
             }
         }
         
         internal void RaiseOnOnQCMonitorAckMsg(object sender, IFensalixCtrlXEvents_OnQCMonitorAckMsgEvent e)
         {
-            if ((this.OnOnQCMonitorAckMsg != null))
+            if ((this.g != null))
             {
-                this.OnOnQCMonitorAckMsg(sender, e);
+                this.g(sender, e);
             }
         }
         
         internal void RaiseOnOnOperatorStatusAckMsg(object sender, IFensalixCtrlXEvents_OnOperatorStatusAckMsgEvent e)
         {
-            if ((this.OnOnOperatorStatusAckMsg != null))
+            if ((this.h != null))
             {
-                this.OnOnOperatorStatusAckMsg(sender, e);
+                this.h(sender, e);
             }
         }
         
         internal void RaiseOnOnInterceptAckMsg(object sender, IFensalixCtrlXEvents_OnInterceptAckMsgEvent e)
         {
-            if ((this.OnOnInterceptAckMsg != null))
+            if ((this.i != null))
             {
-                this.OnOnInterceptAckMsg(sender, e);
+                this.i(sender, e);
             }
         }
         
         internal void RaiseOnOnOperatorInfoMsg(object sender, IFensalixCtrlXEvents_OnOperatorInfoMsgEvent e)
         {
-            if ((this.OnOnOperatorInfoMsg != null))
+            if ((this.j != null))
             {
-                this.OnOnOperatorInfoMsg(sender, e);
+                this.j(sender, e);
             }
         }
         
         internal void RaiseOnOnStateTimeOut(object sender, IFensalixCtrlXEvents_OnStateTimeOutEvent e)
         {
-            if ((this.OnOnStateTimeOut != null))
+            if ((this.k != null))
             {
-                this.OnOnStateTimeOut(sender, e);
+                this.k(sender, e);
             }
         }
         
         internal void RaiseOnOnAgentStopRecord(object sender, System.EventArgs e)
         {
-            if ((this.OnOnAgentStopRecord != null))
+            if ((this.l != null))
             {
-                this.OnOnAgentStopRecord(sender, e);
+                this.l(sender, e);
             }
         }
         
         internal void RaiseOnOnCallOutDetectResult(object sender, IFensalixCtrlXEvents_OnCallOutDetectResultEvent e)
         {
-            if ((this.OnOnCallOutDetectResult != null))
+            if ((this.m != null))
             {
-                this.OnOnCallOutDetectResult(sender, e);
+                this.m(sender, e);
             }
         }
         
@@ -1097,57 +1097,57 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnOutboundExSuccess(object sender, IFensalixCtrlXEvents_OnOutboundExSuccessEvent e)
         {
-            if ((this.OnOnOutboundExSuccess != null))
+            if ((this.n != null))
             {
-                this.OnOnOutboundExSuccess(sender, e);
+                this.n(sender, e);
             }
         }
         
         internal void RaiseOnOnOutboundExFailure(object sender, IFensalixCtrlXEvents_OnOutboundExFailureEvent e)
         {
-            if ((this.OnOnOutboundExFailure != null))
+            if ((this.o != null))
             {
-                this.OnOnOutboundExFailure(sender, e);
+                this.o(sender, e);
             }
         }
         
         internal void RaiseOnOnOutboundEx2Success(object sender, IFensalixCtrlXEvents_OnOutboundEx2SuccessEvent e)
         {
-            if ((this.OnOnOutboundEx2Success != null))
+            if ((this.OnOutboundEx2Success != null))
             {
-                this.OnOnOutboundEx2Success(sender, e);
+                this.OnOutboundEx2Success(sender, e);
             }
         }
         
         internal void RaiseOnOnOutboundEx2Failure(object sender, IFensalixCtrlXEvents_OnOutboundEx2FailureEvent e)
         {
-            if ((this.OnOnOutboundEx2Failure != null))
+            if ((this.OnOutboundEx2Failure != null))
             {
-                this.OnOnOutboundEx2Failure(sender, e);
+                this.OnOutboundEx2Failure(sender, e);
             }
         }
         
         internal void RaiseOnOnPrivateQueueCallIn(object sender, IFensalixCtrlXEvents_OnPrivateQueueCallInEvent e)
         {
-            if ((this.OnOnPrivateQueueCallIn != null))
+            if ((this.OnPrivateQueueCallIn != null))
             {
-                this.OnOnPrivateQueueCallIn(sender, e);
+                this.OnPrivateQueueCallIn(sender, e);
             }
         }
         
         internal void RaiseOnOnAgentleaveWrapUpState(object sender, System.EventArgs e)
         {
-            if ((this.OnOnAgentleaveWrapUpState != null))
+            if ((this.OnAgentleaveWrapUpState != null))
             {
-                this.OnOnAgentleaveWrapUpState(sender, e);
+                this.OnAgentleaveWrapUpState(sender, e);
             }
         }
         
         internal void RaiseOnOnNotifyProcessCall(object sender, IFensalixCtrlXEvents_OnNotifyProcessCallEvent e)
         {
-            if ((this.OnOnNotifyProcessCall != null))
+            if ((this.OnNotifyProcessCall != null))
             {
-                this.OnOnNotifyProcessCall(sender, e);
+                this.OnNotifyProcessCall(sender, e);
             }
         }
         
@@ -1156,129 +1156,129 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnAgentSelfRecordStop(object sender, IFensalixCtrlXEvents_OnAgentSelfRecordStopEvent e)
         {
-            if ((this.OnOnAgentSelfRecordStop != null))
+            if ((this.OnAgentSelfRecordStop != null))
             {
-                this.OnOnAgentSelfRecordStop(sender, e);
+                this.OnAgentSelfRecordStop(sender, e);
             }
         }
         
         internal void RaiseOnOnRecordSuccessEx(object sender, IFensalixCtrlXEvents_OnRecordSuccessExEvent e)
         {
-            if ((this.OnOnRecordSuccessEx != null))
+            if ((this.OnRecordSuccessEx != null))
             {
-                this.OnOnRecordSuccessEx(sender, e);
+                this.OnRecordSuccessEx(sender, e);
             }
         }
         
         internal void RaiseOnOnAgentPswExpire(object sender, IFensalixCtrlXEvents_OnAgentPswExpireEvent e)
         {
-            if ((this.OnOnAgentPswExpire != null))
+            if ((this.OnAgentPswExpire != null))
             {
-                this.OnOnAgentPswExpire(sender, e);
+                this.OnAgentPswExpire(sender, e);
             }
         }
         
         internal void RaiseOnOnTritransQueueSuccess(object sender, System.EventArgs e)
         {
-            if ((this.OnOnTritransQueueSuccess != null))
+            if ((this.OnTritransQueueSuccess != null))
             {
-                this.OnOnTritransQueueSuccess(sender, e);
+                this.OnTritransQueueSuccess(sender, e);
             }
         }
         
         internal void RaiseOnOnTritransQueueFailure(object sender, System.EventArgs e)
         {
-            if ((this.OnOnTritransQueueFailure != null))
+            if ((this.OnTritransQueueFailure != null))
             {
-                this.OnOnTritransQueueFailure(sender, e);
+                this.OnTritransQueueFailure(sender, e);
             }
         }
         
         internal void RaiseOnOnTransOutSuccessEx(object sender, IFensalixCtrlXEvents_OnTransOutSuccessExEvent e)
         {
-            if ((this.OnOnTransOutSuccessEx != null))
+            if ((this.OnTransOutSuccessEx != null))
             {
-                this.OnOnTransOutSuccessEx(sender, e);
+                this.OnTransOutSuccessEx(sender, e);
             }
         }
         
         internal void RaiseOnOnTransOutSuccTalkEx(object sender, IFensalixCtrlXEvents_OnTransOutSuccTalkExEvent e)
         {
-            if ((this.OnOnTransOutSuccTalkEx != null))
+            if ((this.OnTransOutSuccTalkEx != null))
             {
-                this.OnOnTransOutSuccTalkEx(sender, e);
+                this.OnTransOutSuccTalkEx(sender, e);
             }
         }
         
         internal void RaiseOnOnPrivateQueueCallOut(object sender, IFensalixCtrlXEvents_OnPrivateQueueCallOutEvent e)
         {
-            if ((this.OnOnPrivateQueueCallOut != null))
+            if ((this.OnPrivateQueueCallOut != null))
             {
-                this.OnOnPrivateQueueCallOut(sender, e);
+                this.OnPrivateQueueCallOut(sender, e);
             }
         }
         
         internal void RaiseOnOnGetCallID(object sender, IFensalixCtrlXEvents_OnGetCallIDEvent e)
         {
-            if ((this.OnOnGetCallID != null))
+            if ((this.OnGetCallID != null))
             {
-                this.OnOnGetCallID(sender, e);
+                this.OnGetCallID(sender, e);
             }
         }
         
         internal void RaiseOnOnAnswerRequestEx2(object sender, IFensalixCtrlXEvents_OnAnswerRequestEx2Event e)
         {
-            if ((this.OnOnAnswerRequestEx2 != null))
+            if ((this.OnAnswerRequestEx2 != null))
             {
-                this.OnOnAnswerRequestEx2(sender, e);
+                this.OnAnswerRequestEx2(sender, e);
             }
         }
         
         internal void RaiseOnOnRequestReleaseEx2(object sender, IFensalixCtrlXEvents_OnRequestReleaseEx2Event e)
         {
-            if ((this.OnOnRequestReleaseEx2 != null))
+            if ((this.OnRequestReleaseEx2 != null))
             {
-                this.OnOnRequestReleaseEx2(sender, e);
+                this.OnRequestReleaseEx2(sender, e);
             }
         }
         
         internal void RaiseOnOnMSGArrived(object sender, IFensalixCtrlXEvents_OnMSGArrivedEvent e)
         {
-            if ((this.OnOnMSGArrived != null))
+            if ((this.OnMSGArrived != null))
             {
-                this.OnOnMSGArrived(sender, e);
+                this.OnMSGArrived(sender, e);
             }
         }
         
         internal void RaiseOnOnReceiveReleaseOverEx(object sender, IFensalixCtrlXEvents_OnReceiveReleaseOverExEvent e)
         {
-            if ((this.OnOnReceiveReleaseOverEx != null))
+            if ((this.OnReceiveReleaseOverEx != null))
             {
-                this.OnOnReceiveReleaseOverEx(sender, e);
+                this.OnReceiveReleaseOverEx(sender, e);
             }
         }
         
         internal void RaiseOnOnReceiveChatEx(object sender, IFensalixCtrlXEvents_OnReceiveChatExEvent e)
         {
-            if ((this.OnOnReceiveChatEx != null))
+            if ((this.OnReceiveChatEx != null))
             {
-                this.OnOnReceiveChatEx(sender, e);
+                this.OnReceiveChatEx(sender, e);
             }
         }
         
         internal void RaiseOnOnChatCallConnectEx(object sender, IFensalixCtrlXEvents_OnChatCallConnectExEvent e)
         {
-            if ((this.OnOnChatCallConnectEx != null))
+            if ((this.OnChatCallConnectEx != null))
             {
-                this.OnOnChatCallConnectEx(sender, e);
+                this.OnChatCallConnectEx(sender, e);
             }
         }
         
         internal void RaiseOnOnWebVoipLoginFailure(object sender, IFensalixCtrlXEvents_OnWebVoipLoginFailureEvent e)
         {
-            if ((this.OnOnWebVoipLoginFailure != null))
+            if ((this.OnWebVoipLoginFailure != null))
             {
-                this.OnOnWebVoipLoginFailure(sender, e);
+                this.OnWebVoipLoginFailure(sender, e);
             }
         }
     }

@@ -14,12 +14,12 @@ namespace AxFensalixX
         {
             // Invoking a null delegate throws a NullReferenceException, so the field is checked
             // before it is called.
-            if (this.OnOnWebVoipLoginSuccessEvent != null)
+            if (this.OnWebVoipLoginSuccess != null)
             {
                 // Handlers run synchronously on the calling thread, in subscription order. An
                 // exception thrown by one handler stops the ones after it and propagates to the
                 // caller of this method.
-                this.OnOnWebVoipLoginSuccessEvent(sender, e);
+                this.OnWebVoipLoginSuccess(sender, e);
             }
         }
         /// <summary>
@@ -28,9 +28,9 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnInternalHelpCancelled(object sender, EventArgs e)
         {
-            if (this.OnOnInternalHelpCancelledEvent != null)
+            if (this.OnInternalHelpCancelled != null)
             {
-                this.OnOnInternalHelpCancelledEvent(sender, e);
+                this.OnInternalHelpCancelled(sender, e);
             }
         }
         /// <summary>
@@ -40,9 +40,9 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnUserdataNotify(object sender, IFensalixCtrlXEvents_OnUserdataNotifyEvent e)
         {
-            if (this.OnOnUserdataNotifyEvent != null)
+            if (this.OnUserdataNotify != null)
             {
-                this.OnOnUserdataNotifyEvent(sender, e);
+                this.OnUserdataNotify(sender, e);
             }
         }
         /// <summary>
@@ -51,30 +51,30 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnRecordSuccessEx2(object sender, IFensalixCtrlXEvents_OnRecordSuccessEx2Event e)
         {
-            if (this.OnOnRecordSuccessEx2Event != null)
+            if (this.OnRecordSuccessEx2 != null)
             {
-                this.OnOnRecordSuccessEx2Event(sender, e);
+                this.OnRecordSuccessEx2(sender, e);
             }
         }
         internal void RaiseOnOnAgentSelfRecordStopEx(object sender, IFensalixCtrlXEvents_OnAgentSelfRecordStopExEvent e)
         {
-            if (this.OnOnAgentSelfRecordStopExEvent != null)
+            if (this.OnAgentSelfRecordStopEx != null)
             {
-                this.OnOnAgentSelfRecordStopExEvent(sender, e);
+                this.OnAgentSelfRecordStopEx(sender, e);
             }
         }
         internal void RaiseOnOnRecordVideoSuccess(object sender, IFensalixCtrlXEvents_OnRecordVideoSuccessEvent e)
         {
-            if (this.OnOnRecordVideoSuccessEvent != null)
+            if (this.OnRecordVideoSuccess != null)
             {
-                this.OnOnRecordVideoSuccessEvent(sender, e);
+                this.OnRecordVideoSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAgentSelfVideoStop(object sender, IFensalixCtrlXEvents_OnAgentSelfVideoStopEvent e)
         {
-            if (this.OnOnAgentSelfVideoStopEvent != null)
+            if (this.OnAgentSelfVideoStop != null)
             {
-                this.OnOnAgentSelfVideoStopEvent(sender, e);
+                this.OnAgentSelfVideoStop(sender, e);
             }
         }
         /// <summary>
@@ -83,72 +83,72 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnRecordVideoFailure(object sender, EventArgs e)
         {
-            if (this.OnOnRecordVideoFailureEvent != null)
+            if (this.OnRecordVideoFailure != null)
             {
-                this.OnOnRecordVideoFailureEvent(sender, e);
+                this.OnRecordVideoFailure(sender, e);
             }
         }
         internal void RaiseOnOnAgentStopRecordVideo(object sender, EventArgs e)
         {
-            if (this.OnOnAgentStopRecordVideoEvent != null)
+            if (this.OnAgentStopRecordVideo != null)
             {
-                this.OnOnAgentStopRecordVideoEvent(sender, e);
+                this.OnAgentStopRecordVideo(sender, e);
             }
         }
         internal void RaiseOnOnOutboundArrivedEx(object sender, IFensalixCtrlXEvents_OnOutboundArrivedExEvent e)
         {
-            if (this.OnOnOutboundArrivedExEvent != null)
+            if (this.OnOutboundArrivedEx != null)
             {
-                this.OnOnOutboundArrivedExEvent(sender, e);
+                this.OnOutboundArrivedEx(sender, e);
             }
         }
         internal void RaiseOnOnPreDisconnect(object sender, IFensalixCtrlXEvents_OnPreDisconnectEvent e)
         {
-            if (this.OnOnPreDisconnectEvent != null)
+            if (this.OnPreDisconnect != null)
             {
-                this.OnOnPreDisconnectEvent(sender, e);
+                this.OnPreDisconnect(sender, e);
             }
         }
         internal void RaiseOnOnOutboundSuccess(object sender, IFensalixCtrlXEvents_OnOutboundSuccessEvent e)
         {
-            if (this.OnOnOutboundSuccessEvent != null)
+            if (this.OnOutboundSuccess != null)
             {
-                this.OnOnOutboundSuccessEvent(sender, e);
+                this.OnOutboundSuccess(sender, e);
             }
         }
         internal void RaiseOnOnOutboundFailure(object sender, IFensalixCtrlXEvents_OnOutboundFailureEvent e)
         {
-            if (this.OnOnOutboundFailureEvent != null)
+            if (this.OnOutboundFailure != null)
             {
-                this.OnOnOutboundFailureEvent(sender, e);
+                this.OnOutboundFailure(sender, e);
             }
         }
         internal void RaiseOnOnOutboundArrived(object sender, IFensalixCtrlXEvents_OnOutboundArrivedEvent e)
         {
-            if (this.OnOnOutboundArrivedEvent != null)
+            if (this.OnOutboundArrived != null)
             {
-                this.OnOnOutboundArrivedEvent(sender, e);
+                this.OnOutboundArrived(sender, e);
             }
         }
         internal void RaiseOnOnCcsMasterChanged(object sender, IFensalixCtrlXEvents_OnCcsMasterChangedEvent e)
         {
-            if (this.OnOnCcsMasterChangedEvent != null)
+            if (this.OnCcsMasterChanged != null)
             {
-                this.OnOnCcsMasterChangedEvent(sender, e);
+                this.OnCcsMasterChanged(sender, e);
             }
         }
         internal void RaiseOnOnStartBusy(object sender, EventArgs e)
         {
-            if (this.OnOnStartBusyEvent != null)
+            if (this.OnStartBusy != null)
             {
-                this.OnOnStartBusyEvent(sender, e);
+                this.OnStartBusy(sender, e);
             }
         }
         internal void RaiseOnOnReceiveBulletinMsg(object sender, IFensalixCtrlXEvents_OnReceiveBulletinMsgEvent e)
         {
-            if (this.OnOnReceiveBulletinMsgEvent != null)
+            if (this.OnReceiveBulletinMsg != null)
             {
-                this.OnOnReceiveBulletinMsgEvent(sender, e);
+                this.OnReceiveBulletinMsg(sender, e);
             }
         }
         /// <summary>
@@ -157,72 +157,72 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnSignInExSuccess(object sender, IFensalixCtrlXEvents_OnSignInExSuccessEvent e)
         {
-            if (this.OnOnSignInExSuccessEvent != null)
+            if (this.OnSignInExSuccess != null)
             {
-                this.OnOnSignInExSuccessEvent(sender, e);
+                this.OnSignInExSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSignInExFailure(object sender, IFensalixCtrlXEvents_OnSignInExFailureEvent e)
         {
-            if (this.OnOnSignInExFailureEvent != null)
+            if (this.OnSignInExFailure != null)
             {
-                this.OnOnSignInExFailureEvent(sender, e);
+                this.OnSignInExFailure(sender, e);
             }
         }
         internal void RaiseOnOnSignOutExSuccess(object sender, IFensalixCtrlXEvents_OnSignOutExSuccessEvent e)
         {
-            if (this.OnOnSignOutExSuccessEvent != null)
+            if (this.OnSignOutExSuccess != null)
             {
-                this.OnOnSignOutExSuccessEvent(sender, e);
+                this.OnSignOutExSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSignOutExFailure(object sender, IFensalixCtrlXEvents_OnSignOutExFailureEvent e)
         {
-            if (this.OnOnSignOutExFailureEvent != null)
+            if (this.OnSignOutExFailure != null)
             {
-                this.OnOnSignOutExFailureEvent(sender, e);
+                this.OnSignOutExFailure(sender, e);
             }
         }
         internal void RaiseOnOnAnswerRequestEx(object sender, IFensalixCtrlXEvents_OnAnswerRequestExEvent e)
         {
-            if (this.OnOnAnswerRequestExEvent != null)
+            if (this.OnAnswerRequestEx != null)
             {
-                this.OnOnAnswerRequestExEvent(sender, e);
+                this.OnAnswerRequestEx(sender, e);
             }
         }
         internal void RaiseOnOnAnswerExSuccess(object sender, IFensalixCtrlXEvents_OnAnswerExSuccessEvent e)
         {
-            if (this.OnOnAnswerExSuccessEvent != null)
+            if (this.OnAnswerExSuccess != null)
             {
-                this.OnOnAnswerExSuccessEvent(sender, e);
+                this.OnAnswerExSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAnswerExFailure(object sender, IFensalixCtrlXEvents_OnAnswerExFailureEvent e)
         {
-            if (this.OnOnAnswerExFailureEvent != null)
+            if (this.OnAnswerExFailure != null)
             {
-                this.OnOnAnswerExFailureEvent(sender, e);
+                this.OnAnswerExFailure(sender, e);
             }
         }
         internal void RaiseOnOnRequestReleaseEx(object sender, IFensalixCtrlXEvents_OnRequestReleaseExEvent e)
         {
-            if (this.OnOnRequestReleaseExEvent != null)
+            if (this.OnRequestReleaseEx != null)
             {
-                this.OnOnRequestReleaseExEvent(sender, e);
+                this.OnRequestReleaseEx(sender, e);
             }
         }
         internal void RaiseOnOnReleaseExSuccess(object sender, IFensalixCtrlXEvents_OnReleaseExSuccessEvent e)
         {
-            if (this.OnOnReleaseExSuccessEvent != null)
+            if (this.OnReleaseExSuccess != null)
             {
-                this.OnOnReleaseExSuccessEvent(sender, e);
+                this.OnReleaseExSuccess(sender, e);
             }
         }
         internal void RaiseOnOnReleaseExFailure(object sender, IFensalixCtrlXEvents_OnReleaseExFailureEvent e)
         {
-            if (this.OnOnReleaseExFailureEvent != null)
+            if (this.OnReleaseExFailure != null)
             {
-                this.OnOnReleaseExFailureEvent(sender, e);
+                this.OnReleaseExFailure(sender, e);
             }
         }
         /// <summary>
@@ -231,625 +231,625 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnLongNoAnswerEx(object sender, EventArgs e)
         {
-            if (this.OnOnLongNoAnswerExEvent != null)
+            if (this.OnLongNoAnswerEx != null)
             {
-                this.OnOnLongNoAnswerExEvent(sender, e);
+                this.OnLongNoAnswerEx(sender, e);
             }
         }
         internal void RaiseOnOnMediaServerDisconnected(object sender, IFensalixCtrlXEvents_OnMediaServerDisconnectedEvent e)
         {
-            if (this.OnOnMediaServerDisconnectedEvent != null)
+            if (this.OnMediaServerDisconnected != null)
             {
-                this.OnOnMediaServerDisconnectedEvent(sender, e);
+                this.OnMediaServerDisconnected(sender, e);
             }
         }
         internal void RaiseOnOnCCSDisconnectedEx(object sender, EventArgs e)
         {
-            if (this.OnOnCCSDisconnectedExEvent != null)
+            if (this.OnCCSDisconnectedEx != null)
             {
-                this.OnOnCCSDisconnectedExEvent(sender, e);
+                this.OnCCSDisconnectedEx(sender, e);
             }
         }
         internal void RaiseOnOnConvoyPushPageFailure(object sender, EventArgs e)
         {
-            if (this.OnOnConvoyPushPageFailureEvent != null)
+            if (this.OnConvoyPushPageFailure != null)
             {
-                this.OnOnConvoyPushPageFailureEvent(sender, e);
+                this.OnConvoyPushPageFailure(sender, e);
             }
         }
         internal void RaiseOnOnConvoyPushPageSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnConvoyPushPageSuccessEvent != null)
+            if (this.OnConvoyPushPageSuccess != null)
             {
-                this.OnOnConvoyPushPageSuccessEvent(sender, e);
+                this.OnConvoyPushPageSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSetConvoyOptionFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSetConvoyOptionFailureEvent != null)
+            if (this.OnSetConvoyOptionFailure != null)
             {
-                this.OnOnSetConvoyOptionFailureEvent(sender, e);
+                this.OnSetConvoyOptionFailure(sender, e);
             }
         }
         internal void RaiseOnOnSetConvoyOptionSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSetConvoyOptionSuccessEvent != null)
+            if (this.OnSetConvoyOptionSuccess != null)
             {
-                this.OnOnSetConvoyOptionSuccessEvent(sender, e);
+                this.OnSetConvoyOptionSuccess(sender, e);
             }
         }
         internal void RaiseOnOnStartConvoyFailure(object sender, EventArgs e)
         {
-            if (this.OnOnStartConvoyFailureEvent != null)
+            if (this.OnStartConvoyFailure != null)
             {
-                this.OnOnStartConvoyFailureEvent(sender, e);
+                this.OnStartConvoyFailure(sender, e);
             }
         }
         internal void RaiseOnOnStartConvoySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnStartConvoySuccessEvent != null)
+            if (this.OnStartConvoySuccess != null)
             {
-                this.OnOnStartConvoySuccessEvent(sender, e);
+                this.OnStartConvoySuccess(sender, e);
             }
         }
         internal void RaiseOnOnStopConvoyFailure(object sender, EventArgs e)
         {
-            if (this.OnOnStopConvoyFailureEvent != null)
+            if (this.OnStopConvoyFailure != null)
             {
-                this.OnOnStopConvoyFailureEvent(sender, e);
+                this.OnStopConvoyFailure(sender, e);
             }
         }
         internal void RaiseOnOnStopConvoySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnStopConvoySuccessEvent != null)
+            if (this.OnStopConvoySuccess != null)
             {
-                this.OnOnStopConvoySuccessEvent(sender, e);
+                this.OnStopConvoySuccess(sender, e);
             }
         }
         internal void RaiseOnOnTooManyConvoyWindows(object sender, EventArgs e)
         {
-            if (this.OnOnTooManyConvoyWindowsEvent != null)
+            if (this.OnTooManyConvoyWindows != null)
             {
-                this.OnOnTooManyConvoyWindowsEvent(sender, e);
+                this.OnTooManyConvoyWindows(sender, e);
             }
         }
         internal void RaiseOnOnStartChatFailure(object sender, EventArgs e)
         {
-            if (this.OnOnStartChatFailureEvent != null)
+            if (this.OnStartChatFailure != null)
             {
-                this.OnOnStartChatFailureEvent(sender, e);
+                this.OnStartChatFailure(sender, e);
             }
         }
         internal void RaiseOnOnStartChatSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnStartChatSuccessEvent != null)
+            if (this.OnStartChatSuccess != null)
             {
-                this.OnOnStartChatSuccessEvent(sender, e);
+                this.OnStartChatSuccess(sender, e);
             }
         }
         internal void RaiseOnOnStopChatFailure(object sender, EventArgs e)
         {
-            if (this.OnOnStopChatFailureEvent != null)
+            if (this.OnStopChatFailure != null)
             {
-                this.OnOnStopChatFailureEvent(sender, e);
+                this.OnStopChatFailure(sender, e);
             }
         }
         internal void RaiseOnOnStopChatSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnStopChatSuccessEvent != null)
+            if (this.OnStopChatSuccess != null)
             {
-                this.OnOnStopChatSuccessEvent(sender, e);
+                this.OnStopChatSuccess(sender, e);
             }
         }
         internal void RaiseOnOnPreviewCallRequest(object sender, IFensalixCtrlXEvents_OnPreviewCallRequestEvent e)
         {
-            if (this.OnOnPreviewCallRequestEvent != null)
+            if (this.OnPreviewCallRequest != null)
             {
-                this.OnOnPreviewCallRequestEvent(sender, e);
+                this.OnPreviewCallRequest(sender, e);
             }
         }
         internal void RaiseOnOnAgentBeOcupyed(object sender, IFensalixCtrlXEvents_OnAgentBeOcupyedEvent e)
         {
-            if (this.OnOnAgentBeOcupyedEvent != null)
+            if (this.OnAgentBeOcupyed != null)
             {
-                this.OnOnAgentBeOcupyedEvent(sender, e);
+                this.OnAgentBeOcupyed(sender, e);
             }
         }
         internal void RaiseOnOnMasterChangedEx(object sender, IFensalixCtrlXEvents_OnMasterChangedExEvent e)
         {
-            if (this.OnOnMasterChangedExEvent != null)
+            if (this.OnMasterChangedEx != null)
             {
-                this.OnOnMasterChangedExEvent(sender, e);
+                this.OnMasterChangedEx(sender, e);
             }
         }
         internal void RaiseOnOnReceiveAgentStateInfo(object sender, IFensalixCtrlXEvents_OnReceiveAgentStateInfoEvent e)
         {
-            if (this.OnOnReceiveAgentStateInfoEvent != null)
+            if (this.OnReceiveAgentStateInfo != null)
             {
-                this.OnOnReceiveAgentStateInfoEvent(sender, e);
+                this.OnReceiveAgentStateInfo(sender, e);
             }
         }
         internal void RaiseOnOnReceiveReleaseOver(object sender, IFensalixCtrlXEvents_OnReceiveReleaseOverEvent e)
         {
-            if (this.OnOnReceiveReleaseOverEvent != null)
+            if (this.OnReceiveReleaseOver != null)
             {
-                this.OnOnReceiveReleaseOverEvent(sender, e);
+                this.OnReceiveReleaseOver(sender, e);
             }
         }
         internal void RaiseOnOnReceiveForceoutMsg(object sender, IFensalixCtrlXEvents_OnReceiveForceoutMsgEvent e)
         {
-            if (this.OnOnReceiveForceoutMsgEvent != null)
+            if (this.OnReceiveForceoutMsg != null)
             {
-                this.OnOnReceiveForceoutMsgEvent(sender, e);
+                this.OnReceiveForceoutMsg(sender, e);
             }
         }
         internal void RaiseOnOnHoldCallRelease(object sender, IFensalixCtrlXEvents_OnHoldCallReleaseEvent e)
         {
-            if (this.OnOnHoldCallReleaseEvent != null)
+            if (this.OnHoldCallRelease != null)
             {
-                this.OnOnHoldCallReleaseEvent(sender, e);
+                this.OnHoldCallRelease(sender, e);
             }
         }
         internal void RaiseOnOnPhoneStatusNotify(object sender, IFensalixCtrlXEvents_OnPhoneStatusNotifyEvent e)
         {
-            if (this.OnOnPhoneStatusNotifyEvent != null)
+            if (this.OnPhoneStatusNotify != null)
             {
-                this.OnOnPhoneStatusNotifyEvent(sender, e);
+                this.OnPhoneStatusNotify(sender, e);
             }
         }
         internal void RaiseOnOnTransferResultNotify(object sender, IFensalixCtrlXEvents_OnTransferResultNotifyEvent e)
         {
-            if (this.OnOnTransferResultNotifyEvent != null)
+            if (this.OnTransferResultNotify != null)
             {
-                this.OnOnTransferResultNotifyEvent(sender, e);
+                this.OnTransferResultNotify(sender, e);
             }
         }
         internal void RaiseOnOnCallBackResultNotify(object sender, IFensalixCtrlXEvents_OnCallBackResultNotifyEvent e)
         {
-            if (this.OnOnCallBackResultNotifyEvent != null)
+            if (this.__OnCallBackResultNotify != null)
             {
-                this.OnOnCallBackResultNotifyEvent(sender, e);
+                this.__OnCallBackResultNotify(sender, e);
             }
         }
         internal void RaiseOnOnCallerCalledInfoArrived(object sender, IFensalixCtrlXEvents_OnCallerCalledInfoArrivedEvent e)
         {
-            if (this.OnOnCallerCalledInfoArrivedEvent != null)
+            if (this.__OnCallerCalledInfoArrived != null)
             {
-                this.OnOnCallerCalledInfoArrivedEvent(sender, e);
+                this.__OnCallerCalledInfoArrived(sender, e);
             }
         }
         internal void RaiseOnOnChatCallConnect(object sender, EventArgs e)
         {
-            if (this.OnOnChatCallConnectEvent != null)
+            if (this.__OnChatCallConnect != null)
             {
-                this.OnOnChatCallConnectEvent(sender, e);
+                this.__OnChatCallConnect(sender, e);
             }
         }
         internal void RaiseOnOnPreviewCalloutSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnPreviewCalloutSuccessEvent != null)
+            if (this.__OnPreviewCalloutSuccess != null)
             {
-                this.OnOnPreviewCalloutSuccessEvent(sender, e);
+                this.__OnPreviewCalloutSuccess(sender, e);
             }
         }
         internal void RaiseOnOnPreviewCalloutFailure(object sender, EventArgs e)
         {
-            if (this.OnOnPreviewCalloutFailureEvent != null)
+            if (this.__OnPreviewCalloutFailure != null)
             {
-                this.OnOnPreviewCalloutFailureEvent(sender, e);
+                this.__OnPreviewCalloutFailure(sender, e);
             }
         }
         internal void RaiseOnOnEmailCallOutSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnEmailCallOutSuccessEvent != null)
+            if (this.__OnEmailCallOutSuccess != null)
             {
-                this.OnOnEmailCallOutSuccessEvent(sender, e);
+                this.__OnEmailCallOutSuccess(sender, e);
             }
         }
         internal void RaiseOnOnReleasePreviewCallout(object sender, EventArgs e)
         {
-            if (this.OnOnReleasePreviewCalloutEvent != null)
+            if (this.__OnReleasePreviewCallout != null)
             {
-                this.OnOnReleasePreviewCalloutEvent(sender, e);
+                this.__OnReleasePreviewCallout(sender, e);
             }
         }
         internal void RaiseOnOnHoldCallIncoming(object sender, EventArgs e)
         {
-            if (this.OnOnHoldCallIncomingEvent != null)
+            if (this.__OnHoldCallIncoming != null)
             {
-                this.OnOnHoldCallIncomingEvent(sender, e);
+                this.__OnHoldCallIncoming(sender, e);
             }
         }
         internal void RaiseOnOnReceiveMsg(object sender, IFensalixCtrlXEvents_OnReceiveMsgEvent e)
         {
-            if (this.OnOnReceiveMsgEvent != null)
+            if (this.__OnReceiveMsg != null)
             {
-                this.OnOnReceiveMsgEvent(sender, e);
+                this.__OnReceiveMsg(sender, e);
             }
         }
         internal void RaiseOnOnReceiveChat(object sender, IFensalixCtrlXEvents_OnReceiveChatEvent e)
         {
-            if (this.OnOnReceiveChatEvent != null)
+            if (this.__OnReceiveChat != null)
             {
-                this.OnOnReceiveChatEvent(sender, e);
+                this.__OnReceiveChat(sender, e);
             }
         }
         internal void RaiseOnOnEmailArrived(object sender, IFensalixCtrlXEvents_OnEmailArrivedEvent e)
         {
-            if (this.OnOnEmailArrivedEvent != null)
+            if (this.__OnEmailArrived != null)
             {
-                this.OnOnEmailArrivedEvent(sender, e);
+                this.__OnEmailArrived(sender, e);
             }
         }
         internal void RaiseOnOnHastenNotify(object sender, EventArgs e)
         {
-            if (this.OnOnHastenNotifyEvent != null)
+            if (this.__OnHastenNotify != null)
             {
-                this.OnOnHastenNotifyEvent(sender, e);
+                this.__OnHastenNotify(sender, e);
             }
         }
         internal void RaiseOnOnFaxArrived(object sender, IFensalixCtrlXEvents_OnFaxArrivedEvent e)
         {
-            if (this.OnOnFaxArrivedEvent != null)
+            if (this.__OnFaxArrived != null)
             {
-                this.OnOnFaxArrivedEvent(sender, e);
+                this.__OnFaxArrived(sender, e);
             }
         }
         internal void RaiseOnOnAddAgentToConferenceFailure(object sender, IFensalixCtrlXEvents_OnAddAgentToConferenceFailureEvent e)
         {
-            if (this.OnOnAddAgentToConferenceFailureEvent != null)
+            if (this.__OnAddAgentToConferenceFailure != null)
             {
-                this.OnOnAddAgentToConferenceFailureEvent(sender, e);
+                this.__OnAddAgentToConferenceFailure(sender, e);
             }
         }
         internal void RaiseOnOnAddClientToConferenceFailure(object sender, IFensalixCtrlXEvents_OnAddClientToConferenceFailureEvent e)
         {
-            if (this.OnOnAddClientToConferenceFailureEvent != null)
+            if (this.__OnAddClientToConferenceFailure != null)
             {
-                this.OnOnAddClientToConferenceFailureEvent(sender, e);
+                this.__OnAddClientToConferenceFailure(sender, e);
             }
         }
         internal void RaiseOnOnAddAgentToConferenceSuccess(object sender, IFensalixCtrlXEvents_OnAddAgentToConferenceSuccessEvent e)
         {
-            if (this.OnOnAddAgentToConferenceSuccessEvent != null)
+            if (this.__OnAddAgentToConferenceSuccess != null)
             {
-                this.OnOnAddAgentToConferenceSuccessEvent(sender, e);
+                this.__OnAddAgentToConferenceSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAddClientToConferenceSuccess(object sender, IFensalixCtrlXEvents_OnAddClientToConferenceSuccessEvent e)
         {
-            if (this.OnOnAddClientToConferenceSuccessEvent != null)
+            if (this.__OnAddClientToConferenceSuccess != null)
             {
-                this.OnOnAddClientToConferenceSuccessEvent(sender, e);
+                this.__OnAddClientToConferenceSuccess(sender, e);
             }
         }
         internal void RaiseOnOnConferenceReleased(object sender, IFensalixCtrlXEvents_OnConferenceReleasedEvent e)
         {
-            if (this.OnOnConferenceReleasedEvent != null)
+            if (this.__OnConferenceReleased != null)
             {
-                this.OnOnConferenceReleasedEvent(sender, e);
+                this.__OnConferenceReleased(sender, e);
             }
         }
         internal void RaiseOnOnAgentDisconnectFromConference(object sender, IFensalixCtrlXEvents_OnAgentDisconnectFromConferenceEvent e)
         {
-            if (this.OnOnAgentDisconnectFromConferenceEvent != null)
+            if (this.__OnAgentDisconnectFromConference != null)
             {
-                this.OnOnAgentDisconnectFromConferenceEvent(sender, e);
+                this.__OnAgentDisconnectFromConference(sender, e);
             }
         }
         internal void RaiseOnOnClientDisconnectFromConference(object sender, IFensalixCtrlXEvents_OnClientDisconnectFromConferenceEvent e)
         {
-            if (this.OnOnClientDisconnectFromConferenceEvent != null)
+            if (this.__OnClientDisconnectFromConference != null)
             {
-                this.OnOnClientDisconnectFromConferenceEvent(sender, e);
+                this.__OnClientDisconnectFromConference(sender, e);
             }
         }
         internal void RaiseOnOnReceiveMessageEx(object sender, IFensalixCtrlXEvents_OnReceiveMessageExEvent e)
         {
-            if (this.OnOnReceiveMessageExEvent != null)
+            if (this.__OnReceiveMessageEx != null)
             {
-                this.OnOnReceiveMessageExEvent(sender, e);
+                this.__OnReceiveMessageEx(sender, e);
             }
         }
         internal void RaiseOnOnContinuePlayFailure(object sender, EventArgs e)
         {
-            if (this.OnOnContinuePlayFailureEvent != null)
+            if (this.__OnContinuePlayFailure != null)
             {
-                this.OnOnContinuePlayFailureEvent(sender, e);
+                this.__OnContinuePlayFailure(sender, e);
             }
         }
         internal void RaiseOnOnForePlaySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnForePlaySuccessEvent != null)
+            if (this.__OnForePlaySuccess != null)
             {
-                this.OnOnForePlaySuccessEvent(sender, e);
+                this.__OnForePlaySuccess(sender, e);
             }
         }
         internal void RaiseOnOnForePlayFailure(object sender, EventArgs e)
         {
-            if (this.OnOnForePlayFailureEvent != null)
+            if (this.__OnForePlayFailure != null)
             {
-                this.OnOnForePlayFailureEvent(sender, e);
+                this.__OnForePlayFailure(sender, e);
             }
         }
         internal void RaiseOnOnBackPlaySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnBackPlaySuccessEvent != null)
+            if (this.__OnBackPlaySuccess != null)
             {
-                this.OnOnBackPlaySuccessEvent(sender, e);
+                this.__OnBackPlaySuccess(sender, e);
             }
         }
         internal void RaiseOnOnBackPlayFailure(object sender, EventArgs e)
         {
-            if (this.OnOnBackPlayFailureEvent != null)
+            if (this.__OnBackPlayFailure != null)
             {
-                this.OnOnBackPlayFailureEvent(sender, e);
+                this.__OnBackPlayFailure(sender, e);
             }
         }
         internal void RaiseOnOnRewindPlaySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnRewindPlaySuccessEvent != null)
+            if (this.__OnRewindPlaySuccess != null)
             {
-                this.OnOnRewindPlaySuccessEvent(sender, e);
+                this.__OnRewindPlaySuccess(sender, e);
             }
         }
         internal void RaiseOnOnRewindPlayFailure(object sender, EventArgs e)
         {
-            if (this.OnOnRewindPlayFailureEvent != null)
+            if (this.__OnRewindPlayFailure != null)
             {
-                this.OnOnRewindPlayFailureEvent(sender, e);
+                this.__OnRewindPlayFailure(sender, e);
             }
         }
         internal void RaiseOnOnStopPlaySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnStopPlaySuccessEvent != null)
+            if (this.__OnStopPlaySuccess != null)
             {
-                this.OnOnStopPlaySuccessEvent(sender, e);
+                this.__OnStopPlaySuccess(sender, e);
             }
         }
         internal void RaiseOnOnStopPlayFailure(object sender, EventArgs e)
         {
-            if (this.OnOnStopPlayFailureEvent != null)
+            if (this.__OnStopPlayFailure != null)
             {
-                this.OnOnStopPlayFailureEvent(sender, e);
+                this.__OnStopPlayFailure(sender, e);
             }
         }
         internal void RaiseOnOnListenSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnListenSuccessEvent != null)
+            if (this.__OnListenSuccess != null)
             {
-                this.OnOnListenSuccessEvent(sender, e);
+                this.__OnListenSuccess(sender, e);
             }
         }
         internal void RaiseOnOnListenFailure(object sender, EventArgs e)
         {
-            if (this.OnOnListenFailureEvent != null)
+            if (this.__OnListenFailure != null)
             {
-                this.OnOnListenFailureEvent(sender, e);
+                this.__OnListenFailure(sender, e);
             }
         }
         internal void RaiseOnOnInsertSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnInsertSuccessEvent != null)
+            if (this.__OnInsertSuccess != null)
             {
-                this.OnOnInsertSuccessEvent(sender, e);
+                this.__OnInsertSuccess(sender, e);
             }
         }
         internal void RaiseOnOnInsertFailure(object sender, EventArgs e)
         {
-            if (this.OnOnInsertFailureEvent != null)
+            if (this.__OnInsertFailure != null)
             {
-                this.OnOnInsertFailureEvent(sender, e);
+                this.__OnInsertFailure(sender, e);
             }
         }
         internal void RaiseOnOnSuperviseTrunkSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSuperviseTrunkSuccessEvent != null)
+            if (this.__OnSuperviseTrunkSuccess != null)
             {
-                this.OnOnSuperviseTrunkSuccessEvent(sender, e);
+                this.__OnSuperviseTrunkSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSuperviseTrunkFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSuperviseTrunkFailureEvent != null)
+            if (this.__OnSuperviseTrunkFailure != null)
             {
-                this.OnOnSuperviseTrunkFailureEvent(sender, e);
+                this.__OnSuperviseTrunkFailure(sender, e);
             }
         }
         internal void RaiseOnOnInterceptSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnInterceptSuccessEvent != null)
+            if (this.__OnInterceptSuccess != null)
             {
-                this.OnOnInterceptSuccessEvent(sender, e);
+                this.__OnInterceptSuccess(sender, e);
             }
         }
         internal void RaiseOnOnInterceptFailure(object sender, EventArgs e)
         {
-            if (this.OnOnInterceptFailureEvent != null)
+            if (this.__OnInterceptFailure != null)
             {
-                this.OnOnInterceptFailureEvent(sender, e);
+                this.__OnInterceptFailure(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceIdleSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceIdleSuccessEvent != null)
+            if (this.__OnAgentForceIdleSuccess != null)
             {
-                this.OnOnAgentForceIdleSuccessEvent(sender, e);
+                this.__OnAgentForceIdleSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceIdleFailure(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceIdleFailureEvent != null)
+            if (this.__OnAgentForceIdleFailure != null)
             {
-                this.OnOnAgentForceIdleFailureEvent(sender, e);
+                this.__OnAgentForceIdleFailure(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceBusySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceBusySuccessEvent != null)
+            if (this.__OnAgentForceBusySuccess != null)
             {
-                this.OnOnAgentForceBusySuccessEvent(sender, e);
+                this.__OnAgentForceBusySuccess(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceBusyFailure(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceBusyFailureEvent != null)
+            if (this.__OnAgentForceBusyFailure != null)
             {
-                this.OnOnAgentForceBusyFailureEvent(sender, e);
+                this.__OnAgentForceBusyFailure(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceOutSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceOutSuccessEvent != null)
+            if (this.__OnAgentForceOutSuccess != null)
             {
-                this.OnOnAgentForceOutSuccessEvent(sender, e);
+                this.__OnAgentForceOutSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAgentForceOutFailure(object sender, EventArgs e)
         {
-            if (this.OnOnAgentForceOutFailureEvent != null)
+            if (this.__OnAgentForceOutFailure != null)
             {
-                this.OnOnAgentForceOutFailureEvent(sender, e);
+                this.__OnAgentForceOutFailure(sender, e);
             }
         }
         internal void RaiseOnOnTransFromAutoForHelp(object sender, EventArgs e)
         {
-            if (this.OnOnTransFromAutoForHelpEvent != null)
+            if (this.__OnTransFromAutoForHelp != null)
             {
-                this.OnOnTransFromAutoForHelpEvent(sender, e);
+                this.__OnTransFromAutoForHelp(sender, e);
             }
         }
         internal void RaiseOnOnBeforeTrans(object sender, EventArgs e)
         {
-            if (this.OnOnBeforeTransEvent != null)
+            if (this.__OnBeforeTrans != null)
             {
-                this.OnOnBeforeTransEvent(sender, e);
+                this.__OnBeforeTrans(sender, e);
             }
         }
         internal void RaiseOnOnRedirectToAutoSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnRedirectToAutoSuccessEvent != null)
+            if (this.__OnRedirectToAutoSuccess != null)
             {
-                this.OnOnRedirectToAutoSuccessEvent(sender, e);
+                this.__OnRedirectToAutoSuccess(sender, e);
             }
         }
         internal void RaiseOnOnRedirectToAutoFailure(object sender, EventArgs e)
         {
-            if (this.OnOnRedirectToAutoFailureEvent != null)
+            if (this.__OnRedirectToAutoFailure != null)
             {
-                this.OnOnRedirectToAutoFailureEvent(sender, e);
+                this.__OnRedirectToAutoFailure(sender, e);
             }
         }
         internal void RaiseOnOnRedirectToOtherSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnRedirectToOtherSuccessEvent != null)
+            if (this.__OnRedirectToOtherSuccess != null)
             {
-                this.OnOnRedirectToOtherSuccessEvent(sender, e);
+                this.__OnRedirectToOtherSuccess(sender, e);
             }
         }
         internal void RaiseOnOnRedirectToOtherFailure(object sender, EventArgs e)
         {
-            if (this.OnOnRedirectToOtherFailureEvent != null)
+            if (this.__OnRedirectToOtherFailure != null)
             {
-                this.OnOnRedirectToOtherFailureEvent(sender, e);
+                this.__OnRedirectToOtherFailure(sender, e);
             }
         }
         internal void RaiseOnOnRestSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnRestSuccessEvent != null)
+            if (this.__OnRestSuccess != null)
             {
-                this.OnOnRestSuccessEvent(sender, e);
+                this.__OnRestSuccess(sender, e);
             }
         }
         internal void RaiseOnOnRestFailure(object sender, EventArgs e)
         {
-            if (this.OnOnRestFailureEvent != null)
+            if (this.__OnRestFailure != null)
             {
-                this.OnOnRestFailureEvent(sender, e);
+                this.__OnRestFailure(sender, e);
             }
         }
         internal void RaiseOnOnCancelRestSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnCancelRestSuccessEvent != null)
+            if (this.__OnCancelRestSuccess != null)
             {
-                this.OnOnCancelRestSuccessEvent(sender, e);
+                this.__OnCancelRestSuccess(sender, e);
             }
         }
         internal void RaiseOnOnCancelRestFailure(object sender, EventArgs e)
         {
-            if (this.OnOnCancelRestFailureEvent != null)
+            if (this.__OnCancelRestFailure != null)
             {
-                this.OnOnCancelRestFailureEvent(sender, e);
+                this.__OnCancelRestFailure(sender, e);
             }
         }
         internal void RaiseOnOnForceOut(object sender, EventArgs e)
         {
-            if (this.OnOnForceOutEvent != null)
+            if (this.__OnForceOut != null)
             {
-                this.OnOnForceOutEvent(sender, e);
+                this.__OnForceOut(sender, e);
             }
         }
         internal void RaiseOnOnForceIdle(object sender, EventArgs e)
         {
-            if (this.OnOnForceIdleEvent != null)
+            if (this.__OnForceIdle != null)
             {
-                this.OnOnForceIdleEvent(sender, e);
+                this.__OnForceIdle(sender, e);
             }
         }
         internal void RaiseOnOnForceBusy(object sender, EventArgs e)
         {
-            if (this.OnOnForceBusyEvent != null)
+            if (this.__OnForceBusy != null)
             {
-                this.OnOnForceBusyEvent(sender, e);
+                this.__OnForceBusy(sender, e);
             }
         }
         internal void RaiseOnOnForceRelease(object sender, EventArgs e)
         {
-            if (this.OnOnForceReleaseEvent != null)
+            if (this.__OnForceRelease != null)
             {
-                this.OnOnForceReleaseEvent(sender, e);
+                this.__OnForceRelease(sender, e);
             }
         }
         internal void RaiseOnOnNotifyBulletinSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnNotifyBulletinSuccessEvent != null)
+            if (this.__OnNotifyBulletinSuccess != null)
             {
-                this.OnOnNotifyBulletinSuccessEvent(sender, e);
+                this.__OnNotifyBulletinSuccess(sender, e);
             }
         }
         internal void RaiseOnOnNotifyBulletinFailure(object sender, EventArgs e)
         {
-            if (this.OnOnNotifyBulletinFailureEvent != null)
+            if (this.__OnNotifyBulletinFailure != null)
             {
-                this.OnOnNotifyBulletinFailureEvent(sender, e);
+                this.__OnNotifyBulletinFailure(sender, e);
             }
         }
         internal void RaiseOnOnReceiveBulletin(object sender, IFensalixCtrlXEvents_OnReceiveBulletinEvent e)
         {
-            if (this.OnOnReceiveBulletinEvent != null)
+            if (this.__OnReceiveBulletin != null)
             {
-                this.OnOnReceiveBulletinEvent(sender, e);
+                this.__OnReceiveBulletin(sender, e);
             }
         }
         internal void RaiseOnOnSendMessageSuccess(object sender, IFensalixCtrlXEvents_OnSendMessageSuccessEvent e)
         {
-            if (this.OnOnSendMessageSuccessEvent != null)
+            if (this.__OnSendMessageSuccess != null)
             {
-                this.OnOnSendMessageSuccessEvent(sender, e);
+                this.__OnSendMessageSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSendMessageFailure(object sender, IFensalixCtrlXEvents_OnSendMessageFailureEvent e)
         {
-            if (this.OnOnSendMessageFailureEvent != null)
+            if (this.__OnSendMessageFailure != null)
             {
-                this.OnOnSendMessageFailureEvent(sender, e);
+                this.__OnSendMessageFailure(sender, e);
             }
         }
         internal void RaiseOnOnDeskAllBusy(object sender, EventArgs e)
         {
-            if (this.OnOnDeskAllBusyEvent != null)
+            if (this.__OnDeskAllBusy != null)
             {
-                this.OnOnDeskAllBusyEvent(sender, e);
+                this.__OnDeskAllBusy(sender, e);
             }
         }
         /// <summary>
@@ -858,9 +858,9 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnLongNoAnswer(object sender, EventArgs e)
         {
-            if (this.OnOnLongNoAnswerEvent != null)
+            if (this.__OnLongNoAnswer != null)
             {
-                this.OnOnLongNoAnswerEvent(sender, e);
+                this.__OnLongNoAnswer(sender, e);
             }
         }
         /// <summary>
@@ -869,9 +869,9 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnError(object sender, IFensalixCtrlXEvents_OnErrorEvent e)
         {
-            if (this.OnOnErrorEvent != null)
+            if (this.__OnError != null)
             {
-                this.OnOnErrorEvent(sender, e);
+                this.__OnError(sender, e);
             }
         }
         /// <summary>
@@ -880,93 +880,93 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnCcsDisconnect(object sender, EventArgs e)
         {
-            if (this.OnOnCcsDisconnectEvent != null)
+            if (this.__OnCcsDisconnect != null)
             {
-                this.OnOnCcsDisconnectEvent(sender, e);
+                this.__OnCcsDisconnect(sender, e);
             }
         }
         internal void RaiseOnOnAbandonedCall(object sender, EventArgs e)
         {
-            if (this.OnOnAbandonedCallEvent != null)
+            if (this.__OnAbandonedCall != null)
             {
-                this.OnOnAbandonedCallEvent(sender, e);
+                this.__OnAbandonedCall(sender, e);
             }
         }
         internal void RaiseOnOnTransOutFailTalk(object sender, IFensalixCtrlXEvents_OnTransOutFailTalkEvent e)
         {
-            if (this.OnOnTransOutFailTalkEvent != null)
+            if (this.__OnTransOutFailTalk != null)
             {
-                this.OnOnTransOutFailTalkEvent(sender, e);
+                this.__OnTransOutFailTalk(sender, e);
             }
         }
         internal void RaiseOnOnTransOutSuccTalk(object sender, IFensalixCtrlXEvents_OnTransOutSuccTalkEvent e)
         {
-            if (this.OnOnTransOutSuccTalkEvent != null)
+            if (this.__OnTransOutSuccTalk != null)
             {
-                this.OnOnTransOutSuccTalkEvent(sender, e);
+                this.__OnTransOutSuccTalk(sender, e);
             }
         }
         internal void RaiseOnOnTransOutRefused(object sender, EventArgs e)
         {
-            if (this.OnOnTransOutRefusedEvent != null)
+            if (this.__OnTransOutRefused != null)
             {
-                this.OnOnTransOutRefusedEvent(sender, e);
+                this.__OnTransOutRefused(sender, e);
             }
         }
         internal void RaiseOnOnReportSndEndTalk(object sender, EventArgs e)
         {
-            if (this.OnOnReportSndEndTalkEvent != null)
+            if (this.__OnReportSndEndTalk != null)
             {
-                this.OnOnReportSndEndTalkEvent(sender, e);
+                this.__OnReportSndEndTalk(sender, e);
             }
         }
         internal void RaiseOnOnGetHoldSuccTalk(object sender, EventArgs e)
         {
-            if (this.OnOnGetHoldSuccTalkEvent != null)
+            if (this.__OnGetHoldSuccTalk != null)
             {
-                this.OnOnGetHoldSuccTalkEvent(sender, e);
+                this.__OnGetHoldSuccTalk(sender, e);
             }
         }
         internal void RaiseOnOnConfJoinSuccTalk(object sender, EventArgs e)
         {
-            if (this.OnOnConfJoinSuccTalkEvent != null)
+            if (this.__OnConfJoinSuccTalk != null)
             {
-                this.OnOnConfJoinSuccTalkEvent(sender, e);
+                this.__OnConfJoinSuccTalk(sender, e);
             }
         }
         internal void RaiseOnOnCallInnerSuccTalk(object sender, EventArgs e)
         {
-            if (this.OnOnCallInnerSuccTalkEvent != null)
+            if (this.__OnCallInnerSuccTalk != null)
             {
-                this.OnOnCallInnerSuccTalkEvent(sender, e);
+                this.__OnCallInnerSuccTalk(sender, e);
             }
         }
         internal void RaiseOnOnCallOutSuccTalk(object sender, EventArgs e)
         {
-            if (this.OnOnCallOutSuccTalkEvent != null)
+            if (this.__OnCallOutSuccTalk != null)
             {
-                this.OnOnCallOutSuccTalkEvent(sender, e);
+                this.__OnCallOutSuccTalk(sender, e);
             }
         }
         internal void RaiseOnOnAgentOutInInsertListen(object sender, EventArgs e)
         {
-            if (this.OnOnAgentOutInInsertListenEvent != null)
+            if (this.__OnAgentOutInInsertListen != null)
             {
-                this.OnOnAgentOutInInsertListenEvent(sender, e);
+                this.__OnAgentOutInInsertListen(sender, e);
             }
         }
         internal void RaiseOnOnRestTimeOut(object sender, IFensalixCtrlXEvents_OnRestTimeOutEvent e)
         {
-            if (this.OnOnRestTimeOutEvent != null)
+            if (this.OnRestTimeOut != null)
             {
-                this.OnOnRestTimeOutEvent(sender, e);
+                this.OnRestTimeOut(sender, e);
             }
         }
         internal void RaiseOnOnStartRest(object sender, EventArgs e)
         {
-            if (this.OnOnStartRestEvent != null)
+            if (this.OnStartRest != null)
             {
-                this.OnOnStartRestEvent(sender, e);
+                this.OnStartRest(sender, e);
             }
         }
         /// <summary>
@@ -975,9 +975,9 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnTimer(object sender, EventArgs e)
         {
-            if (this.OnOnTimerEvent != null)
+            if (this.OnTimer != null)
             {
-                this.OnOnTimerEvent(sender, e);
+                this.OnTimer(sender, e);
             }
         }
         /// <summary>
@@ -987,9 +987,9 @@ namespace AxFensalixX
         /// </summary>
         internal int RaiseOnOnTcpRecv(object sender, IFensalixCtrlXEvents_OnTcpRecvEvent e)
         {
-            if (this.OnOnTcpRecvEvent != null)
+            if (this.OnTcpRecv != null)
             {
-                return this.OnOnTcpRecvEvent(sender, e);
+                return this.OnTcpRecv(sender, e);
             }
             // With no subscriber attached, the caller receives 0. Any code that reads this value
             // must treat 0 as the answer when nobody is listening.
@@ -997,23 +997,23 @@ namespace AxFensalixX
         }
         internal void RaiseOnOnUserDisconnect(object sender, IFensalixCtrlXEvents_OnUserDisconnectEvent e)
         {
-            if (this.OnOnUserDisconnectEvent != null)
+            if (this.OnUserDisconnect != null)
             {
-                this.OnOnUserDisconnectEvent(sender, e);
+                this.OnUserDisconnect(sender, e);
             }
         }
         internal void RaiseOnOnRegisterOutboundFailure(object sender, IFensalixCtrlXEvents_OnRegisterOutboundFailureEvent e)
         {
-            if (this.OnOnRegisterOutboundFailureEvent != null)
+            if (this.OnRegisterOutboundFailure != null)
             {
-                this.OnOnRegisterOutboundFailureEvent(sender, e);
+                this.OnRegisterOutboundFailure(sender, e);
             }
         }
         internal void RaiseOnOnReceiveMessage(object sender, IFensalixCtrlXEvents_OnReceiveMessageEvent e)
         {
-            if (this.OnOnReceiveMessageEvent != null)
+            if (this.OnReceiveMessage != null)
             {
-                this.OnOnReceiveMessageEvent(sender, e);
+                this.OnReceiveMessage(sender, e);
             }
         }
         /// <summary>
@@ -1022,184 +1022,184 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnSignInFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSignInFailureEvent != null)
+            if (this.OnSignInFailure != null)
             {
-                this.OnOnSignInFailureEvent(sender, e);
+                this.OnSignInFailure(sender, e);
             }
         }
         internal void RaiseOnOnSignInSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSignInSuccessEvent != null)
+            if (this.OnSignInSuccess != null)
             {
-                this.OnOnSignInSuccessEvent(sender, e);
+                this.OnSignInSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSignOutSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSignOutSuccessEvent != null)
+            if (this.OnSignOutSuccess != null)
             {
-                this.OnOnSignOutSuccessEvent(sender, e);
+                this.OnSignOutSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSignOutFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSignOutFailureEvent != null)
+            if (this.OnSignOutFailure != null)
             {
-                this.OnOnSignOutFailureEvent(sender, e);
+                this.OnSignOutFailure(sender, e);
             }
         }
         internal void RaiseOnOnAnswerRequest(object sender, EventArgs e)
         {
-            if (this.OnOnAnswerRequestEvent != null)
+            if (this.OnAnswerRequest != null)
             {
-                this.OnOnAnswerRequestEvent(sender, e);
+                this.OnAnswerRequest(sender, e);
             }
         }
         internal void RaiseOnOnAnswerSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnAnswerSuccessEvent != null)
+            if (this.OnAnswerSuccess != null)
             {
-                this.OnOnAnswerSuccessEvent(sender, e);
+                this.OnAnswerSuccess(sender, e);
             }
         }
         internal void RaiseOnOnAnswerFailure(object sender, EventArgs e)
         {
-            if (this.OnOnAnswerFailureEvent != null)
+            if (this.OnAnswerFailure != null)
             {
-                this.OnOnAnswerFailureEvent(sender, e);
+                this.OnAnswerFailure(sender, e);
             }
         }
         internal void RaiseOnOnReportSoundSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnReportSoundSuccessEvent != null)
+            if (this.OnReportSoundSuccess != null)
             {
-                this.OnOnReportSoundSuccessEvent(sender, e);
+                this.OnReportSoundSuccess(sender, e);
             }
         }
         internal void RaiseOnOnReportSoundFailure(object sender, EventArgs e)
         {
-            if (this.OnOnReportSoundFailureEvent != null)
+            if (this.OnReportSoundFailure != null)
             {
-                this.OnOnReportSoundFailureEvent(sender, e);
+                this.OnReportSoundFailure(sender, e);
             }
         }
         internal void RaiseOnOnUserHangupBeforeResponse(object sender, EventArgs e)
         {
-            if (this.OnOnUserHangupBeforeResponseEvent != null)
+            if (this.OnUserHangupBeforeResponse != null)
             {
-                this.OnOnUserHangupBeforeResponseEvent(sender, e);
+                this.OnUserHangupBeforeResponse(sender, e);
             }
         }
         internal void RaiseOnOnReleaseRequest(object sender, EventArgs e)
         {
-            if (this.OnOnReleaseRequestEvent != null)
+            if (this.OnReleaseRequest != null)
             {
-                this.OnOnReleaseRequestEvent(sender, e);
+                this.OnReleaseRequest(sender, e);
             }
         }
         internal void RaiseOnOnReleaseSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnReleaseSuccessEvent != null)
+            if (this.OnReleaseSuccess != null)
             {
-                this.OnOnReleaseSuccessEvent(sender, e);
+                this.OnReleaseSuccess(sender, e);
             }
         }
         internal void RaiseOnOnReleaseFailure(object sender, EventArgs e)
         {
-            if (this.OnOnReleaseFailureEvent != null)
+            if (this.OnReleaseFailure != null)
             {
-                this.OnOnReleaseFailureEvent(sender, e);
+                this.OnReleaseFailure(sender, e);
             }
         }
         internal void RaiseOnOnBeginMuteUserSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnBeginMuteUserSuccessEvent != null)
+            if (this.OnBeginMuteUserSuccess != null)
             {
-                this.OnOnBeginMuteUserSuccessEvent(sender, e);
+                this.OnBeginMuteUserSuccess(sender, e);
             }
         }
         internal void RaiseOnOnBeginMuteUserFailure(object sender, EventArgs e)
         {
-            if (this.OnOnBeginMuteUserFailureEvent != null)
+            if (this.OnBeginMuteUserFailure != null)
             {
-                this.OnOnBeginMuteUserFailureEvent(sender, e);
+                this.OnBeginMuteUserFailure(sender, e);
             }
         }
         internal void RaiseOnOnEndMuteUserSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnEndMuteUserSuccessEvent != null)
+            if (this.OnEndMuteUserSuccess != null)
             {
-                this.OnOnEndMuteUserSuccessEvent(sender, e);
+                this.OnEndMuteUserSuccess(sender, e);
             }
         }
         internal void RaiseOnOnEndMuteUserFailure(object sender, EventArgs e)
         {
-            if (this.OnOnEndMuteUserFailureEvent != null)
+            if (this.OnEndMuteUserFailure != null)
             {
-                this.OnOnEndMuteUserFailureEvent(sender, e);
+                this.OnEndMuteUserFailure(sender, e);
             }
         }
         internal void RaiseOnOnSayBusySuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSayBusySuccessEvent != null)
+            if (this.OnSayBusySuccess != null)
             {
-                this.OnOnSayBusySuccessEvent(sender, e);
+                this.OnSayBusySuccess(sender, e);
             }
         }
         internal void RaiseOnOnSayBusyFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSayBusyFailureEvent != null)
+            if (this.OnSayBusyFailure != null)
             {
-                this.OnOnSayBusyFailureEvent(sender, e);
+                this.OnSayBusyFailure(sender, e);
             }
         }
         internal void RaiseOnOnSayFreeSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnSayFreeSuccessEvent != null)
+            if (this.OnSayFreeSuccess != null)
             {
-                this.OnOnSayFreeSuccessEvent(sender, e);
+                this.OnSayFreeSuccess(sender, e);
             }
         }
         internal void RaiseOnOnSayFreeFailure(object sender, EventArgs e)
         {
-            if (this.OnOnSayFreeFailureEvent != null)
+            if (this.OnSayFreeFailure != null)
             {
-                this.OnOnSayFreeFailureEvent(sender, e);
+                this.OnSayFreeFailure(sender, e);
             }
         }
         internal void RaiseOnOnTransIvrSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnTransIvrSuccessEvent != null)
+            if (this.OnTransIvrSuccess != null)
             {
-                this.OnOnTransIvrSuccessEvent(sender, e);
+                this.OnTransIvrSuccess(sender, e);
             }
         }
         internal void RaiseOnOnTransIvrFailure(object sender, EventArgs e)
         {
-            if (this.OnOnTransIvrFailureEvent != null)
+            if (this.OnTransIvrFailure != null)
             {
-                this.OnOnTransIvrFailureEvent(sender, e);
+                this.OnTransIvrFailure(sender, e);
             }
         }
         internal void RaiseOnOnReturnFromIvr(object sender, EventArgs e)
         {
-            if (this.OnOnReturnFromIvrEvent != null)
+            if (this.OnReturnFromIvr != null)
             {
-                this.OnOnReturnFromIvrEvent(sender, e);
+                this.OnReturnFromIvr(sender, e);
             }
         }
         internal void RaiseOnOnTransInnerSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnTransInnerSuccessEvent != null)
+            if (this.OnTransInnerSuccess != null)
             {
-                this.OnOnTransInnerSuccessEvent(sender, e);
+                this.OnTransInnerSuccess(sender, e);
             }
         }
         internal void RaiseOnOnTransInnerFailure(object sender, EventArgs e)
         {
-            if (this.OnOnTransInnerFailureEvent != null)
+            if (this.OnTransInnerFailure != null)
             {
-                this.OnOnTransInnerFailureEvent(sender, e);
+                this.OnTransInnerFailure(sender, e);
             }
         }
         /// <summary>
@@ -1208,37 +1208,37 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnTransOutSuccess(object sender, IFensalixCtrlXEvents_OnTransOutSuccessEvent e)
         {
-            if (this.OnOnTransOutSuccessEvent != null)
+            if (this.OnTransOutSuccess != null)
             {
-                this.OnOnTransOutSuccessEvent(sender, e);
+                this.OnTransOutSuccess(sender, e);
             }
         }
         internal void RaiseOnOnTransOutFailure(object sender, IFensalixCtrlXEvents_OnTransOutFailureEvent e)
         {
-            if (this.OnOnTransOutFailureEvent != null)
+            if (this.OnTransOutFailure != null)
             {
-                this.OnOnTransOutFailureEvent(sender, e);
+                this.OnTransOutFailure(sender, e);
             }
         }
         internal void RaiseOnOnCallInnerSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnCallInnerSuccessEvent != null)
+            if (this.OnCallInnerSuccess != null)
             {
-                this.OnOnCallInnerSuccessEvent(sender, e);
+                this.OnCallInnerSuccess(sender, e);
             }
         }
         internal void RaiseOnOnCallInnerFailure(object sender, EventArgs e)
         {
-            if (this.OnOnCallInnerFailureEvent != null)
+            if (this.OnCallInnerFailure != null)
             {
-                this.OnOnCallInnerFailureEvent(sender, e);
+                this.OnCallInnerFailure(sender, e);
             }
         }
         internal void RaiseOnOnCallOutSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnCallOutSuccessEvent != null)
+            if (this.OnCallOutSuccess != null)
             {
-                this.OnOnCallOutSuccessEvent(sender, e);
+                this.OnCallOutSuccess(sender, e);
             }
         }
         /// <summary>
@@ -1247,65 +1247,65 @@ namespace AxFensalixX
         /// </summary>
         internal void RaiseOnOnCallOutFailure(object sender, IFensalixCtrlXEvents_OnCallOutFailureEvent e)
         {
-            if (this.OnOnCallOutFailureEvent != null)
+            if (this.OnCallOutFailure != null)
             {
-                this.OnOnCallOutFailureEvent(sender, e);
+                this.OnCallOutFailure(sender, e);
             }
         }
         internal void RaiseOnOnHoldSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnHoldSuccessEvent != null)
+            if (this.OnHoldSuccess != null)
             {
-                this.OnOnHoldSuccessEvent(sender, e);
+                this.OnHoldSuccess(sender, e);
             }
         }
         internal void RaiseOnOnHoldFailure(object sender, EventArgs e)
         {
-            if (this.OnOnHoldFailureEvent != null)
+            if (this.OnHoldFailure != null)
             {
-                this.OnOnHoldFailureEvent(sender, e);
+                this.OnHoldFailure(sender, e);
             }
         }
         internal void RaiseOnOnGetHoldSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnGetHoldSuccessEvent != null)
+            if (this.OnGetHoldSuccess != null)
             {
-                this.OnOnGetHoldSuccessEvent(sender, e);
+                this.OnGetHoldSuccess(sender, e);
             }
         }
         internal void RaiseOnOnGetHoldFailure(object sender, EventArgs e)
         {
-            if (this.OnOnGetHoldFailureEvent != null)
+            if (this.OnGetHoldFailure != null)
             {
-                this.OnOnGetHoldFailureEvent(sender, e);
+                this.OnGetHoldFailure(sender, e);
             }
         }
         internal void RaiseOnOnConnectHoldSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnConnectHoldSuccessEvent != null)
+            if (this.OnConnectHoldSuccess != null)
             {
-                this.OnOnConnectHoldSuccessEvent(sender, e);
+                this.OnConnectHoldSuccess(sender, e);
             }
         }
         internal void RaiseOnOnConnectHoldFailure(object sender, EventArgs e)
         {
-            if (this.OnOnConnectHoldFailureEvent != null)
+            if (this.OnConnectHoldFailure != null)
             {
-                this.OnOnConnectHoldFailureEvent(sender, e);
+                this.OnConnectHoldFailure(sender, e);
             }
         }
         internal void RaiseOnOnConfJoinSuccess(object sender, EventArgs e)
         {
-            if (this.OnOnConfJoinSuccessEvent != null)
+            if (this.OnConfJoinSuccess != null)
             {
-                this.OnOnConfJoinSuccessEvent(sender, e);
+                this.OnConfJoinSuccess(sender, e);
             }
         }
         internal void RaiseOnOnConfJoinFailure(object sender, EventArgs e)
         {
-            if (this.OnOnConfJoinFailureEvent != null)
+            if (this.OnConfJoinFailure != null)
             {
-                this.OnOnConfJoinFailureEvent(sender, e);
+                this.OnConfJoinFailure(sender, e);
             }
         }
     }

@@ -17,8 +17,8 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnInternalHelpSuccess(object sender, IFensalixCtrlXEvents_OnInternalHelpSuccessEvent e)
 		{
-			if ((this.hh != null)) {
-				this.hh(sender, e);
+			if ((this.OnInternalHelpSuccess != null)) {
+				this.OnInternalHelpSuccess(sender, e);
 			}
 		}
 		
@@ -28,8 +28,8 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnInternalHelpFailure(object sender, IFensalixCtrlXEvents_OnInternalHelpFailureEvent e)
 		{
-			if ((this.hi != null)) {
-				this.hi(sender, e);
+			if ((this.OnInternalHelpFailure != null)) {
+				this.OnInternalHelpFailure(sender, e);
 			}
 		}
 		
@@ -38,29 +38,29 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnInternalHelpRefused(object sender, System.EventArgs e)
 		{
-			if ((this.hj != null)) {
-				this.hj(sender, e);
+			if ((this.OnInternalHelpRefused != null)) {
+				this.OnInternalHelpRefused(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnInternalHelpArrived(object sender, System.EventArgs e)
 		{
-			if ((this.hk != null)) {
-				this.hk(sender, e);
+			if ((this.OnInternalHelpArrived != null)) {
+				this.OnInternalHelpArrived(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnSetTransferSuccess(object sender, System.EventArgs e)
 		{
-			if ((this.hl != null)) {
-				this.hl(sender, e);
+			if ((this.OnSetTransferSuccess != null)) {
+				this.OnSetTransferSuccess(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnSetTransferFailure(object sender, System.EventArgs e)
 		{
-			if ((this.hm != null)) {
-				this.hm(sender, e);
+			if ((this.OnSetTransferFailure != null)) {
+				this.OnSetTransferFailure(sender, e);
 			}
 		}
 		
@@ -69,22 +69,22 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnCallerNoArrived(object sender, IFensalixCtrlXEvents_OnCallerNoArrivedEvent e)
 		{
-			if ((this.hn != null)) {
-				this.hn(sender, e);
+			if ((this.OnCallerNoArrived != null)) {
+				this.OnCallerNoArrived(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnCalledNoArrived(object sender, IFensalixCtrlXEvents_OnCalledNoArrivedEvent e)
 		{
-			if ((this.ho != null)) {
-				this.ho(sender, e);
+			if ((this.OnCalledNoArrived != null)) {
+				this.OnCalledNoArrived(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnDelCallInConf(object sender, IFensalixCtrlXEvents_OnDelCallInConfEvent e)
 		{
-			if ((this.hp != null)) {
-				this.hp(sender, e);
+			if ((this.OnDelCallInConf != null)) {
+				this.OnDelCallInConf(sender, e);
 			}
 		}
 		
@@ -95,22 +95,22 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnBeforeAnswer(object sender, IFensalixCtrlXEvents_OnBeforeAnswerEvent e)
 		{
-			if ((this.hq != null)) {
-				this.hq(sender, e);
+			if ((this.OnBeforeAnswer != null)) {
+				this.OnBeforeAnswer(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnBeforeRelease(object sender, IFensalixCtrlXEvents_OnBeforeReleaseEvent e)
 		{
-			if ((this.hr != null)) {
-				this.hr(sender, e);
+			if ((this.OnBeforeRelease != null)) {
+				this.OnBeforeRelease(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnBeforeHold(object sender, IFensalixCtrlXEvents_OnBeforeHoldEvent e)
 		{
-			if ((this.hs != null)) {
-				this.hs(sender, e);
+			if ((this.OnBeforeHold != null)) {
+				this.OnBeforeHold(sender, e);
 			}
 		}
 		
@@ -120,78 +120,78 @@ namespace AxFensalixX
 		/// </summary>
 		internal void RaiseOnOnIsTalkingChanged(object sender, System.EventArgs e)
 		{
-			if ((this.ht != null)) {
-				this.ht(sender, e);
+			if ((this.OnIsTalkingChanged != null)) {
+				this.OnIsTalkingChanged(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnRecordSuccess(object sender, System.EventArgs e)
 		{
-			if ((this.hu != null)) {
-				this.hu(sender, e);
+			if ((this.OnRecordSuccess != null)) {
+				this.OnRecordSuccess(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnRecordFailure(object sender, System.EventArgs e)
 		{
-			if ((this.hv != null)) {
-				this.hv(sender, e);
+			if ((this.OnRecordFailure != null)) {
+				this.OnRecordFailure(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnStopRecordSuccess(object sender, System.EventArgs e)
 		{
-			if ((this.hw != null)) {
-				this.hw(sender, e);
+			if ((this.OnStopRecordSuccess != null)) {
+				this.OnStopRecordSuccess(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnStopRecordFailure(object sender, System.EventArgs e)
 		{
-			if ((this.hx != null)) {
-				this.hx(sender, e);
+			if ((this.OnStopRecordFailure != null)) {
+				this.OnStopRecordFailure(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnPlaySuccess(object sender, System.EventArgs e)
 		{
-			if ((this.hy != null)) {
-				this.hy(sender, e);
+			if ((this.OnPlaySuccess != null)) {
+				this.OnPlaySuccess(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnPlayFailure(object sender, System.EventArgs e)
 		{
-			if ((this.hz != null)) {
-				this.hz(sender, e);
+			if ((this.OnPlayFailure != null)) {
+				this.OnPlayFailure(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnEndPlay(object sender, System.EventArgs e)
 		{
-			if ((this.ia != null)) {
-				this.ia(sender, e);
+			if ((this.OnEndPlay != null)) {
+				this.OnEndPlay(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnPausePlaySuccess(object sender, System.EventArgs e)
 		{
-			if ((this.ib != null)) {
-				this.ib(sender, e);
+			if ((this.OnPausePlaySuccess != null)) {
+				this.OnPausePlaySuccess(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnPausePlayFailure(object sender, System.EventArgs e)
 		{
-			if ((this.ic != null)) {
-				this.ic(sender, e);
+			if ((this.OnPausePlayFailure != null)) {
+				this.OnPausePlayFailure(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOnContinuePlaySuccess(object sender, System.EventArgs e)
 		{
-			if ((this.id != null)) {
-				this.id(sender, e);
+			if ((this.OnContinuePlaySuccess != null)) {
+				this.OnContinuePlaySuccess(sender, e);
 			}
 		}
     }

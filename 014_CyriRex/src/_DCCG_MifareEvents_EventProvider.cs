@@ -34,7 +34,7 @@ namespace CyriRex {
         }
 
         public void Dispose() {
-            this.Finalize();
+            typeof(_DCCG_MifareEvents_EventProvider).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Suppressed after the explicit cleanup so the collector does not run it a second
             // time.
             System.GC.SuppressFinalize(this);

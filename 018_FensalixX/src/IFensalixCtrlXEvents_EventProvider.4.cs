@@ -3,7 +3,6 @@ using System.Threading;
 using System.Runtime.InteropServices; using FensalixX;
 
 namespace FensalixX {
-    [ClassInterface(ClassInterfaceType.None)]
     internal sealed partial class IFensalixCtrlXEvents_EventProvider : IDisposable {
         // Removes a delegate from the OnCcsMasterChanged event.
         public void remove_OnCcsMasterChanged(IFensalixCtrlXEvents_OnCcsMasterChangedEventHandler handler) {

@@ -13,7 +13,7 @@ namespace FensalixX
     /// numeric order throughout, and each must stay on its own member.
     /// </summary>
     [ComImport, Guid("014D83A1-7E35-11D3-8AF9-00C0DF245E51"), TypeLibType((short) 0x1040)]
-    public interface IFensalixCtrlX
+    public partial interface IFensalixCtrlX
     {
         /// <summary>
         /// Every member carries InternalCall because a ComImport interface has no managed body; the
@@ -739,19 +739,19 @@ namespace FensalixX
         /// instead of filling a caller buffer, and AgentNum is updated in place.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x247)]
-        int QueryTotalAgentInfoEx([In, Out] ref int AgentNum, out int pAgentInfoEx);
+        int QueryTotalAgentInfoEx([In, Out] ref int AgentNum, ref int pAgentInfoEx);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x248)]
-        int QueryTotalAgentDynamicInfoEx([In, Out] ref int AgentNum, out int pAgentDynamicInfoEx);
+        int QueryTotalAgentDynamicInfoEx([In, Out] ref int AgentNum, ref int pAgentDynamicInfoEx);
         /// <summary>
         /// All five values are out only. pDetailInfo comes back as an address held in an int, and
         /// usCount gives its entry count.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x232)]
-        int QueryAgentRestDetailedInfo(out int usOnRestNum, out int usAllowRestNum, out int usWaitRestNum, out int usCount, out int pDetailInfo);
+        int QueryAgentRestDetailedInfo(ref int usOnRestNum, ref int usAllowRestNum, ref int usWaitRestNum, ref int usCount, ref int pDetailInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x249)]
-        int QueryStatInfoOfSkillQueuesEx([In] int wSkillQueueCount, [In] ref int pSkillId, out int pInfo);
+        int QueryStatInfoOfSkillQueuesEx([In] int wSkillQueueCount, [In] ref int pSkillId, ref int pInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24a)]
-        int QueryStatInfoOfSkillQueuesExWithVDN([In] int usVdnID, [In] int wSkillQueueCount, [In] ref int pSkillId, out int pInfo);
+        int QueryStatInfoOfSkillQueuesExWithVDN([In] int usVdnID, [In] int wSkillQueueCount, [In] ref int pSkillId, ref int pInfo);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24b)]
         int QueryAllUser([In] int lpUserRecord, [In, Out] ref int usTotalUser);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24c)]
@@ -761,7 +761,7 @@ namespace FensalixX
         [MethodImpl(MethodImplOptions.InternalCall), DispId(590)]
         int RequestWriteServiceBill([In] int usBillID, [In] int usBufLen, [In] int pcBuf);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24f)]
-        int QueryBatchAgentAbstractEx([In] int BeginAgentID, [In] int EndAgentID, out int pwNum);
+        int QueryBatchAgentAbstractEx([In] int BeginAgentID, [In] int EndAgentID, ref int pwNum);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x250)]
         int CallOutWithDetect([In] int MediaType, [In, MarshalAs(UnmanagedType.BStr)] string Caller, [In, MarshalAs(UnmanagedType.BStr)] string Called, [In, MarshalAs(UnmanagedType.BStr)] string Pilot, [In] int Mode, [In] int SkillID, [In, MarshalAs(UnmanagedType.BStr)] string Param, [In] int DetectFlag);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x251)]

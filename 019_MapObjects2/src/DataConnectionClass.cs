@@ -7,7 +7,7 @@ namespace MapObjects2
 {
 	/// <summary>Summary description for DataConnectionClass.</summary>
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9BD6A64F-CE75-11D1-AF04-204C4F4F5020"), ClassInterface(ClassInterfaceType.None), DefaultMember("_Database"), ComImport]
-	public class DataConnectionClass : IMoDataConnection, DataConnection
+	public partial class DataConnectionClass : IMoDataConnection, DataConnection
 	{
 		// Methods
 		[DispId(14), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)][return: MarshalAs(UnmanagedType.Interface)]

@@ -9,7 +9,7 @@ namespace MapObjects2
     /// stay as declared.
     /// </summary>
     [ComImport, Guid("83259D41-4A42-11D2-AF7A-006097DA3688"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class GroupRendererClass : IMoGroupRenderer, GroupRenderer
+    public partial class GroupRendererClass : IMoGroupRenderer, GroupRenderer
     {
         /// <summary>
         /// The renderer is marshalled as IDispatch, so the object passed must expose a dispatch

@@ -1,6 +1,5 @@
 namespace MapObjects2
 {
-    using stdole;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;

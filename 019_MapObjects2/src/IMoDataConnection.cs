@@ -16,7 +16,7 @@ using System.Runtime.Versioning;
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable)]
 [DefaultMember("_Database")]
-public interface IMoDataConnection
+public partial interface IMoDataConnection
 {
   [DispId(11)]
   bool Connect();

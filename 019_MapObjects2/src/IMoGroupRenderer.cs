@@ -10,7 +10,7 @@ using System.Runtime.Versioning;
 [Guid("83259D40-4A42-11D2-AF7A-006097DA3688")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable)]
-public interface IMoGroupRenderer
+public partial interface IMoGroupRenderer
 {
   /// <summary>
   /// Returns the short index of the added renderer; Remove takes that same index.

@@ -10,7 +10,7 @@ using System.Runtime.Versioning;
 [Guid("9BD6A683-CE75-11D1-AF04-204C4F4F5020")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable)]
-public interface IMoImageLayer
+public partial interface IMoImageLayer
 {
   /// <summary>
   /// ImageDirPath is optional and marshalled as BStr. OpenOptions defaults to moOpenImagesInDisplay

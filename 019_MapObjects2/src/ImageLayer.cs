@@ -9,7 +9,7 @@ namespace MapObjects2
     /// the implemented interfaces.
     /// </summary>
     [Guid("9BD6A684-CE75-11D1-AF04-204C4F4F5020"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
-    public class ImageLayerClass : IMoImageLayer, ImageLayer
+    public partial class ImageLayerClass : IMoImageLayer, ImageLayer
     {
         /// <summary>
         /// Omitting OpenOptions opens only images in the display; ImageDirPath is optional and sent

@@ -9,7 +9,7 @@ namespace MapObjects2
     /// DefaultMember points at _Item, so indexing the collection calls DispId 0.
     /// </summary>
     [Guid("9BD6A653-CE75-11D1-AF04-204C4F4F5020"), DefaultMember("_Item"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
-    public class LayersClass : IMoLayers, Layers
+    public partial class LayersClass : IMoLayers, Layers
     {
         /// <summary>
         /// The index is a VARIANT, so its type is chosen by the caller; items return as IDispatch

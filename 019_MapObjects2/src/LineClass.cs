@@ -9,7 +9,7 @@ namespace MapObjects2
     /// DefaultMember targets _Parts, so default access on a line goes to that member.
     /// </summary>
     [Guid("9BD6A664-CE75-11D1-AF04-204C4F4F5020"), ClassInterface((short) 0), DefaultMember("_Parts"), TypeLibType((short) 2), ComImport]
-    public class LineClass : IMoLine, Line
+    public partial class LineClass : IMoLine, Line
     {
         /// <summary>
         /// All members are runtime-implemented externs dispatched to the COM object.

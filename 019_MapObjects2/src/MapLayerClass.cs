@@ -9,7 +9,7 @@ namespace MapObjects2
 	/// </summary>
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9BD6A656-CE75-11D1-AF04-204C4F4F5020"), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class MapLayerClass : IMoMapLayer, MapLayer
+	public partial class MapLayerClass : IMoMapLayer, MapLayer
 	{
 		// Methods
 		[return: MarshalAs(UnmanagedType.Interface)]

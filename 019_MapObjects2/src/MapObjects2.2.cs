@@ -10,7 +10,7 @@ namespace MapObjects2
 	/// </summary>
 	[ComImport, Guid("9BD6A652-CE75-11D1-AF04-204C4F4F5020"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch), DefaultMember("_Item")]
-	public interface IMoLayers
+	public partial interface IMoLayers
 	{
 		/// <summary>
 		/// The index travels as a VARIANT (UnmanagedType.Struct), so the caller may pass a number
@@ -50,7 +50,7 @@ namespace MapObjects2
 	/// member requires the matching DispId from the component, not the next free number.
 	/// </summary>
 	[ComImport, Guid("9BD6A663-CE75-11D1-AF04-204C4F4F5020"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), DefaultMember("_Parts")]
-	public interface IMoLine
+	public partial interface IMoLine
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
 		void Offset(double deltaX, double deltaY);
@@ -111,7 +111,7 @@ namespace MapObjects2
 	/// so callers get early-bound access to the result.
 	/// </summary>
 	[ComImport, Guid("9BD6A655-CE75-11D1-AF04-204C4F4F5020"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface IMoMapLayer
+	public partial interface IMoMapLayer
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(22)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -194,7 +194,7 @@ namespace MapObjects2
 	}
 	
 	[ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("9BD6A65B-CE75-11D1-AF04-204C4F4F5020"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface IMoPoint
+	public partial interface IMoPoint
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]
 		double DistanceTo([MarshalAs(UnmanagedType.IDispatch)] object shape);

@@ -90,7 +90,7 @@ namespace MapObjects2
 	[Guid("9BD6A674-CE75-11D1-AF04-204C4F4F5020")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[DefaultMember("_Item")]
-	public interface IMoStrings
+	public partial interface IMoStrings
 	{ 
 		/// <summary>
 		/// DispId 0 is the COM default value member. It takes a VARIANT, so a caller may pass
@@ -156,6 +156,7 @@ namespace MapObjects2
 	#region Interface: Strings
 	[CoClass(typeof(StringsClass))]
 	[Guid("9BD6A674-CE75-11D1-AF04-204C4F4F5020")]
+	[ComImport]
 	public interface Strings : IMoStrings
 	{ 
 	}
@@ -171,7 +172,7 @@ namespace MapObjects2
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("_Item")]
 	[ComImport]
-	public class StringsClass : IMoStrings, Strings
+	public partial class StringsClass : IMoStrings, Strings
 	{ 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(0)]
@@ -363,7 +364,7 @@ namespace MapObjects2
 	/// order the component requires, such as Edit or AddNew before Update, is not enforced here.
 	/// </summary>
 	[Guid("9BD6A663-CE75-11D1-AF04-204C4F4F5020")]
-	public interface IMoRecordset
+	public partial interface IMoRecordset
 	{ 
 		[DispId(9)]
 		void MoveFirst();
@@ -423,7 +424,7 @@ namespace MapObjects2
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("IMoFields")]
 	[ComImport]
-	public class RecordsetClass : IMoRecordset, Recordset
+	public partial class RecordsetClass : IMoRecordset, Recordset
 	{ 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(9)]
@@ -497,7 +498,7 @@ namespace MapObjects2
 	/// shape object from this component, not a managed value.
 	/// </summary>
 	[Guid("9BD6A651-CE75-11D1-AF04-204C4F4F5020")]
-	public interface IMoRectangle
+	public partial interface IMoRectangle
 	{ 
 		[DispId(12)]
 		void ScaleRectangle(double scaleFactor);
@@ -557,7 +558,7 @@ namespace MapObjects2
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class RectangleClass : IMoRectangle, Rectangle
+	public partial class RectangleClass : IMoRectangle, Rectangle
 	{ 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(12)]

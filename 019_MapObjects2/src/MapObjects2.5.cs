@@ -93,7 +93,7 @@ namespace MapObjects2
 	[Guid("9BD6A671-CE75-11D1-AF04-204C4F4F5020"), ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ComImport]
-	public class ValueMapRendererClass : IMoValueMapRenderer, ValueMapRenderer
+	public partial class ValueMapRendererClass : IMoValueMapRenderer, ValueMapRenderer
 	{
 		[DispId(10), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]

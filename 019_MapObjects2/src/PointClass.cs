@@ -9,7 +9,7 @@ namespace MapObjects2
 	/// </summary>
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9BD6A65C-CE75-11D1-AF04-204C4F4F5020"), ClassInterface(ClassInterfaceType.None)]
 	[ComImport]
-	public class PointClass : IMoPoint, Point
+	public partial class PointClass : IMoPoint, Point
 	{
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(6)]
