@@ -7,7 +7,7 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mkdir -p tests/results
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" bin/QUADEDOR.Tests.dll -nologo -noshadow -xml tests/results/results.xml "$@"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" bin/QUADEDOR.Tests.dll -nologo -noshadow -parallel none -xml tests/results/results.xml "$@"
 rc=$?
 python3 - <<'PY' || exit 1
 import xml.etree.ElementTree as ET
