@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Configuration;
-using DMS.PublicBusinessEntity;
+using SOLRIFEN.UI.Common;
 
 namespace SOLRIFEN.UI.Common
 {

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace SOLRIFEN.UI.Common
 {

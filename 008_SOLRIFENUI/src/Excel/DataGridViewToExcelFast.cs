@@ -595,7 +595,7 @@ namespace SOLRIFEN.UI.Excel
                             bytes = encodeStream.ToArray();
                         }
                         // 保存Excel导出日志
-                        Common.I.IAttchementCommon proxy = Common.CacheClass.GetFactoryClass<Common.I.IAttchementCommon>();
+                        Common.I.IAttchementCommon proxy = Global.CacheClass.GetFactoryClass<Common.I.IAttchementCommon>();
                         if (bytes != null && proxy != null)
                         {
                             // 交易号，交易类型，窗体类型，显示窗体的主窗体的类型

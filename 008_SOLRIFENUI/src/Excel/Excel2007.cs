@@ -2,7 +2,6 @@ using SOLRIFEN.UI.UserControls;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using System.Data.SqlClient;
-using SOLRIFEN.UI.UserControls.OfficeRibbon;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using NPOI.HSSF.UserModel;

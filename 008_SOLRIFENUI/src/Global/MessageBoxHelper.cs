@@ -745,7 +745,7 @@ namespace SOLRIFEN.UI.Global
                 else if (ex is IQmException)
                 {
                     IQmException newEx = ex as IQmException;
-                    if (newEx.MessageType == IQmException.MessageTypeEnum.WARNING)
+                    if (newEx.MessageType == IQmException.MessageTypeEnum.Waring)
                     {
                         isSimpleShow = true;
                     }

@@ -569,9 +569,9 @@ namespace SOLRIFEN.UI.Global
         {
             decimal nPageNumber = 0;
             IGlobalClass _Global = CacheClass.GetFactoryClass<IGlobalClass>();
-            // The print count comes back through the ref argument but is not stored, so
+            // The print count comes back through the out argument but is not stored, so
             // _PageNumber stays 1 for these constructors.
-            DataSet _TableArray = _Global.GetPrintDataSrouce(vBillType, vUserType, nBillId, ref nPageNumber);
+            DataSet _TableArray = _Global.GetPrintDataSrouce(vBillType, vUserType, nBillId, out nPageNumber);
             if (_TableArray != null && _TableArray.Tables.Count > 0)
             {
                 // The DataSet name selects the template file under ReportFile. With no data the

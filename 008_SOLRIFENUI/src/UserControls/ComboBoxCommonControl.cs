@@ -8,8 +8,7 @@ using System.Resources;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Service;
-using DMS.PublicBusinessEntity;
+using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 namespace SOLRIFEN.UI.UserControls
 {

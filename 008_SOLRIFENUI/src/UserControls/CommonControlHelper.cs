@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Data;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using DMS.BE.View;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.UserControls;
 

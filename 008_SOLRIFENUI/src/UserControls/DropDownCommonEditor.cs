@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common.UserControls.EventAndDelegate.GeneralGridController.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.Base;
 using SOLRIFEN.UI.Common.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.I.Public;
 using SOLRIFEN.UI.Global;

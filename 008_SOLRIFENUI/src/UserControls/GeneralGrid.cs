@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.BasicData;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;

@@ -6,12 +6,9 @@ namespace SOLRIFEN.UI.UserControls
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.Interfaces;
     using SOLRIFEN.UI.TemplateForms;
-    using SOLRIFEN.UI.UserControls.Configuration;
     using SOLRIFEN.UI.UserControls.Grid;
     using SOLRIFEN.UI.UserControls.Grid.Expression;
-    using SOLRIFEN.UI.UserControls.Grid.GroupSum;
     using SOLRIFEN.UI.UserControls.Grid.Headers;
-    using Forms;
     using Microsoft.Reporting.WinForms;
     using System;
     using System.Collections.Generic;
@@ -20,7 +17,6 @@ namespace SOLRIFEN.UI.UserControls
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using SOLRIFEN.UI.UserControls.Grid.GroupView;
     using System.Linq;
 
     public partial class GeneralGridBase : DataGridView, IGeneralGrid

@@ -13,20 +13,16 @@ using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.Public;
-using SOLRIFEN.UI.Common.Global.Enum;
 
 using System.Data.SqlClient;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using System.Text.RegularExpressions;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.WinForm;
 using System.Drawing;
 using SOLRIFEN.UI.UserControls.Grid.Print;
 using SOLRIFEN.UI.UserControls.Grid.Expression.I;
 using System.ComponentModel;
-using SOLRIFEN.UI.WinFormsUI;
-using DORMETRO.UI.CommonForms;
 using SOLRIFEN.UI.Interfaces;
 
 

@@ -12,7 +12,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Design.Common;
 using SOLRIFEN.UI.Common.UserControls.Common;
 using SOLRIFEN.UI.Common.I.Public;
-using ContainerState=SOLRIFEN.UI.Common.I.Public.ConAndStru.ContainerState;
 using System.Globalization;
 using System.Linq;
 

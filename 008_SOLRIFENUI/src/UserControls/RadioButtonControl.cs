@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.PublicBusinessEntity;
+using SOLRIFEN.UI.Common;
 
 namespace SOLRIFEN.UI.UserControls
 {

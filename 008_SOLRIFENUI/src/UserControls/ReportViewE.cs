@@ -114,7 +114,7 @@ namespace SOLRIFEN.UI.UserControls
             decimal tPageNumber = 0;
             IGlobalClass itf = CacheClass.GetFactoryClass<IGlobalClass>();
 
-            DataSet ds = itf.GetPrintDataSrouce(vBillType, vUserType, nBillId, ref tPageNumber);
+            DataSet ds = itf.GetPrintDataSrouce(vBillType, vUserType, nBillId, out tPageNumber);
 
             if (ds != null && ds.Tables.Count > 0)
             {
@@ -141,7 +141,7 @@ namespace SOLRIFEN.UI.UserControls
             IGlobalClass itf = CacheClass.GetFactoryClass<IGlobalClass>();
             // Empty user type and bill id fetch only the template: which report file to use and
             // how its data sources map.
-            DataSet dsTemplate = itf.GetPrintDataSrouce(vBillType, "", "", ref tPageNumber);
+            DataSet dsTemplate = itf.GetPrintDataSrouce(vBillType, "", "", out tPageNumber);
 
             if (ds != null && ds.Tables.Count > 0 && dsTemplate.Tables.Count > 0)
             {

@@ -1,10 +1,10 @@
-using SOLRIFEN.UI.Attribute;
 using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
+using SOLRIFEN.UI.Attribute;
 namespace SOLRIFEN.UI.UserControls
 {
     public partial class StopControl : CommonControl, SOLRIFEN.UI.Interfaces.ICommonControl

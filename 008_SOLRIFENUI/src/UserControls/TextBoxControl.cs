@@ -9,7 +9,6 @@ using System.Drawing.Drawing2D;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Common.Controls;
 namespace SOLRIFEN.UI.UserControls
 {
     [ToolboxBitmap(typeof(TextBox))]

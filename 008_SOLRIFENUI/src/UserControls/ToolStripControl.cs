@@ -138,6 +138,14 @@ namespace SOLRIFEN.UI.UserControls
         }
 
         /// <summary>
+        /// 构建两类功能按扭（没有显示在前面的自定义按扭）
+        /// </summary>
+        public void AddToolStripButton(ToolButton[] commonButtons, string[][] selfButtons)
+        {
+            AddToolStripButton(commonButtons, selfButtons, null);
+        }
+
+        /// <summary>
         /// 构建两类功能按扭：模板自带和用户自定义
         /// </summary>
         /// <param name="commonButtons"></param>

@@ -8,7 +8,6 @@ using Microsoft.Win32;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.EventArg;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace SOLRIFEN.UI.UserControls

@@ -779,6 +779,15 @@ namespace SOLRIFEN.UI.UserControls
             }
         }
 
+        int _tipId;
+        [Description("对于QuickSelect 控件和ComboBoxControl控件设置的数据源来源的id ；既在双击提示中设置的数据；")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int TipID
+        {
+            get { return _tipId; }
+            set { _tipId = value; }
+        }
+
         bool _MustFill = false;
         [DefaultValue(false)]
         [Description("该项设置控件是否为必输项")]

@@ -21,5 +21,13 @@ namespace SOLRIFEN.UI.Common.I.Public
         /// 无操作权限
         /// </summary>
         NoPermission,
+        /// <summary>
+        /// 无列设置（面板）权限
+        /// </summary>
+        WithoutControlPanelPermission,
+        /// <summary>
+        /// 输入正确
+        /// </summary>
+        InputCorrect,
     }
 }

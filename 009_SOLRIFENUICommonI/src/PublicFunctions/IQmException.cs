@@ -60,7 +60,9 @@ namespace SOLRIFEN.UI.Common.I.PublicFunctions
         public enum MessageTypeEnum
         {
             Error,
-            Waring
+            Waring,
+            Normal,
+            Modal
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using QUADEDOR.Interfaces;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Common
 {
@@ -66,7 +68,7 @@ namespace QUADEDOR.Common
                     if (!b)
                     {
                         if (temp.EditMode == ControlEditMode.NewEdit ||
-                            temp.EditMode == ControlEditMode.Default)
+                            temp.EditMode == ControlEditMode.EditDefaultData)
                         {
                             temp.Enabled = b;
                         }

@@ -8,6 +8,8 @@ using System.ComponentModel;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Common
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Common
 {

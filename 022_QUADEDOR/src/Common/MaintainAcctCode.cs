@@ -65,9 +65,9 @@ namespace QUADEDOR.Common
             this.txtText.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtText.cuteTransparent1 = 64;
             this.txtText.cuteTransparent2 = 64;
-            this.txtText.DataType = QUADEDOR.Global.DataType.String;
+            this.txtText.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtText.DisplayOnly = false;
-            this.txtText.EditMode = QUADEDOR.Global.ControlEditMode.AnyEdit;
+            this.txtText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtText.ErroCode = 0;
             this.txtText.IsChanged = false;
             this.txtText.LabelWidth = 70;
@@ -86,7 +86,7 @@ namespace QUADEDOR.Common
             this.txtText.TextBoxBackColor = System.Drawing.Color.White;
             this.txtText.TipID = 0;
             this.txtText.ToolTip = "";
-            this.txtText.validType = QUADEDOR.Global.ValidType.DefaultValidate;
+            this.txtText.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // MaintainAcctCode
             // 

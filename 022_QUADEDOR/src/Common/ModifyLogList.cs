@@ -3,17 +3,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Windows.Forms.PropertyGridInternal;
 
-using DMS.CustomAttributes;
-using DMS.CommonHelpers;
 using QUADEDOR.Global;
-using Q3Lib;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Common
 {
-    public partial class ModifyLogList : QUADEDOR.Common.TemplateForms.DGMF
+    public partial class ModifyLogList : SOLRIFEN.UI.TemplateForms.DGMF
     {
         private string l_sTableName = "";
         private decimal l_nRecourdid = 0;

@@ -1,6 +1,6 @@
-using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Common
 {
@@ -21,7 +21,7 @@ namespace QUADEDOR.Common
 
         private void InitializeComponent()
         {
-            this.cobLanguageCode = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cobLanguageCode = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.txtID = new QUADEDOR.UserControls.TextBoxControl();
             this.txtText = new QUADEDOR.UserControls.TextBoxControl();
             this.txtMainID = new QUADEDOR.UserControls.TextBoxControl();
@@ -458,7 +458,7 @@ namespace QUADEDOR.Common
 
         #endregion
 
-        private QUADEDOR.UserControls.ComboBoxControl cobLanguageCode;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobLanguageCode;
         private QUADEDOR.UserControls.TextBoxControl txtID;
         private QUADEDOR.UserControls.TextBoxControl txtText;
         private QUADEDOR.UserControls.TextBoxControl txtMainID;

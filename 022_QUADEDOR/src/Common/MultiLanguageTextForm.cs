@@ -1,15 +1,15 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Common.Properties;
-using QUADEDOR.Common.Resources;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.UserControls;
-using QUADEDOR.Utility;
 using System.ComponentModel;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Common
 {

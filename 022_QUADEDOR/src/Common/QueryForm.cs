@@ -13,10 +13,14 @@ using System.ComponentModel;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Collections;
 using QUADEDOR.Common.UserControls.Expression;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.Common;
+using ExpGroupColumn = SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn;
 
 namespace QUADEDOR.Common
 {
-    public class QueryForm : QUADEDOR.Common.TemplateForms.FreeBaseForm
+    public class QueryForm : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
         /// <summary>
         /// Layout and default-value settings for one condition editor, read from the condition row
@@ -85,14 +89,14 @@ namespace QUADEDOR.Common
             set { this.hideRetrieveRegionAfterClickQuery = value; }
         }
 
-        private QUADEDOR.Common.UserControls.GeneralGrid generalGrid;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase generalGrid;
 
-        protected QUADEDOR.Common.UserControls.GeneralGrid GeneralGrid
+        protected SOLRIFEN.UI.UserControls.GeneralGridBase GeneralGrid
         {
             get { return generalGrid; }
             set
             {
-                // Assigning this grid switches the form to GeneralGrid mode. Preview, print,
+                // Assigning this grid switches the form to SOLRIFEN.UI.UserControls.GeneralGridBase mode. Preview, print,
                 // export and header labels then use this grid instead of dgvMain.
                 generalGrid = value;
                 usedGridType = GridType.GeneralGrid;
@@ -103,7 +107,7 @@ namespace QUADEDOR.Common
 
         GridType usedGridType = GridType.GeneralGridView;
                 
-        protected UserControls.ExportInfo ExportInformation
+        protected SOLRIFEN.UI.Excel.ExportInfo ExportInformation
         {
             get { return exportInformation; }
             set { exportInformation = value; }
@@ -138,7 +142,7 @@ namespace QUADEDOR.Common
 
         bool hideRetrieveRegionAfterClickQuery = false;
 
-        UserControls.ExportInfo exportInformation = new UserControls.ExportInfo();
+        SOLRIFEN.UI.Excel.ExportInfo exportInformation = new SOLRIFEN.UI.Excel.ExportInfo();
         
         List<String> header = new List<string>();
 
@@ -238,7 +242,7 @@ namespace QUADEDOR.Common
         private QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
 
         bool isUserAssignControls = false;
-        QUADEDOR.Common.UserControls.GeneralGridView dgvMain;
+        SOLRIFEN.UI.UserControls.GeneralGridView dgvMain;
 
         bool isPassedValidate;
         bool isUseVirtulMode;
@@ -946,7 +950,7 @@ namespace QUADEDOR.Common
                 }
             }
         }
-        public void SetGridRowColor(GeneralGrid grid)
+        public void SetGridRowColor(SOLRIFEN.UI.UserControls.GeneralGridBase grid)
         {
             List<string> columnlist = new List<string>();
             foreach (DataGridViewColumn column in grid.Columns)
@@ -2148,7 +2152,7 @@ namespace QUADEDOR.Common
             }
         }
 
-        protected UserControls.ButtonControl AddRetrieveButton()
+        protected SOLRIFEN.UI.UserControls.ButtonControl AddRetrieveButton()
         {
             int maxWidth = gbxQuery.Width;
             int maxHeight = gbxQuery.Height;
@@ -2167,7 +2171,7 @@ namespace QUADEDOR.Common
             int x = Math.Max(3, maxWidth - 80 - 40);
             int y = (maxHeight - 26) / 2;
 
-            QUADEDOR.Common.UserControls.ButtonControl btnSearch = new QUADEDOR.Common.UserControls.ButtonControl();
+            SOLRIFEN.UI.UserControls.ButtonControl btnSearch = new SOLRIFEN.UI.UserControls.ButtonControl();
             btnSearch.LanguageColumn = "QUERY";
             btnSearch.LanguageTable = "TDSBUTTON";
             btnSearch.Location = new System.Drawing.Point(x, y);
@@ -2209,11 +2213,11 @@ namespace QUADEDOR.Common
         protected System.Windows.Forms.SplitContainer spcDoubleGrid;
         protected System.Windows.Forms.SplitContainer spcLeftRight;
         protected QUADEDOR.Common.UserControls.GroupBoxControl gbxGraph;
-        protected QUADEDOR.Common.UserControls.GeneralGridView dgvTop;
-        protected QUADEDOR.Common.UserControls.GeneralGridView dgvDown;
+        protected SOLRIFEN.UI.UserControls.GeneralGridView dgvTop;
+        protected SOLRIFEN.UI.UserControls.GeneralGridView dgvDown;
         public System.Windows.Forms.Panel pnlTop;
         public System.Windows.Forms.Panel pnlBottom;
-        protected QUADEDOR.Common.UserControls.GeneralGridView dgvTop2;
+        protected SOLRIFEN.UI.UserControls.GeneralGridView dgvTop2;
         protected System.Windows.Forms.SplitContainer spcDoubleGridLR;
 
         private void InitializeComponent()
@@ -2231,12 +2235,12 @@ namespace QUADEDOR.Common
             this.spcLeftRight = new System.Windows.Forms.SplitContainer();
             this.spcDoubleGrid = new System.Windows.Forms.SplitContainer();
             this.pnlTop = new System.Windows.Forms.Panel();
-            this.dgvTop = new QUADEDOR.Common.UserControls.GeneralGridView();
+            this.dgvTop = new SOLRIFEN.UI.UserControls.GeneralGridView();
             this.pnlBottom = new System.Windows.Forms.Panel();
-            this.dgvDown = new QUADEDOR.Common.UserControls.GeneralGridView();
+            this.dgvDown = new SOLRIFEN.UI.UserControls.GeneralGridView();
             this.gbxGraph = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.spcDoubleGridLR = new System.Windows.Forms.SplitContainer();
-            this.dgvTop2 = new QUADEDOR.Common.UserControls.GeneralGridView();
+            this.dgvTop2 = new SOLRIFEN.UI.UserControls.GeneralGridView();
             this.palLayout.SuspendLayout();
             this.spcTopDown.Panel1.SuspendLayout();
             this.spcTopDown.Panel2.SuspendLayout();

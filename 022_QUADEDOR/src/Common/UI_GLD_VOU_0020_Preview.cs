@@ -9,6 +9,8 @@ using QUADEDOR.Common.UserControls;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
 using QUADEDOR.Common.UserControls.Fin;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 
 
 namespace QUADEDOR.Common

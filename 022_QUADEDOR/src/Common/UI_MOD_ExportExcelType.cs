@@ -3,6 +3,7 @@ using QUADEDOR.Global;
 using System.Windows.Forms;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Common
 {
@@ -14,7 +15,7 @@ namespace QUADEDOR.Common
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.RadioButton rbCommon;
         private System.Windows.Forms.RadioButton rbWithoutStyle;
-        private QUADEDOR.Common.UserControls.ButtonControl btConfirm;
+        private SOLRIFEN.UI.UserControls.ButtonControl btConfirm;
 
         protected override void Dispose(bool disposing)
         {
@@ -29,7 +30,7 @@ namespace QUADEDOR.Common
         {
             this.rbCommon = new System.Windows.Forms.RadioButton();
             this.rbWithoutStyle = new System.Windows.Forms.RadioButton();
-            this.btConfirm = new QUADEDOR.Common.UserControls.ButtonControl();
+            this.btConfirm = new SOLRIFEN.UI.UserControls.ButtonControl();
             this.SuspendLayout();
             // 
             // rbCommon
@@ -111,7 +112,7 @@ namespace QUADEDOR.Common
         /// <summary>
         /// ExportType is set only here. Closing the dialog any other way leaves it as None.
         /// </summary>
-        private bool buttonControl1_ButtonClick()
+        private bool buttonControl1_ButtonClick(object sender, EventArgs e)
         {
             if (rbCommon.Checked)
             {

@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.Common
 {
     partial class UI_SAL_100_0011

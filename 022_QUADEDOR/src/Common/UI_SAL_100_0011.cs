@@ -6,7 +6,9 @@ using System.IO;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.Common;
 using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
 namespace QUADEDOR.Common
 {
     public partial class UI_SAL_100_0011 : FreeBaseForm

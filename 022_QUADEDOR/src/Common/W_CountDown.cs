@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 
-using QUADEDOR.Proxy.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Common_SQLGenerateTempLogKey;
 using System.Data;
 using Dundas.Charting.WinControl;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Common
 {

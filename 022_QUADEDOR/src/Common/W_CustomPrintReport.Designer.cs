@@ -1,4 +1,4 @@
-namespace QUADEDOR.Common
+namespace QUADEDOR.SYS03.TemplateForms
 {
     partial class W_CustomPrintReport
     {

@@ -7,8 +7,10 @@ using QUADEDOR.Common.UserControls;
 using System.IO;
 using QUADEDOR.Global;
 using System.Drawing.Printing;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.TemplateForms;
 
-namespace QUADEDOR.Common
+namespace QUADEDOR.SYS03.TemplateForms
 {
     public partial class W_CustomPrintReport : FreeBaseForm
     {

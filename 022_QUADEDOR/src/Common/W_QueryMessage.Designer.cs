@@ -38,7 +38,7 @@ namespace QUADEDOR.Common
             this.dtBegin = new System.Windows.Forms.DateTimePicker();
             this.lblDate = new System.Windows.Forms.Label();
             this.gbDisplay = new System.Windows.Forms.GroupBox();
-            this.dgvDisplay = new QUADEDOR.Common.UserControls.GeneralGrid();
+            this.dgvDisplay = new SOLRIFEN.UI.UserControls.GeneralGridBase();
             this.palLayout.SuspendLayout();
             this.gbQuery.SuspendLayout();
             this.gbDisplay.SuspendLayout();
@@ -182,7 +182,7 @@ namespace QUADEDOR.Common
             this.dgvDisplay.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDisplay.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgvDisplay.ExportInformation = null;
-            this.dgvDisplay.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
+            this.dgvDisplay.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDisplay.HasSumColumn = false;
             this.dgvDisplay.IfHideZero = false;
             this.dgvDisplay.IsShowRowNumber = true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.Common
             this.dgvDisplay.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDisplay.Size = new System.Drawing.Size(786, 470);
             this.dgvDisplay.SumColumns = null;
-            this.dgvDisplay.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
+            this.dgvDisplay.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvDisplay.TabIndex = 0;
             this.dgvDisplay.TransGroup = null;
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.Common
 
         private GroupBox gbQuery;
         private GroupBox gbDisplay;
-        private GeneralGrid dgvDisplay;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase dgvDisplay;
         private Button btnQuery;
         private Label label2;
         private DateTimePicker dtEnd;

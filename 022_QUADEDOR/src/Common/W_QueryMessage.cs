@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.TemplateForms;
 namespace QUADEDOR.Common
 {
     using System;

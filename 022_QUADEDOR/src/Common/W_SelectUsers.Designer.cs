@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.Common
 {
 	partial class W_SelectUsers
@@ -15,16 +16,16 @@ namespace QUADEDOR.Common
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(W_SelectUsers));
 			this.gbUser = new System.Windows.Forms.GroupBox();
-			this.cmbxDealerTypeDealer = new QUADEDOR.UserControls.ComboBoxControl();
+			this.cmbxDealerTypeDealer = new SOLRIFEN.UI.UserControls.ComboBoxControl();
 			this.rbOrgType = new System.Windows.Forms.RadioButton();
 			this.rbDealer = new System.Windows.Forms.RadioButton();
 			this.rbOrganise = new System.Windows.Forms.RadioButton();
 			this.rbUser = new System.Windows.Forms.RadioButton();
-			this.cbc_zzlx = new QUADEDOR.UserControls.ComboBoxControl();
+			this.cbc_zzlx = new SOLRIFEN.UI.UserControls.ComboBoxControl();
 			this.gbOptional = new System.Windows.Forms.GroupBox();
-			this.dgvDealer = new QUADEDOR.Common.UserControls.GeneralGrid();
-			this.tvReceivers = new QUADEDOR.Common.UserControls.TreeViewControl(this.components);
-			this.dgvUser = new QUADEDOR.Common.UserControls.GeneralGrid();
+			this.dgvDealer = new SOLRIFEN.UI.UserControls.GeneralGridBase();
+			this.tvReceivers = new SOLRIFEN.UI.UserControls.TreeViewControl(this.components);
+			this.dgvUser = new SOLRIFEN.UI.UserControls.GeneralGridBase();
 			this.gbSelected = new System.Windows.Forms.GroupBox();
 			this.lblNumber = new System.Windows.Forms.Label();
 			this.lblAddedCount = new System.Windows.Forms.Label();
@@ -190,7 +191,7 @@ namespace QUADEDOR.Common
 			this.dgvDealer.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvDealer.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvDealer.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvDealer.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
+			this.dgvDealer.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvDealer.HideColumnsUndefinedInDataObject = true;
 			this.dgvDealer.IfHideZero = false;
 			this.dgvDealer.IsShowRowNumber = true;
@@ -206,7 +207,7 @@ namespace QUADEDOR.Common
 			this.dgvDealer.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgvDealer.ShieldValueChange = false;
 			this.dgvDealer.Size = new System.Drawing.Size(322, 353);
-			this.dgvDealer.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
+			this.dgvDealer.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
 			this.dgvDealer.TabIndex = 2;
 			// 
 			// tvReceivers
@@ -244,7 +245,7 @@ namespace QUADEDOR.Common
 			this.dgvUser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvUser.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvUser.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvUser.GridSupportStyle = QUADEDOR.Common.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
+			this.dgvUser.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvUser.HideColumnsUndefinedInDataObject = true;
 			this.dgvUser.IfHideZero = false;
 			this.dgvUser.IsShowRowNumber = true;
@@ -260,7 +261,7 @@ namespace QUADEDOR.Common
 			this.dgvUser.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dgvUser.ShieldValueChange = false;
 			this.dgvUser.Size = new System.Drawing.Size(322, 353);
-			this.dgvUser.SumRowStyle = QUADEDOR.Common.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
+			this.dgvUser.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
 			this.dgvUser.TabIndex = 0;
 			// 
 			// gbSelected
@@ -444,19 +445,19 @@ namespace QUADEDOR.Common
 		private System.Windows.Forms.Button btnConfirm;
 		private System.Windows.Forms.Button btnSelectAll;
 		private System.Windows.Forms.Button btnCancelAll;
-		private QUADEDOR.Common.UserControls.GeneralGrid dgvUser;
+		private SOLRIFEN.UI.UserControls.GeneralGridBase dgvUser;
 		private System.Windows.Forms.CheckedListBox clbSelected;
 		private System.Windows.Forms.Button btnAddSelected;
 		private System.Windows.Forms.Button btnDeleteUnSelectedItems;
-		private QUADEDOR.Common.UserControls.TreeViewControl tvReceivers;
+		private SOLRIFEN.UI.UserControls.TreeViewControl tvReceivers;
 		private System.Windows.Forms.RadioButton rbDealer;
-		private QUADEDOR.Common.UserControls.GeneralGrid dgvDealer;
-		private QUADEDOR.UserControls.ComboBoxControl cbc_zzlx;
+		private SOLRIFEN.UI.UserControls.GeneralGridBase dgvDealer;
+		private SOLRIFEN.UI.UserControls.ComboBoxControl cbc_zzlx;
 		private System.Windows.Forms.RadioButton rbOrgType;
 		private System.Windows.Forms.Button btnConverse;
 		private System.Windows.Forms.Label lblAddedCount;
 		private System.Windows.Forms.Label lblNumber;
-		private QUADEDOR.UserControls.ComboBoxControl cmbxDealerTypeDealer;
+		private SOLRIFEN.UI.UserControls.ComboBoxControl cmbxDealerTypeDealer;
 		private System.Windows.Forms.RadioButton rbRole;
 	}
 }

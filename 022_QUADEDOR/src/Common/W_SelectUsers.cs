@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion
 
 namespace QUADEDOR.Common

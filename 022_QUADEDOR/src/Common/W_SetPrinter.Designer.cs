@@ -4,10 +4,8 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 
 using System.Windows.Forms;
-using STIG;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.OnlineCommonProxy;
 namespace QUADEDOR.Common
 {
     public partial class W_SetPrinter
@@ -44,8 +42,8 @@ namespace QUADEDOR.Common
             this.lblChoicePrinter = new System.Windows.Forms.Label();
             this.lblMakeCardCOM = new System.Windows.Forms.Label();
             this.lblReaderCard = new System.Windows.Forms.Label();
-            this.btnConfirm = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.btnCancel = new QUADEDOR.Common.UserControls.ButtonControl();
+            this.btnConfirm = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.btnCancel = new SOLRIFEN.UI.UserControls.ButtonControl();
             this.SuspendLayout();
             // 
             // cobPrinterName
@@ -156,8 +154,8 @@ namespace QUADEDOR.Common
         Label lblChoicePrinter;
         Label lblMakeCardCOM;
         Label lblReaderCard;
-        UserControls.ButtonControl btnConfirm;
-        UserControls.ButtonControl btnCancel;
+        SOLRIFEN.UI.UserControls.ButtonControl btnConfirm;
+        SOLRIFEN.UI.UserControls.ButtonControl btnCancel;
 
         string[] paras;
     }

@@ -5,10 +5,9 @@ using System.IO;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using STIG;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.OnlineCommonProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Common
 {
@@ -73,14 +72,14 @@ namespace QUADEDOR.Common
 
         }
 
-        private bool btnCancel_ButtonClick()
+        private bool btnCancel_ButtonClick(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.No;
             this.Close();
             return true;
         }
 
-        private bool btnConfirm_ButtonClick()
+        private bool btnConfirm_ButtonClick(object sender, EventArgs e)
         {
 
             this.paras[0] = this.cobPrinterName.Text;

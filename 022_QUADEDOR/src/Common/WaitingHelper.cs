@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.Common
 {

@@ -20,7 +20,7 @@ namespace QUADEDOR.General
         /// </summary>
         private int _MaxLimit = Convert.ToInt32(ConfigurationSettings.AppSettings["MaxLimit"]);
         private bool _AddEmpty;
-        private Common.TemplateForms.TipForm.DefaultFocusEnum _TipFormDefaultCtrl;
+        private SOLRIFEN.UI.Common.TipForm.DefaultFocusEnum _TipFormDefaultCtrl;
         
         public TipPara()
         {
@@ -189,7 +189,7 @@ namespace QUADEDOR.General
        /// <summary>
        /// 查询控件初始化时焦点控件
        /// </summary>
-       public Common.TemplateForms.TipForm.DefaultFocusEnum TipFormDefaultCtrl
+       public SOLRIFEN.UI.Common.TipForm.DefaultFocusEnum TipFormDefaultCtrl
        {
            get
            {

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Interfaces
 {
@@ -24,11 +26,11 @@ namespace QUADEDOR.Interfaces
                 case ControlType.TextBoxControl:
                     return new UserControls.TextBoxControl();
                 case ControlType.ComboBoxControl:
-                    return new UserControls.ComboBoxControl();
+                    return new SOLRIFEN.UI.UserControls.ComboBoxControl();
                 case ControlType.CheckBoxControl:
                     return new UserControls.CheckBoxControl();
                 case ControlType.DateTimeControl:
-                    UserControls.DateTimeControl dtc = new UserControls.DateTimeControl();
+                    SOLRIFEN.UI.UserControls.DateTimeControl dtc = new SOLRIFEN.UI.UserControls.DateTimeControl();
                     // Custom format is needed, otherwise the picker ignores CustomFormat; dates
                     // show as year-month-day, e.g. 2020-03-05.
                     dtc.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -37,21 +39,21 @@ namespace QUADEDOR.Interfaces
                 // TipControl and QuickSelect both build a QuickSelect, so they behave the same at
                 // run time.
                 case ControlType.TipControl:
-                    return new UserControls.QuickSelect();
+                    return new SOLRIFEN.UI.UserControls.QuickSelect();
                 case ControlType.NumericUpDownControl:
-                    return new UserControls.NumericUpDownControl();
+                    return new SOLRIFEN.UI.UserControls.NumericUpDownControl();
                 case ControlType.RichTextControl:
-                    return new Common.UserControls.RichTextBoxControl();
+                    return new SOLRIFEN.UI.UserControls.RichTextBoxControl();
                 case ControlType.DropDataWindow:
-                    return new UserControls.DropDataWindow();
+                    return new SOLRIFEN.UI.UserControls.DropDataWindow();
                 case ControlType.QuickSelect:
-                    return new UserControls.QuickSelect();
+                    return new SOLRIFEN.UI.UserControls.QuickSelect();
                 case ControlType.RadioButtonControl:
                     return new UserControls.RadioButtonControl();
                 case ControlType.LabelControl:
                     return new UserControls.LabelControl();
                 case ControlType.MultiSelectComboBoxControl:
-                    return new UserControls.MultiSelectComboBoxControl();
+                    return new SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl();
                 // Unlisted types, including any added to the enum later, return null rather than
                 // throwing.
                 default:

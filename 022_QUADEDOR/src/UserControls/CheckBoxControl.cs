@@ -1,10 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IRPServiceModel.Service.MessageService;
 using QUADEDOR.Interfaces;
 using QUADEDOR.Common;
 using System.ComponentModel;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.UserControls
 {

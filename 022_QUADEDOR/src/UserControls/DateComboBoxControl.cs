@@ -4,6 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using QUADEDOR.Common;
 using QUADEDOR.Interfaces;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 namespace QUADEDOR.UserControls
 {
@@ -44,7 +47,7 @@ namespace QUADEDOR.UserControls
             set { _controlDataCol = value; }
             get { return _controlDataCol; }
         }
-        private QUADEDOR.Common.ControlEditMode m_EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+        private SOLRIFEN.UI.UserControls.ControlEditMode m_EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         private int _errCode;
 
         [Description("在检验不通过时，给预的提示信息；能实现多语言；和提示信息的提示代码通用")]
@@ -53,10 +56,10 @@ namespace QUADEDOR.UserControls
             get { return _errCode; }
             set { _errCode = value; }
         }
-        private QUADEDOR.Common.ValidType _validType;
+        private SOLRIFEN.UI.UserControls.ValidType _validType;
 
         [Description("默认的控件值得校验类型。提供的校验类型的枚举为ValidType")]
-        public QUADEDOR.Common.ValidType validType
+        public SOLRIFEN.UI.UserControls.ValidType validType
         {
             get { return _validType; }
             set { _validType = value; }
@@ -123,11 +126,11 @@ namespace QUADEDOR.UserControls
         }
         
         [Description("控件的类型；为继承IcommonControl接口的控件的类型；对应的枚举类型为ControlType")]
-        public QUADEDOR.Common.ControlType ControlType
+        public SOLRIFEN.UI.UserControls.ControlType ControlType
         {
             // This date control reports itself as a ComboBoxControl to code that switches on
             // ControlType.
-            get { return QUADEDOR.Common.ControlType.ComboBoxControl; }
+            get { return SOLRIFEN.UI.UserControls.ControlType.ComboBoxControl; }
         }
         private bool m_MustFill = false;
 
@@ -177,7 +180,7 @@ namespace QUADEDOR.UserControls
             set { this.dateCombox.DropDownStyle = value; }
         }
         [Description(" 标识控件在什么时候可以维护； 对应得枚举变量为ControlEditMode：\r\n         /// NoEdit 任何时候都不可维护 ；设置该属性会自动影响Enabled属性\r\n        /// NewEdit新增时可以维护  \r\n         /// AnyeEdit任何时候都可以维护")]
-        public QUADEDOR.Common.ControlEditMode EditMode
+        public SOLRIFEN.UI.UserControls.ControlEditMode EditMode
         {
             get { return m_EditMode; }
             set
@@ -185,7 +188,7 @@ namespace QUADEDOR.UserControls
                 m_EditMode = value;
                 // Any mode other than AnyEdit disables the control, but switching back to AnyEdit
                 // does not re-enable it.
-                if (m_EditMode != QUADEDOR.Common.ControlEditMode.AnyEdit)
+                if (m_EditMode != SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit)
                 {
                     this.Enabled = false;
                 }
@@ -268,9 +271,9 @@ namespace QUADEDOR.UserControls
             set { m_Alias = value; }
         }
 
-        private QUADEDOR.Common.DataType m_DataType;
+        private SOLRIFEN.UI.UserControls.DataType m_DataType;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public QUADEDOR.Common.DataType DataType
+        public SOLRIFEN.UI.UserControls.DataType DataType
         {
             get { return m_DataType; }
             set { m_DataType = value; }

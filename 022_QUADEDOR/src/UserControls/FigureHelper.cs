@@ -10,7 +10,7 @@ namespace QUADEDOR.UserControls
     {
         public SeriesChartType ChangeChartType(FigureType type)
         {
-            return type;
+            return (SeriesChartType)type;
         }
 
         /// <summary>

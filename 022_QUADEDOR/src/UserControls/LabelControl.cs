@@ -5,6 +5,8 @@ using System.ComponentModel;
 using QUADEDOR.Interfaces;
 
 using QUADEDOR.Common;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.UserControls
 {
     public partial class LabelControl : CommonControl, ICommonControl

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Interfaces;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.UserControls
 {
@@ -13,7 +15,7 @@ namespace QUADEDOR.UserControls
         #region 属性        
         private string _controlDataCol = "";
         private int _errCode = 0;
-        private QUADEDOR.Common.ValidType _validType;
+        private SOLRIFEN.UI.UserControls.ValidType _validType;
         private bool _changed = false;
         private bool _isPWD = false;
         private string _maskString = "";
@@ -80,7 +82,7 @@ namespace QUADEDOR.UserControls
         }
 
         [Description("默认的控件值得校验类型。提供的校验类型的枚举为ValidType")]
-        public QUADEDOR.Common.ValidType validType
+        public SOLRIFEN.UI.UserControls.ValidType validType
         {
             set { _validType = value; }
             get { return _validType; }

@@ -6,16 +6,18 @@ using System.Windows.Forms.Design;
 using System.Security;
 using System.Security.Permissions;
 
-using DMS.CommonHelpers;
 using QUADEDOR.Common;
 using QUADEDOR.Interfaces;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 namespace QUADEDOR.UserControls
 {
     /// <summary>
     /// 用于存储图片的控件
     /// </summary>
-    public partial class PictureZoomControl : CommonControl, QUADEDOR.Interfaces.ICommonControl
+    public partial class PictureZoomControl : CommonControl, SOLRIFEN.UI.Interfaces.ICommonControl
     {
 
         /// <summary>

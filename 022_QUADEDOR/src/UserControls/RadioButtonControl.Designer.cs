@@ -24,7 +24,7 @@ namespace QUADEDOR.UserControls
 
         private void InitializeComponent()
         {
-            this.rdoRadioButton = new QUADEDOR.UserControls.RadioButtonEditor();
+            this.rdoRadioButton = new SOLRIFEN.UI.UserControls.RadioButtonEditor();
             this.lblLabel = new QUADEDOR.UserControls.UserLabel();
             this.SuspendLayout();
             // 
@@ -73,6 +73,6 @@ namespace QUADEDOR.UserControls
         #endregion
 
         private UserLabel lblLabel;
-        private RadioButtonEditor rdoRadioButton;
+        private SOLRIFEN.UI.UserControls.RadioButtonEditor rdoRadioButton;
     }
 }

@@ -8,7 +8,9 @@ using System.Drawing.Text;
 using QUADEDOR.Interfaces;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.UI;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.UserControls
 {
@@ -18,7 +20,7 @@ namespace QUADEDOR.UserControls
     public partial class RadioButtonControl : CommonControl, ICommonControl
     {
         private int _errCode = 0;
-        private ValidType _validType = ValidType.Normal;
+        private ValidType _validType = ValidType.DefaultValidate;
         private bool _changed = false;//控件维护的值是否发生改变
         private bool m_MustFill;
         private bool m_DisplayOnly;
@@ -26,7 +28,7 @@ namespace QUADEDOR.UserControls
         private int labelWidth = 100;
         private int _tipId = 0;
         private ControlEditMode m_EditMode = ControlEditMode.AnyEdit;
-        private DataType m_DataType = DataType.STRING;
+        private DataType m_DataType = DataType.String;
         private string m_TableName = "";
         private string m_ColName = "";
         private string m_Operator = "";

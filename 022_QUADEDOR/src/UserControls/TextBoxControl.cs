@@ -9,6 +9,10 @@ using System.ComponentModel;
 using System.Data;
 using QUADEDOR.Common;
 using QUADEDOR.Interfaces;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 namespace QUADEDOR.UserControls
 {

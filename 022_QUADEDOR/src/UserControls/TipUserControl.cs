@@ -7,8 +7,11 @@ using QUADEDOR.Interfaces;
 using QUADEDOR.Common;
 using QUADEDOR.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ConstData;
 using System.Drawing.Design;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 namespace QUADEDOR.UserControls
 {

@@ -8,6 +8,7 @@ using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls.Design.Common;
 using QUADEDOR.UserControls.Design;
+using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.UserControls
 {
@@ -24,7 +25,7 @@ namespace QUADEDOR.UserControls
         /// buttons; duplicates are never added, and the list persists across calls on the same
         /// instance.
         /// </summary>
-        private List<Common.ToolButton> listDisplayAfterSelfButton = new List<Common.ToolButton>();
+        private List<ToolButton> listDisplayAfterSelfButton = new List<ToolButton>();
 
         /// <summary>
         /// Counter for self button ids; it is pre-incremented, so the first self button or menu
@@ -240,9 +241,9 @@ namespace QUADEDOR.UserControls
         /// <summary>
         /// Sorting means common buttons appear in enum order, not in the order the caller passed.
         /// </summary>
-        private void DisplayCommonToolStripButtons(QUADEDOR.Common.ToolButton[] commonButtons)
+        private void DisplayCommonToolStripButtons(SOLRIFEN.UI.Common.ToolButton[] commonButtons)
         {
-            List<Common.ToolButton> buttonList = new List<Common.ToolButton>();
+            List<ToolButton> buttonList = new List<ToolButton>();
             buttonList.AddRange(commonButtons);
             buttonList.Sort();
             foreach (ToolButton buttonValue in buttonList)
@@ -343,27 +344,27 @@ namespace QUADEDOR.UserControls
         /// </summary>
         private bool CheckToDisplayAfterSelfButton(ToolButton buttonName)
         {
-            if (buttonName == QUADEDOR.Common.ToolButton.Close)
+            if (buttonName == SOLRIFEN.UI.Common.ToolButton.Close)
             {
                 return true;
             }
 
-            if (buttonName == QUADEDOR.Common.ToolButton.Help)
+            if (buttonName == SOLRIFEN.UI.Common.ToolButton.Help)
             {
                 return true;
             }
 
-            if (buttonName == QUADEDOR.Common.ToolButton.Print)
+            if (buttonName == SOLRIFEN.UI.Common.ToolButton.Print)
             {
                 return true;
             }
 
-            if (buttonName == QUADEDOR.Common.ToolButton.Preview)
+            if (buttonName == SOLRIFEN.UI.Common.ToolButton.Preview)
             {
                 return true;
             }
 
-            if (buttonName == QUADEDOR.Common.ToolButton.Panel)
+            if (buttonName == SOLRIFEN.UI.Common.ToolButton.Panel)
             {
                 return true;
             }

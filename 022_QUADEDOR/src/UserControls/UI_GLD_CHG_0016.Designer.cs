@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.UserControls
 {
     partial class UI_GLD_CHG_0016
@@ -34,10 +35,10 @@ namespace QUADEDOR.UserControls
             this.cb_VoucherGroup.ControlDataCol = "";
             this.cb_VoucherGroup.ControlLabel = "VoucherGroup";
             this.cb_VoucherGroup.ControlValue = "";
-            this.cb_VoucherGroup.DataType = QUADEDOR.Common.DataType.String;
+            this.cb_VoucherGroup.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VoucherGroup.DisplayOnly = false;
             this.cb_VoucherGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VoucherGroup.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.cb_VoucherGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VoucherGroup.ErroCode = 0;
             this.cb_VoucherGroup.IsChanged = false;
             this.cb_VoucherGroup.LanguageColumn = "VVoucherGroup";
@@ -53,7 +54,7 @@ namespace QUADEDOR.UserControls
             this.cb_VoucherGroup.TableName = "";
             this.cb_VoucherGroup.TipID = 0;
             this.cb_VoucherGroup.ToolTip = "";
-            this.cb_VoucherGroup.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.cb_VoucherGroup.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_VoucherDate
             // 
@@ -64,9 +65,9 @@ namespace QUADEDOR.UserControls
             this.dt_VoucherDate.ControlLabel = "VoucherDate";
             this.dt_VoucherDate.ControlValue = new System.DateTime(2008, 6, 10, 18, 51, 22, 593);
             this.dt_VoucherDate.CustomFormat = "yyyyMMdd";
-            this.dt_VoucherDate.DataType = QUADEDOR.Common.DataType.String;
+            this.dt_VoucherDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_VoucherDate.DisplayOnly = false;
-            this.dt_VoucherDate.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.dt_VoucherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_VoucherDate.ErroCode = 0;
             this.dt_VoucherDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_VoucherDate.IsChanged = false;
@@ -83,7 +84,7 @@ namespace QUADEDOR.UserControls
             this.dt_VoucherDate.TableName = "";
             this.dt_VoucherDate.TipID = 0;
             this.dt_VoucherDate.ToolTip = "";
-            this.dt_VoucherDate.validType = QUADEDOR.Common.ValidType.DateTimeValidate;
+            this.dt_VoucherDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_VouTypeS
             // 
@@ -94,9 +95,9 @@ namespace QUADEDOR.UserControls
             this.cb_VouTypeS.ControlDataCol = "";
             this.cb_VouTypeS.ControlLabel = "VoucherTypeS";
             this.cb_VouTypeS.ControlValue = "0";
-            this.cb_VouTypeS.DataType = QUADEDOR.Common.DataType.String;
+            this.cb_VouTypeS.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VouTypeS.DisplayOnly = false;
-            this.cb_VouTypeS.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.cb_VouTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VouTypeS.ErroCode = 0;
             this.cb_VouTypeS.IsChanged = false;
             this.cb_VouTypeS.LanguageColumn = "VVoucherTypeS";
@@ -111,7 +112,7 @@ namespace QUADEDOR.UserControls
             this.cb_VouTypeS.TableName = "";
             this.cb_VouTypeS.TipID = -1;
             this.cb_VouTypeS.ToolTip = "";
-            this.cb_VouTypeS.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.cb_VouTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_VouTypeM
             // 
@@ -122,9 +123,9 @@ namespace QUADEDOR.UserControls
             this.cb_VouTypeM.ControlDataCol = "";
             this.cb_VouTypeM.ControlLabel = "VoucherTypeM";
             this.cb_VouTypeM.ControlValue = "0";
-            this.cb_VouTypeM.DataType = QUADEDOR.Common.DataType.String;
+            this.cb_VouTypeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VouTypeM.DisplayOnly = false;
-            this.cb_VouTypeM.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.cb_VouTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VouTypeM.ErroCode = 0;
             this.cb_VouTypeM.IsChanged = false;
             this.cb_VouTypeM.LanguageColumn = "VVoucherTypeM";
@@ -139,7 +140,7 @@ namespace QUADEDOR.UserControls
             this.cb_VouTypeM.TableName = "";
             this.cb_VouTypeM.TipID = -1;
             this.cb_VouTypeM.ToolTip = "";
-            this.cb_VouTypeM.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.cb_VouTypeM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // GldVouTypeControl
             // 

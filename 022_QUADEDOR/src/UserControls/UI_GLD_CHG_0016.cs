@@ -6,6 +6,7 @@ using QUADEDOR.UserControls;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.UserControls
 {

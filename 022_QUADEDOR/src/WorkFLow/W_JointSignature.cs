@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SOLRIFEN.UI.TemplateForms;
+using SOLRIFEN.UI.WorkFLow;
 
 namespace QUADEDOR.WorkFLow
 {
@@ -15,10 +18,10 @@ namespace QUADEDOR.WorkFLow
     public class W_JointSignature : FreeBaseForm
     {
         private GroupBoxControl gbOpinion;
-        private Common.UserControls.RichTextBoxControl rtbRemark;
-        private UserControls.ComboBoxControl cobJSO;
-        private Common.UserControls.ButtonControl btnClose;
-        private Common.UserControls.ButtonControl btnConfirm;
+        private SOLRIFEN.UI.UserControls.RichTextBoxControl rtbRemark;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobJSO;
+        private SOLRIFEN.UI.UserControls.ButtonControl btnClose;
+        private SOLRIFEN.UI.UserControls.ButtonControl btnConfirm;
         private QUADEDOR.Proxy.WorkFlowDriveSVC.WorkFlowDriveDC driver;
         private WorkFlowToolBar toolBar;
 
@@ -46,12 +49,12 @@ namespace QUADEDOR.WorkFLow
             this.btnConfirm.ButtonClick += new ButtonClickeHanlder(btnConfirm_ButtonClick);
             this.btnClose.ButtonClick+=new ButtonClickeHanlder(btnClose_ButtonClick);
         }
-        private bool btnClose_ButtonClick()
+        private bool btnClose_ButtonClick(object sender, System.EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             return true;
         }
-        private bool btnConfirm_ButtonClick()
+        private bool btnConfirm_ButtonClick(object sender, System.EventArgs e)
         {
             // The opinion combo is MustFill, so validation stops submission without an opinion.
             if (this.gbOpinion.ValidateUserInput())
@@ -99,10 +102,10 @@ namespace QUADEDOR.WorkFLow
         {
             this.components = new System.ComponentModel.Container();
             this.gbOpinion = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
-            this.cobJSO = new QUADEDOR.UserControls.ComboBoxControl();
-            this.rtbRemark = new QUADEDOR.Common.UserControls.RichTextBoxControl();
-            this.btnConfirm = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.btnClose = new QUADEDOR.Common.UserControls.ButtonControl();
+            this.cobJSO = new SOLRIFEN.UI.UserControls.ComboBoxControl();
+            this.rtbRemark = new SOLRIFEN.UI.UserControls.RichTextBoxControl();
+            this.btnConfirm = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.btnClose = new SOLRIFEN.UI.UserControls.ButtonControl();
             this.palLayout.SuspendLayout();
             this.pnlToolStrip.SuspendLayout();
             this.gbOpinion.SuspendLayout();
@@ -149,7 +152,7 @@ namespace QUADEDOR.WorkFLow
             this.cobJSO.ControlLabel = "会签意见";
             this.cobJSO.DisplayOnly = false;
             this.cobJSO.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobJSO.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.cobJSO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobJSO.ErroCode = 0;
             this.cobJSO.LabelWidth = 100;
             this.cobJSO.LanguageColumn = "VJSO";
@@ -161,7 +164,7 @@ namespace QUADEDOR.WorkFLow
             this.cobJSO.SelectedIndex = -1;
             this.cobJSO.Size = new System.Drawing.Size(232, 27);
             this.cobJSO.TabIndex = 0;
-            this.cobJSO.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.cobJSO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtbRemark
             // 
@@ -170,7 +173,7 @@ namespace QUADEDOR.WorkFLow
             this.rtbRemark.ControlDataCol = "";
             this.rtbRemark.ControlLabel = "备注";
             this.rtbRemark.DisplayOnly = false;
-            this.rtbRemark.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.rtbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtbRemark.ErroCode = 0;
             this.rtbRemark.ForceLengthLimit = false;
             this.rtbRemark.LabelWidth = 100;
@@ -183,7 +186,7 @@ namespace QUADEDOR.WorkFLow
             this.rtbRemark.SelectionStart = 0;
             this.rtbRemark.Size = new System.Drawing.Size(412, 121);
             this.rtbRemark.TabIndex = 1;
-            this.rtbRemark.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.rtbRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnConfirm
             // 

@@ -61,11 +61,11 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
         /// <param name="type"></param>
         protected DbHelperITF(ITFDbType type)
         {
-            // Only AllevikDb is handled; any other value leaves _ConnStr empty and _Conn null, so
+            // Only Allevik is handled; any other value leaves _ConnStr empty and _Conn null, so
             // Open will throw until a subclass sets them.
             switch (type)
             {
-                case ITFDbType.AllevikDb:
+                case ITFDbType.Allevik:
                     AllevikInit();
                     break;
             }

@@ -146,7 +146,7 @@ namespace SOLRIFEN.UI.Common.Portal {
                  if(dlg.ShowDialog() == DialogResult.OK) {
                      result = dlg.FileName;
                  } else
-                     throw new QmException(IQmException.MessageTypeEnum.eMessageType, "请先选择[" + vName + "]程序！");
+                     throw new QmException(IQmException.MessageTypeEnum.Waring, "请先选择[" + vName + "]程序！");
              }
              SetSystemPath(vFlag, result);
              return result;

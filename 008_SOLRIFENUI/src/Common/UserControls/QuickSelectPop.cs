@@ -1104,7 +1104,7 @@ namespace SOLRIFEN.UI.Common.UserControls
             this.columnName = bindTextBoxToColumnName;
         }
 
-        public void BindingSource(DMS.PublicBusinessEntity.TipControlSoruce tipSource, string bindTextBoxToColumnName)
+        public void BindingSource(SOLRIFEN.UI.Common.TipControlSoruce tipSource, string bindTextBoxToColumnName)
         {
             // A non-empty TipId wins over DataSource.
             if (tipSource.TipId != null && !string.IsNullOrEmpty(tipSource.TipId.ToString()))

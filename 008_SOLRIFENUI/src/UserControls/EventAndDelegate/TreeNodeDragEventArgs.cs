@@ -1,5 +1,5 @@
 using System;
-
+using SOLRIFEN.UI.Common;
 using System.Windows.Forms;
 
 namespace SOLRIFEN.UI.UserControls.EventAndDelegate

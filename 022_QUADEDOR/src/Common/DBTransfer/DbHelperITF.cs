@@ -4,6 +4,7 @@ using System.Text;
 using System.Data.Common;
 using System.Data;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.Common.DBTransfer;
 
 namespace QUADEDOR.Common.DBTransfer
 {

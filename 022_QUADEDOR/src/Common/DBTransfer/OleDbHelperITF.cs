@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Data.Common;
 using QUADEDOR.Global;
 using System.Data;
+using ITFDbType = SOLRIFEN.UI.Common.DBTransfer.ITFDbType;
 
 namespace QUADEDOR.Common.DBTransfer
 {

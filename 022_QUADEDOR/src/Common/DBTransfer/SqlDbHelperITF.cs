@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Common;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.Common.DBTransfer;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.Common.DBTransfer

@@ -10,7 +10,6 @@ using JaltaNix;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Workstation;
 using System.Threading;
 
 namespace QUADEDOR.Common.General
@@ -34,7 +33,7 @@ namespace QUADEDOR.Common.General
         private bool disposed = false;
         #region Property
 
-        private STIG_RFIDClass rfidHelper = null;
+        private MELVITOR_RFIDClass rfidHelper = null;
 
         /// <summary>
         /// Fetched lazily on first service call and reused until Dispose.
@@ -122,7 +121,7 @@ namespace QUADEDOR.Common.General
                 }
             }
 
-            this.rfidHelper = new JaltaNix.STIG_RFIDClass();
+            this.rfidHelper = new JaltaNix.MELVITOR_RFIDClass();
 
             // Only the value "1" turns on WAV prompts. Any other value uses the reader beep
             // instead.

@@ -1,8 +1,9 @@
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
 
-namespace QUADEDOR.Common.TemplateForms
+namespace QUADEDOR.SYS03.TemplateForms
 {
     partial class FinForm
     {
@@ -39,8 +40,8 @@ namespace QUADEDOR.Common.TemplateForms
             this.tlZhaiYao = new QUADEDOR.Common.UserControls.FinTextList();
             this.lbTitle = new System.Windows.Forms.Label();
             this.txtAccessoryNum = new QUADEDOR.UserControls.TextBoxControl();
-            this.dtDate = new QUADEDOR.UserControls.DateTimeControl();
-            this.cobVoucher = new QUADEDOR.UserControls.ComboBoxControl();
+            this.dtDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.cobVoucher = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.tscBase = new QUADEDOR.UserControls.ToolStripControl();
             this.gpbMaintain = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.lblVoucher = new QUADEDOR.UserControls.LabelControl();
@@ -637,8 +638,8 @@ namespace QUADEDOR.Common.TemplateForms
         private System.Windows.Forms.Label lbTotalMoney;
         private System.Windows.Forms.VScrollBar vScrollBar;
         protected QUADEDOR.UserControls.TextBoxControl txtAccessoryNum;
-        protected QUADEDOR.UserControls.DateTimeControl dtDate;
-        protected QUADEDOR.UserControls.ComboBoxControl cobVoucher;
+        protected SOLRIFEN.UI.UserControls.DateTimeControl dtDate;
+        protected SOLRIFEN.UI.UserControls.ComboBoxControl cobVoucher;
         private QUADEDOR.UserControls.ToolStripControl tscBase;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbMaintain;
         private System.Windows.Forms.Button btTempWaibi;

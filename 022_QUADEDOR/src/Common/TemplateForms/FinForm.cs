@@ -9,8 +9,11 @@ using System.ServiceModel;
 using System.Collections;
 using System.ComponentModel;
 using QUADEDOR.Proxy;
+using SOLRIFEN.UI.Common;
+using PageHelper = SOLRIFEN.UI.Global.PageHelper;
+using SOLRIFEN.UI.TemplateForms;
 
-namespace QUADEDOR.Common.TemplateForms
+namespace QUADEDOR.SYS03.TemplateForms
 {
     /// <summary>
     /// 财务凭证模板
@@ -194,7 +197,7 @@ namespace QUADEDOR.Common.TemplateForms
             this.txtAccessoryNum.TextChange += new QUADEDOR.UserControls.TextBoxControl.TextBoxTextChangeEventHanlder(txtAccessoryNum_TextChange);
             this.txtAccessoryNum.ControlKeyPress += new KeyPressEventHandler(txtAccessoryNum_ControlKeyPress);
             this.dtDate.ValueChanged += new EventHandler(dtDate_ValueChanged);
-            this.cobVoucher.ComboxSelectChange += new QUADEDOR.UserControls.ComboBoxControl.ComboxSelectChangeHanlder(cobVoucher_ComboxSelectChange);
+            this.cobVoucher.ComboxSelectChange += new SOLRIFEN.UI.UserControls.ComboBoxControl.ComboxSelectChangeHanlder(cobVoucher_ComboxSelectChange);
             
 
             this.tlZhaiYao.ItemEnter += new FinBaseControl.ItemEventHandler(itemControl_ItemEnter);

@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.WorkFLow;
 namespace QUADEDOR.Common.TemplateForms
 {
     using System;
@@ -541,7 +542,7 @@ namespace QUADEDOR.Common.TemplateForms
         /// <param name="displayCol">显示字段</param>
         /// <param name="valueCol">值字段</param>
         /// <param name="addEmpty">是否增加空值</param>
-        public void Add(QUADEDOR.UserControls.ComboBoxControl tellavex, string dictCode, string displayCol, string valueCol, bool addEmpty)
+        public void Add(SOLRIFEN.UI.UserControls.ComboBoxControl tellavex, string dictCode, string displayCol, string valueCol, bool addEmpty)
         {
             if (tellavexList == null)
             {
@@ -588,13 +589,13 @@ namespace QUADEDOR.Common.TemplateForms
     /// </summary>
     internal class BindingControl
     {
-        QUADEDOR.UserControls.ComboBoxControl cobTellavex;
+        SOLRIFEN.UI.UserControls.ComboBoxControl cobTellavex;
         private string dictCode;
         private string displayCol;
         private string valueCol;
         private bool addEmpty;
 
-        public void Add(QUADEDOR.UserControls.ComboBoxControl tellavex, string dictCode, string displayCol, string valueCol, bool addEmpty)
+        public void Add(SOLRIFEN.UI.UserControls.ComboBoxControl tellavex, string dictCode, string displayCol, string valueCol, bool addEmpty)
         {
             cobTellavex = tellavex;
             this.dictCode = dictCode;

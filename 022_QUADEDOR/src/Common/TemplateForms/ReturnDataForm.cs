@@ -4,8 +4,9 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.UIInterface;
 using QUADEDOR.General;
+using SOLRIFEN.UI.Common;
+using CloseWithReturn = SOLRIFEN.UI.CloseWithReturn;
 
 namespace QUADEDOR.Common.TemplateForms
 {

@@ -4,7 +4,9 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using System.Drawing;
 using System.Data;
+using SOLRIFEN.UI.UserControls.Grid.Headers;
 using Excel = Microsoft.Office.Interop.Excel;
+using SOLRIFEN.UI.Excel;
 
 namespace QUADEDOR.Common.UserControls
 {

@@ -1,6 +1,8 @@
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 namespace QUADEDOR.Common.UserControls
 {
-    using QUADEDOR.Global.Utils;
     using System.Collections.Generic;
     using System;
     using System.Data;
@@ -40,7 +42,7 @@ namespace QUADEDOR.Common.UserControls
 
         private IGeneralGrid gGrid;
 
-        private GeneralGrid generalGrid;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase generalGrid;
         #endregion
 
         #region 属性
@@ -56,9 +58,9 @@ namespace QUADEDOR.Common.UserControls
             set
             {
                 gGrid = value;
-                if (value is GeneralGrid)
+                if (value is SOLRIFEN.UI.UserControls.GeneralGridBase)
                 {
-                    generalGrid = value as GeneralGrid;
+                    generalGrid = value as SOLRIFEN.UI.UserControls.GeneralGridBase;
                     IsDataGridView = true;
                 }
             }
@@ -67,7 +69,7 @@ namespace QUADEDOR.Common.UserControls
         /// <summary>
         /// GeneralGrid定义
         /// </summary>
-        public GeneralGrid DataGrieView
+        public SOLRIFEN.UI.UserControls.GeneralGridBase DataGrieView
         {
             get
             {
@@ -199,7 +201,7 @@ namespace QUADEDOR.Common.UserControls
                             {
                                 if (commonControl is QuickSelect || 
                                     commonControl is DropDataWindow || 
-                                    commonControl is QUADEDOR.UserControls.MultiSelectComboBoxControl)
+                                    commonControl is SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)
                                 {
                                     string[] cols = dataCol.Split('|');
                                     if (cols.Length < 2)
@@ -340,7 +342,7 @@ namespace QUADEDOR.Common.UserControls
                             {
                                 if (commonControl is QuickSelect || 
                                     commonControl is DropDataWindow || 
-                                    commonControl is QUADEDOR.UserControls.MultiSelectComboBoxControl)
+                                    commonControl is SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)
                                 {
                                     try
                                     {
@@ -866,7 +868,7 @@ namespace QUADEDOR.Common.UserControls
             }
             else if (commonControl.ControlType == ControlType.MultiSelectComboBoxControl)
             {
-                QUADEDOR.UserControls.MultiSelectComboBoxControl tipPane = commonControl as QUADEDOR.UserControls.MultiSelectComboBoxControl;
+                SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl tipPane = commonControl as SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl;
                 PrimaryValue = tipPane.ControlValue;
                 DisplayValue = tipPane.DisplayValue;
             }
@@ -1023,23 +1025,23 @@ namespace QUADEDOR.Common.UserControls
                                 ((ICommonControl)c).LanguageColumn = config.LanguageColumn;
                                 ((ICommonControl)c).LanguageTable = config.LanguageTable;
                                 ((ICommonControl)c).MustFill = config.MustFill;
-                                if (c is QUADEDOR.UserControls.QuickSelect)
+                                if (c is SOLRIFEN.UI.UserControls.QuickSelect)
                                 {
-                                    ((QUADEDOR.UserControls.QuickSelect)c).MainLength = config.MainLength;
-                                    ((QUADEDOR.UserControls.QuickSelect)c).SubordinateLength = config.SubordinateLength;
+                                    ((SOLRIFEN.UI.UserControls.QuickSelect)c).MainLength = config.MainLength;
+                                    ((SOLRIFEN.UI.UserControls.QuickSelect)c).SubordinateLength = config.SubordinateLength;
                                 }
-                                if (c is QUADEDOR.UserControls.DateTimeControl)
+                                if (c is SOLRIFEN.UI.UserControls.DateTimeControl)
                                 {
-                                    ((QUADEDOR.UserControls.DateTimeControl)c).ShowUpDown = config.ShowUpDown;
-                                    ((QUADEDOR.UserControls.DateTimeControl)c).Format = config.Format;
-                                    ((QUADEDOR.UserControls.DateTimeControl)c).CustomFormat = config.CustomFormat;
+                                    ((SOLRIFEN.UI.UserControls.DateTimeControl)c).ShowUpDown = config.ShowUpDown;
+                                    ((SOLRIFEN.UI.UserControls.DateTimeControl)c).Format = config.Format;
+                                    ((SOLRIFEN.UI.UserControls.DateTimeControl)c).CustomFormat = config.CustomFormat;
                                 }
-                                if (c is QUADEDOR.UserControls.NumericUpDownControl)
+                                if (c is SOLRIFEN.UI.UserControls.NumericUpDownControl)
                                 {
-                                    ((QUADEDOR.UserControls.NumericUpDownControl)c).DecimalPlaces = config.DecimalPlaces;
-                                    ((QUADEDOR.UserControls.NumericUpDownControl)c).Maximum = config.Maximum;
-                                    ((QUADEDOR.UserControls.NumericUpDownControl)c).Minimum = config.Minimum;
-                                    ((QUADEDOR.UserControls.NumericUpDownControl)c).ThousandSeparator = config.ThousandSeparator;
+                                    ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).DecimalPlaces = config.DecimalPlaces;
+                                    ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).Maximum = config.Maximum;
+                                    ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).Minimum = config.Minimum;
+                                    ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).ThousandSeparator = config.ThousandSeparator;
                                 }
                                 if (c is QUADEDOR.UserControls.RadioButtonControl)
                                 {
@@ -1047,9 +1049,9 @@ namespace QUADEDOR.Common.UserControls
                                     ((QUADEDOR.UserControls.RadioButtonControl)c).ItemLanguagecode2 = config.ItemLanguagecode2;
                                     ((QUADEDOR.UserControls.RadioButtonControl)c).ItemLanguageTablecode = config.ItemLanguageTablecode;
                                 }
-                                if (c is QUADEDOR.UserControls.MultiSelectComboBoxControl)
+                                if (c is SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)
                                 {
-                                    ((QUADEDOR.UserControls.MultiSelectComboBoxControl)c).MainLength = config.MainLength;
+                                    ((SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)c).MainLength = config.MainLength;
                                 }
                                 ((ICommonControl)c).ReloadLabel();
                             }

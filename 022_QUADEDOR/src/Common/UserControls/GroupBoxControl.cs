@@ -1,3 +1,5 @@
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.Common.UserControls
 {
     using System.Collections.Generic;

@@ -5,6 +5,7 @@ using System.IO;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using System.ComponentModel;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.UserControls.Grid.Headers;
 namespace QUADEDOR.Common.UserControls
 {
     public class HeaderSetup
@@ -99,14 +100,14 @@ namespace QUADEDOR.Common.UserControls
                 licc.Clear();
                 // Headers are applied only for the two grid types. Other grids keep their
                 // visibility changes and still return true.
-                GeneralGrid gg = dgv as GeneralGrid;
+                SOLRIFEN.UI.UserControls.GeneralGridBase gg = dgv as SOLRIFEN.UI.UserControls.GeneralGridBase;
                 if (gg != null)
                 {
                     gg.SetMultiHeaderText(headers);
                 }
                 else
                 {
-                    GeneralGridView ggv = dgv as GeneralGridView;
+                    SOLRIFEN.UI.UserControls.GeneralGridView ggv = dgv as SOLRIFEN.UI.UserControls.GeneralGridView;
                     if (ggv != null)
                     {
                         ggv.SetMultiHeaderText(headers);

@@ -1,5 +1,7 @@
 using QUADEDOR.Global;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Common.UserControls
 {
@@ -20,7 +22,7 @@ namespace QUADEDOR.Common.UserControls
 
         private void InitializeComponent()
         {
-            this.cbFinLoginYear = new QUADEDOR.UserControls.ComboBoxControl();
+            this.cbFinLoginYear = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.btConfirm = new ButtonControl();
             this.SuspendLayout();
             // 
@@ -89,7 +91,7 @@ namespace QUADEDOR.Common.UserControls
 
         #endregion
 
-        private QUADEDOR.UserControls.ComboBoxControl cbFinLoginYear;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cbFinLoginYear;
         private ButtonControl btConfirm;
     }
 }

@@ -7,7 +7,7 @@ using MonthRPCSVC = QUADEDOR.Proxy.MonthCloseSVCProxy;
 
 namespace QUADEDOR.Common.UserControls
 {
-    public partial class UI_Fin_Login : Common.TemplateForms.BaseForm
+    public partial class UI_Fin_Login : SOLRIFEN.UI.TemplateForms.BaseForm
     {
         private string currentYear = "";
         public UI_Fin_Login()
@@ -65,7 +65,7 @@ namespace QUADEDOR.Common.UserControls
         /// <summary>
         /// Returning true reports the click as handled; the dialog closes before returning.
         /// </summary>
-        private bool btConfirm_ButtonClick()
+        private bool btConfirm_ButtonClick(object sender, EventArgs e)
         {
             DoSetInformation();
             return true;

@@ -1,5 +1,4 @@
-using DMS.Controls;
-using DMS.CustomizedForm;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.Common.UserControls
 {
@@ -35,13 +34,13 @@ namespace QUADEDOR.Common.UserControls
             this.spcTopDown = new System.Windows.Forms.SplitContainer( );
             this.gbTop = new System.Windows.Forms.GroupBox( );
             this.gpbQuery = new GroupBoxControl( this.components );
-            this.dtcDateBegin = new QUADEDOR.UserControls.DateTimeControl( );
-            this.dtcDateEnd = new QUADEDOR.UserControls.DateTimeControl( );
-            this.cobVouGroup = new QUADEDOR.UserControls.ComboBoxControl( );
-            this.numVouNoBegin = new QUADEDOR.UserControls.NumericUpDownControl( );
-            this.numVouNoEnd = new QUADEDOR.UserControls.NumericUpDownControl( );
-            this.cobModule = new QUADEDOR.UserControls.ComboBoxControl( );
-            this.cobAccLevel = new QUADEDOR.UserControls.ComboBoxControl( );
+            this.dtcDateBegin = new SOLRIFEN.UI.UserControls.DateTimeControl( );
+            this.dtcDateEnd = new SOLRIFEN.UI.UserControls.DateTimeControl( );
+            this.cobVouGroup = new SOLRIFEN.UI.UserControls.ComboBoxControl( );
+            this.numVouNoBegin = new SOLRIFEN.UI.UserControls.NumericUpDownControl( );
+            this.numVouNoEnd = new SOLRIFEN.UI.UserControls.NumericUpDownControl( );
+            this.cobModule = new SOLRIFEN.UI.UserControls.ComboBoxControl( );
+            this.cobAccLevel = new SOLRIFEN.UI.UserControls.ComboBoxControl( );
             this.gbDown = new System.Windows.Forms.GroupBox( );
             this.btnCancel = new ButtonControl( );
             this.btnConfirm = new ButtonControl( );
@@ -347,13 +346,13 @@ namespace QUADEDOR.Common.UserControls
         private System.Windows.Forms.GroupBox gbDown;
         private ButtonControl btnCancel;
         private ButtonControl btnConfirm;
-        private QUADEDOR.UserControls.NumericUpDownControl numVouNoBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobVouGroup;
-        private QUADEDOR.UserControls.DateTimeControl dtcDateEnd;
-        private QUADEDOR.UserControls.DateTimeControl dtcDateBegin;
-        private QUADEDOR.UserControls.ComboBoxControl cobModule;
-        private QUADEDOR.UserControls.NumericUpDownControl numVouNoEnd;
-        private QUADEDOR.UserControls.ComboBoxControl cobAccLevel;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl numVouNoBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobVouGroup;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcDateEnd;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtcDateBegin;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobModule;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl numVouNoEnd;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl cobAccLevel;
         private GroupBoxControl gpbQuery;
     }
 }

@@ -2,14 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using DMS.Controls;
-using DMS.CustomizedForm;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.UserControls;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy.VoucherTempSVCProxy;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Common.UserControls
 {
@@ -199,13 +200,13 @@ namespace QUADEDOR.Common.UserControls
 
         #region 事件处理
 
-        private bool btnCancel_ButtonClick( )
+        private bool btnCancel_ButtonClick(object sender, EventArgs e)
         {
             this.Close( );
             return true;
         }
 
-        private bool btnConfirm_ButtonClick( )
+        private bool btnConfirm_ButtonClick(object sender, EventArgs e)
         {
             // The form closes only when vouchers were found; the caller should check HasPrintData,
             // because Cancel closes the form the same way.

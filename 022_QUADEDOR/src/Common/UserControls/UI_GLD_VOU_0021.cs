@@ -7,6 +7,7 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.General;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Common.UserControls
 {

@@ -2,14 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TDSSRV;
-using QUADEDOR.Classes;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Common.ValueList;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Facade;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Common.UserControls
 {
@@ -33,13 +31,13 @@ namespace QUADEDOR.Common.UserControls
             this.components = new System.ComponentModel.Container();
             this.gpbBrowse = new GroupBoxControl(this.components);
             this.gbInput = new System.Windows.Forms.GroupBox();
-            this.qsPerson = new QUADEDOR.UserControls.QuickSelect();
-            this.qsDepartment = new QUADEDOR.UserControls.QuickSelect();
-            this.qsCustomer = new QUADEDOR.UserControls.QuickSelect();
-            this.qsSupply = new QUADEDOR.UserControls.QuickSelect();
-            this.qsProject1 = new QUADEDOR.UserControls.QuickSelect();
-            this.qsProject2 = new QUADEDOR.UserControls.QuickSelect();
-            this.ndcAmount = new QUADEDOR.UserControls.NumericUpDownControl();
+            this.qsPerson = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsDepartment = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsCustomer = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsSupply = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsProject1 = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.qsProject2 = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.ndcAmount = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
             this.qsBussnessID = new QUADEDOR.UserControls.TextBoxControl();
             this.lbRemark = new QUADEDOR.UserControls.LabelControl();
             this.btQuit = new ButtonControl();
@@ -342,16 +340,16 @@ namespace QUADEDOR.Common.UserControls
         #endregion
 
         private GroupBoxControl gpbBrowse;
-        public QUADEDOR.UserControls.QuickSelect qsPerson;
-        public QUADEDOR.UserControls.QuickSelect qsDepartment;
-        public QUADEDOR.UserControls.QuickSelect qsCustomer;
-        public QUADEDOR.UserControls.QuickSelect qsSupply;
-        public QUADEDOR.UserControls.QuickSelect qsProject1;
-        public QUADEDOR.UserControls.QuickSelect qsProject2;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsPerson;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsDepartment;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsCustomer;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsSupply;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsProject1;
+        public SOLRIFEN.UI.UserControls.QuickSelect qsProject2;
         private ButtonControl btQuit;
         private ButtonControl btConfirm;
         private QUADEDOR.UserControls.LabelControl lbRemark;
-        public QUADEDOR.UserControls.NumericUpDownControl ndcAmount;
+        public SOLRIFEN.UI.UserControls.NumericUpDownControl ndcAmount;
         public QUADEDOR.UserControls.TextBoxControl qsBussnessID;
         private System.Windows.Forms.GroupBox gbInput;
     }

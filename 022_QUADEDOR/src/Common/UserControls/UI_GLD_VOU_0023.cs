@@ -1,14 +1,13 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TDSSRV;
-using QUADEDOR.Classes;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
-using QUADEDOR.Common.ValueList;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Facade;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Common.UserControls
 {
@@ -80,7 +79,7 @@ namespace QUADEDOR.Common.UserControls
         /// department field is editable, so a locked department is never overwritten. If the person
         /// lookup returns nothing, the department is left as it was.
         /// </summary>
-        private void qsPerson_AfterSelectedData(object sender, QUADEDOR.UserControls.TipSelectEventArgs e)
+        private void qsPerson_AfterSelectedData(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs e)
         {
             if (e.HasData)
             {
@@ -488,7 +487,7 @@ namespace QUADEDOR.Common.UserControls
         /// On success the form closes and the caller reads the value properties. On failure it
         /// stays open with focus on the first missing lookup. Both paths return false.
         /// </summary>
-        private bool btConfirm_ButtonClick()
+        private bool btConfirm_ButtonClick(object sender, EventArgs e)
         {
             if (this.GetControlValues())
             {
@@ -505,7 +504,7 @@ namespace QUADEDOR.Common.UserControls
         /// <summary>
         /// Closes without collecting any values, so HasInputData stays false.
         /// </summary>
-        private bool btQuit_ButtonClick()
+        private bool btQuit_ButtonClick(object sender, EventArgs e)
         {
             this.Close();
             return false;

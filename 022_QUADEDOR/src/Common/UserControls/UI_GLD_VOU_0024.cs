@@ -6,6 +6,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.VoucherTempSVCProxy;
 using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.UserControls;
+using SOLRIFEN.UI.Common;
+using VoucherTempSVCProxy = QUADEDOR.Proxy.VoucherTempSVCProxy;
+using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.Common.UserControls {
 
@@ -169,7 +172,7 @@ namespace QUADEDOR.Common.UserControls {
         private System.ComponentModel.IContainer components = null;
 
         private QUADEDOR.UserControls.TextBoxControl txtAccessoryNum;
-        private QUADEDOR.UserControls.QuickSelect qsNvouchergroupid;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsNvouchergroupid;
         private QUADEDOR.UserControls.TextBoxControl txtTemplateName;
         private QUADEDOR.UserControls.TextBoxControl txtTemplateCode;
         private QUADEDOR.UserControls.TextBoxControl txtCompanyId;
@@ -197,7 +200,7 @@ namespace QUADEDOR.Common.UserControls {
         private void InitializeComponent()
         {
             this.txtAccessoryNum = new QUADEDOR.UserControls.TextBoxControl();
-            this.qsNvouchergroupid = new QUADEDOR.UserControls.QuickSelect();
+            this.qsNvouchergroupid = new SOLRIFEN.UI.UserControls.QuickSelect();
             this.txtTemplateName = new QUADEDOR.UserControls.TextBoxControl();
             this.txtTemplateCode = new QUADEDOR.UserControls.TextBoxControl();
             this.txtCompanyId = new QUADEDOR.UserControls.TextBoxControl();
@@ -251,9 +254,9 @@ namespace QUADEDOR.Common.UserControls {
             this.txtAccessoryNum.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtAccessoryNum.cuteTransparent1 = 64;
             this.txtAccessoryNum.cuteTransparent2 = 64;
-            this.txtAccessoryNum.DataType = QUADEDOR.Common.DataType.String;
+            this.txtAccessoryNum.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtAccessoryNum.DisplayOnly = true;
-            this.txtAccessoryNum.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.txtAccessoryNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAccessoryNum.ErroCode = 0;
             this.txtAccessoryNum.IsChanged = false;
             this.txtAccessoryNum.LabelWidth = 100;
@@ -272,7 +275,7 @@ namespace QUADEDOR.Common.UserControls {
             this.txtAccessoryNum.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtAccessoryNum.TipID = 0;
             this.txtAccessoryNum.ToolTip = "";
-            this.txtAccessoryNum.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtAccessoryNum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNvouchergroupid
             // 
@@ -286,11 +289,11 @@ namespace QUADEDOR.Common.UserControls {
             this.qsNvouchergroupid.ControlDataCol = "nvouchergroupid|Vvouchergroupname|VVoucherGroupCode";
             this.qsNvouchergroupid.ControlLabel = "nvouchergroupid";
             this.qsNvouchergroupid.ControlValue = "";
-            this.qsNvouchergroupid.DataType = QUADEDOR.Common.DataType.String;
+            this.qsNvouchergroupid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsNvouchergroupid.DisplayName = "";
             this.qsNvouchergroupid.DisplayOnly = true;
             this.qsNvouchergroupid.DtSrouce = null;
-            this.qsNvouchergroupid.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.qsNvouchergroupid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNvouchergroupid.ErroCode = 0;
             this.qsNvouchergroupid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNvouchergroupid.IsChanged = false;
@@ -314,7 +317,7 @@ namespace QUADEDOR.Common.UserControls {
             this.qsNvouchergroupid.TableName = "";
             this.qsNvouchergroupid.TipID = -1;
             this.qsNvouchergroupid.ToolTip = "";
-            this.qsNvouchergroupid.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.qsNvouchergroupid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTemplateName
             // 
@@ -329,9 +332,9 @@ namespace QUADEDOR.Common.UserControls {
             this.txtTemplateName.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTemplateName.cuteTransparent1 = 64;
             this.txtTemplateName.cuteTransparent2 = 64;
-            this.txtTemplateName.DataType = QUADEDOR.Common.DataType.String;
+            this.txtTemplateName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTemplateName.DisplayOnly = false;
-            this.txtTemplateName.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.txtTemplateName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTemplateName.ErroCode = 0;
             this.txtTemplateName.IsChanged = false;
             this.txtTemplateName.LabelWidth = 100;
@@ -350,7 +353,7 @@ namespace QUADEDOR.Common.UserControls {
             this.txtTemplateName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTemplateName.TipID = 0;
             this.txtTemplateName.ToolTip = "";
-            this.txtTemplateName.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtTemplateName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtTemplateCode
             // 
@@ -365,9 +368,9 @@ namespace QUADEDOR.Common.UserControls {
             this.txtTemplateCode.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtTemplateCode.cuteTransparent1 = 64;
             this.txtTemplateCode.cuteTransparent2 = 64;
-            this.txtTemplateCode.DataType = QUADEDOR.Common.DataType.String;
+            this.txtTemplateCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTemplateCode.DisplayOnly = false;
-            this.txtTemplateCode.EditMode = QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.txtTemplateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTemplateCode.ErroCode = 0;
             this.txtTemplateCode.IsChanged = false;
             this.txtTemplateCode.LabelWidth = 100;
@@ -386,7 +389,7 @@ namespace QUADEDOR.Common.UserControls {
             this.txtTemplateCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtTemplateCode.TipID = 0;
             this.txtTemplateCode.ToolTip = "";
-            this.txtTemplateCode.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtTemplateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCompanyId
             // 
@@ -401,9 +404,9 @@ namespace QUADEDOR.Common.UserControls {
             this.txtCompanyId.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtCompanyId.cuteTransparent1 = 64;
             this.txtCompanyId.cuteTransparent2 = 64;
-            this.txtCompanyId.DataType = QUADEDOR.Common.DataType.String;
+            this.txtCompanyId.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.IsChanged = false;
             this.txtCompanyId.LabelWidth = 100;
@@ -423,7 +426,7 @@ namespace QUADEDOR.Common.UserControls {
             this.txtCompanyId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompanyId.TipID = 0;
             this.txtCompanyId.ToolTip = "";
-            this.txtCompanyId.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -438,9 +441,9 @@ namespace QUADEDOR.Common.UserControls {
             this.txtId.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtId.cuteTransparent1 = 64;
             this.txtId.cuteTransparent2 = 64;
-            this.txtId.DataType = QUADEDOR.Common.DataType.String;
+            this.txtId.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtId.ErroCode = 0;
             this.txtId.IsChanged = false;
             this.txtId.LabelWidth = 100;
@@ -460,7 +463,7 @@ namespace QUADEDOR.Common.UserControls {
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtId.TipID = 0;
             this.txtId.ToolTip = "";
-            this.txtId.validType = QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_GLD_VOU_0024
             // 

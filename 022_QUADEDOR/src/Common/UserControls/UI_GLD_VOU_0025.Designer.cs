@@ -1,3 +1,4 @@
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.Common.UserControls
 {
     partial class UI_GLD_VOU_0025
@@ -16,12 +17,12 @@ namespace QUADEDOR.Common.UserControls
         private void InitializeComponent()
         {
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.qsVMODUEL = new QUADEDOR.UserControls.QuickSelect();
-            this.txtNVOUCHERNO_end = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.txtNVOUCHERNO_begin = new QUADEDOR.UserControls.NumericUpDownControl();
-            this.qsNVOUCHERGROUPID = new QUADEDOR.UserControls.QuickSelect();
-            this.dtmDVOUCHERDATE_end = new QUADEDOR.UserControls.DateTimeControl();
-            this.dtmDVOUCHERDATE_begin = new QUADEDOR.UserControls.DateTimeControl();
+            this.qsVMODUEL = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.txtNVOUCHERNO_end = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.txtNVOUCHERNO_begin = new SOLRIFEN.UI.UserControls.NumericUpDownControl();
+            this.qsNVOUCHERGROUPID = new SOLRIFEN.UI.UserControls.QuickSelect();
+            this.dtmDVOUCHERDATE_end = new SOLRIFEN.UI.UserControls.DateTimeControl();
+            this.dtmDVOUCHERDATE_begin = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnExit = new ButtonControl();
             this.btnOk = new ButtonControl();
@@ -243,12 +244,12 @@ namespace QUADEDOR.Common.UserControls
 
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private QUADEDOR.UserControls.DateTimeControl dtmDVOUCHERDATE_end;
-        private QUADEDOR.UserControls.DateTimeControl dtmDVOUCHERDATE_begin;
-        private QUADEDOR.UserControls.QuickSelect qsNVOUCHERGROUPID;
-        private QUADEDOR.UserControls.NumericUpDownControl txtNVOUCHERNO_end;
-        private QUADEDOR.UserControls.NumericUpDownControl txtNVOUCHERNO_begin;
-        private QUADEDOR.UserControls.QuickSelect qsVMODUEL;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtmDVOUCHERDATE_end;
+        private SOLRIFEN.UI.UserControls.DateTimeControl dtmDVOUCHERDATE_begin;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsNVOUCHERGROUPID;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl txtNVOUCHERNO_end;
+        private SOLRIFEN.UI.UserControls.NumericUpDownControl txtNVOUCHERNO_begin;
+        private SOLRIFEN.UI.UserControls.QuickSelect qsVMODUEL;
         private ButtonControl btnExit;
         private ButtonControl btnOk;
     }

@@ -1,13 +1,15 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using DateTimeType = SOLRIFEN.UI.Global.DateTimeType;
 
 namespace QUADEDOR.Common.UserControls
 {
     /// <summary>
     /// 凭证审核-查询
     /// </summary>
-    public partial class UI_GLD_VOU_0025 : TemplateForms.BaseForm
+    public partial class UI_GLD_VOU_0025 : SOLRIFEN.UI.TemplateForms.BaseForm
     {
 
         /// <summary>
@@ -60,7 +62,7 @@ namespace QUADEDOR.Common.UserControls
 
         }
 
-        bool btnExit_ButtonClick()
+        bool btnExit_ButtonClick(object sender, EventArgs e)
         {
             this.Retrun = false;
             this.Close();
@@ -72,7 +74,7 @@ namespace QUADEDOR.Common.UserControls
         /// caller sees Retrun still false only if the user then exits. Order: fiscal year, then
         /// voucher numbers, then dates.
         /// </summary>
-        bool btnOk_ButtonClick()
+        bool btnOk_ButtonClick(object sender, EventArgs e)
         {
             // Both dates must lie in the login fiscal year, compared as year strings against
             // FinLoginYear; a range crossing into another year is rejected even if ordered.

@@ -15,7 +15,7 @@ namespace QUADEDOR.Common.UserControls {
     /// </summary>
     public partial class ViewSettings : Form {
         #region Constructor and Destructor
-        public ViewSettings(GeneralGrid genGrid) {
+        public ViewSettings(SOLRIFEN.UI.UserControls.GeneralGridBase genGrid) {
             InitializeComponent();
             dgvDisplayed = genGrid;
             // This list is indexed in step with dgvDisplayed.Columns in every Init method, so it
@@ -27,7 +27,7 @@ namespace QUADEDOR.Common.UserControls {
 
         #region Data member
 
-        private GeneralGrid dgvDisplayed;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase dgvDisplayed;
 
         /// <summary>
         /// Counts sum rows added during the current pass. Together with rowsCount it bounds the

@@ -14,10 +14,10 @@ using System.Windows.Forms.Design;
 using System.ComponentModel.Design.Serialization;
 
 using QUADEDOR.UserControls.Design.SubForm;
-using QUADEDOR.Common.Proxy.TransServiceProxy;
 using System.Reflection.Emit;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.UserControls.Design
 {
@@ -73,7 +73,7 @@ namespace QUADEDOR.UserControls.Design
                 PropertyDescriptor pro = TypeDescriptor.GetProperties(relatedControl)["Controls"];
                 object beControls = pro.GetValue(relatedControl);
                 Control.ControlCollection co = beControls as Control.ControlCollection;
-                foreach (QUADEDOR.Interfaces.ICommonControl control in beLoad.SelectedCtrl)
+                foreach (SOLRIFEN.UI.Interfaces.ICommonControl control in beLoad.SelectedCtrl)
                 {
                     Control selectCtrl = control as System.Windows.Forms.Control;
                     if (selectCtrl != null)
@@ -139,21 +139,21 @@ namespace QUADEDOR.UserControls.Design
                     // property values onto the control.
                     ctrl.Name = pro["Name"].GetValue(ctrl).ToString();
                     ctrl.Tag = pro["Visible"].GetValue(ctrl).ToString();
-                    if (ctrl is QUADEDOR.Interfaces.ICommonControl)
+                    if (ctrl is SOLRIFEN.UI.Interfaces.ICommonControl)
                     {
-                        ((QUADEDOR.Interfaces.ICommonControl)ctrl).ControlLabel = pro["ControlLabel"].GetValue(ctrl).ToString();
+                        ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).ControlLabel = pro["ControlLabel"].GetValue(ctrl).ToString();
 
                         // Only LanguageColumn is guarded; any other property that is missing makes
                         // the lookup throw, and the catch reports it.
                         if(pro.Find("LanguageColumn",false)!=null)
                         {
-                            ((QUADEDOR.Interfaces.ICommonControl)ctrl).LanguageColumn = pro["LanguageColumn"].GetValue(ctrl).ToString();
+                            ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).LanguageColumn = pro["LanguageColumn"].GetValue(ctrl).ToString();
                         }
                         
-                        ((QUADEDOR.Interfaces.ICommonControl)ctrl).LabelWidth = Convert.ToInt32(pro["LabelWidth"].GetValue(ctrl));
-                        ((QUADEDOR.Interfaces.ICommonControl)ctrl).LanguageTable = pro["LanguageTable"].GetValue(ctrl).ToString();
-                        ((QUADEDOR.Interfaces.ICommonControl)ctrl).MustFill = Convert.ToBoolean(pro["MustFill"].GetValue(ctrl));
-                        ((QUADEDOR.Interfaces.ICommonControl)ctrl).LabelWidth = Convert.ToInt32(pro["LabelWidth"].GetValue(ctrl));
+                        ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).LabelWidth = Convert.ToInt32(pro["LabelWidth"].GetValue(ctrl));
+                        ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).LanguageTable = pro["LanguageTable"].GetValue(ctrl).ToString();
+                        ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).MustFill = Convert.ToBoolean(pro["MustFill"].GetValue(ctrl));
+                        ((SOLRIFEN.UI.Interfaces.ICommonControl)ctrl).LabelWidth = Convert.ToInt32(pro["LabelWidth"].GetValue(ctrl));
 
                         if (ctrl is QuickSelect)
                         {

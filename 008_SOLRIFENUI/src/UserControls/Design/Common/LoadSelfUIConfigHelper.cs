@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SOLRIFEN.UI.WinFormsUI.LX;
 using System.Xml;
 using System.IO;
 using SOLRIFEN.UI.Common.I;
 using System.Reflection;
-using SOLRIFEN.UI.Common.Tool;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Global;
+using SOLRIFEN.UI.Global;
 
 namespace SOLRIFEN.UI.UserControls.Design.Common
 {

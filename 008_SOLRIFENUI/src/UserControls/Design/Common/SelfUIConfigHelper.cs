@@ -7,7 +7,7 @@ using System.IO;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Tool;
+using SOLRIFEN.UI.Interfaces;
 using System.Resources;
 
 namespace SOLRIFEN.UI.UserControls.Design.Common

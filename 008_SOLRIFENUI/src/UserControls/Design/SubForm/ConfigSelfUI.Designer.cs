@@ -47,8 +47,8 @@ namespace SOLRIFEN.UI.UserControls.Design.SubForm
             this.language = new System.Windows.Forms.ToolStripComboBox();
             this.spcLeftRight = new System.Windows.Forms.SplitContainer();
             this.gbConfig = new System.Windows.Forms.GroupBox();
-            this.gbConfig1 = new SOLRIFEN.UI.UserControls.Design.SubForm.GroupBoxControl(this.components);
-            this.dgvToolBar = new SOLRIFEN.UI.WinFormsUI.Controls.GeneralGrid();
+            this.gbConfig1 = new SOLRIFEN.UI.UserControls.GroupBoxControl(this.components);
+            this.dgvToolBar = new SOLRIFEN.UI.UserControls.GeneralGrid();
             this.propertyGrid1 = new System.Windows.Forms.PropertyGrid();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.tsBtnClearPath = new System.Windows.Forms.ToolStripButton();
@@ -229,7 +229,7 @@ namespace SOLRIFEN.UI.UserControls.Design.SubForm
             this.dgvToolBar.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvToolBar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvToolBar.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvToolBar.GridSupportStyle = SOLRIFEN.UI.WinFormsUI.Controls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
+            this.dgvToolBar.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvToolBar.HideColumnsUndefinedInDataObject = true;
             this.dgvToolBar.IfHideZero = false;
             this.dgvToolBar.IsShowRowNumber = true;
@@ -299,14 +299,14 @@ namespace SOLRIFEN.UI.UserControls.Design.SubForm
         private System.Windows.Forms.SplitContainer spcLeftRight;
         private System.Windows.Forms.PropertyGrid propertyGrid1;
         private System.Windows.Forms.GroupBox gbConfig;
-        private UserControls.Design.SubForm.GroupBoxControl gbConfig1;
+        private UserControls.GroupBoxControl gbConfig1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.Windows.Forms.ToolStripButton tsBtnTabIndex;
         private System.Windows.Forms.ToolStripButton tsBtnSaveAs;
         private System.Windows.Forms.ToolStripButton tsBAdd;
         private System.Windows.Forms.ToolStripButton tsBtnCommToolBar;
         private System.Windows.Forms.ToolStripButton tsBtnDelete;
-        private WinFormsUI.Controls.GeneralGrid dgvToolBar;
+        private UserControls.GeneralGrid dgvToolBar;
         private System.Windows.Forms.ToolStripComboBox Version;
         private System.Windows.Forms.ToolStripComboBox language;
         private System.Windows.Forms.ToolStripButton tsBtnClearPath;

@@ -7,13 +7,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.Public;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.PublicClassLibrary;
-using SOLRIFEN.UI.PublicClassLibrary.I;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.Design.Common;
-using SOLRIFEN.UI.WinFormsUI.Controls;
-using SOLRIFEN.UI.WinFormsUI.Controls.GeneralGridControl;
-using Q3.Lib.Data;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace SOLRIFEN.UI.UserControls.Design.SubForm

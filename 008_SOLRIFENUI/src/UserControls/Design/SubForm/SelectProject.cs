@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.BaseData;
 using SOLRIFEN.UI.TemplateForms;
 
 namespace SOLRIFEN.UI.UserControls.Design.SubForm

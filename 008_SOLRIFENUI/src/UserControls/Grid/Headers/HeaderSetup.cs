@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 using System.Windows.Forms;
-using SOLRIFEN.UI.ConfigManage;
 using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Interfaces;
 

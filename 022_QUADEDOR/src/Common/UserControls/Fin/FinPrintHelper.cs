@@ -6,7 +6,9 @@ using QUADEDOR.Proxy;
 using System.ServiceModel;
 using QUADEDOR.Proxy.CreditClassCalcSVCProxy;
 using Microsoft.Reporting.WinForms;
+using SOLRIFEN.UI.Common;
 using LoginKey = QUADEDOR.Proxy.CreditClassCalcSVCProxy.LoginKey;
+using QUADEDOR.SYS03.TemplateForms;
 
 
 namespace QUADEDOR.Common.UserControls.Fin

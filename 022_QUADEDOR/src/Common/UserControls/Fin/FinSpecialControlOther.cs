@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Common.TemplateForms;
+using QUADEDOR.SYS03.TemplateForms;
 
 namespace QUADEDOR.Common.UserControls.Fin
 {

@@ -5,7 +5,7 @@ namespace QUADEDOR.Common.UserControls.Group
 {
     public partial class GroupSetting : Form
     {
-        private GeneralGrid grid;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase grid;
         private string[] columnsHeader;  
 
         public GroupSetting()
@@ -17,7 +17,7 @@ namespace QUADEDOR.Common.UserControls.Group
         /// InitializeComponent runs first through this(), so the check list exists before it is
         /// filled. The parameterless constructor leaves grid null and the list empty.
         /// </summary>
-        public GroupSetting(GeneralGrid genGrid):this()
+        public GroupSetting(SOLRIFEN.UI.UserControls.GeneralGridBase genGrid):this()
         {
             grid = genGrid;
             InitializeClbColumnsForGroup();

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using QUADEDOR.UserControls.Design.SubForm.Common;
 using System.IO;
 using System.Reflection;
-using QUADEDOR.UserControls.Design.SubForm.ComponentStandard;
 
 namespace QUADEDOR.UserControls.Design.Common
 {

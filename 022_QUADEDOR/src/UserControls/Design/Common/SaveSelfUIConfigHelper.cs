@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using QUADEDOR.Common;
 using QUADEDOR.Interfaces;
 using QUADEDOR.Common.UserControls;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using GroupBoxControl = QUADEDOR.Common.UserControls.GroupBoxControl;
 
 namespace QUADEDOR.UserControls.Design.Common
 {
@@ -381,7 +384,7 @@ namespace QUADEDOR.UserControls.Design.Common
         /// uses the same file, the same read-only refusal and the same replace-by-name steps as the
         /// panel save.
         /// </summary>
-        public bool SaveSelfUIConfig(string ToolBarName, GeneralGrid dgvToolbar, string filename, string languageCode)
+        public bool SaveSelfUIConfig(string ToolBarName, SOLRIFEN.UI.UserControls.GeneralGridBase dgvToolbar, string filename, string languageCode)
         {
             try
             {

@@ -3,6 +3,8 @@ using QUADEDOR.Common;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
 
 namespace QUADEDOR.UserControls.Design.Common
 {

@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
-using QUADEDOR.UserControls.Design.SubForm.Common;
 using System.IO;
 using System.Xml;
-using QUADEDOR.UserControls.Design.SubForm.ComponentStandard;
 using System.Configuration;
 using QUADEDOR.Common;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using UIConfigProjectName = SOLRIFEN.UI.UserControls.Design.Common.UIConfigProjectName;
+using UIConfigVersion = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersion;
+using UIConfigVersionName = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersionName;
 
 namespace QUADEDOR.UserControls.Design.Common
 {

@@ -9,6 +9,14 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Common.UserControls;
 using QUADEDOR.Interfaces;
 using QUADEDOR.UserControls.Design.Common;
+using SOLRIFEN.UI.Interfaces;
+using SOLRIFEN.UI.UserControls;
+using ControlMoveHelper = SOLRIFEN.UI.UserControls.Design.Common.ControlMoveHelper;
+using SOLRIFEN.UI.TemplateForms;
+using UIConfigProjectName = SOLRIFEN.UI.UserControls.Design.Common.UIConfigProjectName;
+using UIConfigType = SOLRIFEN.UI.UserControls.Design.Common.UIConfigType;
+using UIConfigVersion = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersion;
+using GroupBoxControl = QUADEDOR.Common.UserControls.GroupBoxControl;
 
 namespace QUADEDOR.UserControls.Design.SubForm
 {
@@ -46,7 +54,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
         private FolderBrowserDialog folderBrowserDialog1;
         private ToolStripButton tsBtnTabIndex;
         private ToolStripButton tsBtnSaveAs;
-        private GeneralGrid dgvToolBar;
+        private SOLRIFEN.UI.UserControls.GeneralGridBase dgvToolBar;
         private ToolStripButton tsBAdd;
         private ToolStripButton tsBtnCommToolBar;
         private ToolStripButton tsBtnDelete;
@@ -237,7 +245,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             // the children and routed to the parent. Plain controls take the click themselves.
             foreach (Control ctr in this.gbConfig1.Controls)
             {
-                if (ctr is QUADEDOR.Interfaces.ICommonControl || ctr is CommonControl || ctr is QUADEDOR.Common.UserControls.TreeViewControl || ctr is QUADEDOR.Common.IGeneralGrid)
+                if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl || ctr is CommonControl || ctr is SOLRIFEN.UI.UserControls.TreeViewControl || ctr is SOLRIFEN.UI.Interfaces.IGeneralGrid)
                 {
                     ctr.Enter += new EventHandler(item_Enter);
                     foreach (Control subctr in ctr.Controls)
@@ -672,7 +680,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
                 // The grid's source is read as a DataView over the table, so rows added to dt show
                 // up at once.
                 DataTable dt = (dgvToolBar.DataSource as DataView).Table;
-                QUADEDOR.Common.UserControls.GeneralGrid result = (QUADEDOR.Common.UserControls.GeneralGrid)OpenWithParam(Frm, null);
+                SOLRIFEN.UI.UserControls.GeneralGridBase result = (SOLRIFEN.UI.UserControls.GeneralGridBase)OpenWithParam(Frm, null);
                 if (result != null)
                 {
                     for (int i = 0; i < result.Rows.Count; i++)
@@ -1044,69 +1052,69 @@ namespace QUADEDOR.UserControls.Design.SubForm
                     case "EditMode":
                         // The int goes through Convert.ToInt32 because the value comes from the
                         // grid as an enum boxed in an object.
-                        if (ctr is QUADEDOR.Interfaces.ICommonControl)
-                            ((QUADEDOR.Interfaces.ICommonControl)ctr).EditMode = (QUADEDOR.Common.ControlEditMode)Convert.ToInt32(obj);
+                        if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl)
+                            ((SOLRIFEN.UI.Interfaces.ICommonControl)ctr).EditMode = (SOLRIFEN.UI.UserControls.ControlEditMode)Convert.ToInt32(obj);
                         break;
                     case "LanguageColumn":
-                        if (ctr is QUADEDOR.Interfaces.ICommonControl)
+                        if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl)
                             ((ICommonControl)ctr).LanguageColumn = obj.ToString();
                         if (ctr is CommonControl)
                             ((CommonControl)ctr).LanguageColumn = obj.ToString();
                         break;
                     case "LanguageTable":
-                        if (ctr is QUADEDOR.Interfaces.ICommonControl)
+                        if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl)
                             ((ICommonControl)ctr).LanguageTable = obj.ToString();
                         if (ctr is CommonControl)
                             ((CommonControl)ctr).LanguageTable = obj.ToString();
                         break;
                     case "MustFill":
-                        if (ctr is QUADEDOR.Interfaces.ICommonControl)
+                        if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl)
                             ((ICommonControl)ctr).MustFill = Convert.ToBoolean(obj);
                         break;
                     case "TabIndex":
                         ctr.TabIndex = Convert.ToInt32(obj);
                         break;
                     case "LabelWidth":
-                        if (ctr is QUADEDOR.Interfaces.ICommonControl)
+                        if (ctr is SOLRIFEN.UI.Interfaces.ICommonControl)
                             ((ICommonControl)ctr).LabelWidth = Convert.ToInt32(obj);
                         break;
                     case "MainLength":
-                        if (ctr is QUADEDOR.UserControls.QuickSelect)
+                        if (ctr is SOLRIFEN.UI.UserControls.QuickSelect)
                             ((QuickSelect)ctr).MainLength = Convert.ToInt32(obj);
-                        else if (ctr is QUADEDOR.UserControls.MultiSelectComboBoxControl)
-                            ((QUADEDOR.UserControls.MultiSelectComboBoxControl)ctr).MainLength = Convert.ToInt32(obj);
+                        else if (ctr is SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)
+                            ((SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)ctr).MainLength = Convert.ToInt32(obj);
                         break;
                     case "SubordinateLength":
-                        if (ctr is QUADEDOR.UserControls.QuickSelect)
+                        if (ctr is SOLRIFEN.UI.UserControls.QuickSelect)
                             ((QuickSelect)ctr).SubordinateLength = Convert.ToInt32(obj);
                         break;
                     case "ShowUpDown":
-                        if (ctr is QUADEDOR.UserControls.DateTimeControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.DateTimeControl)
                             ((DateTimeControl)ctr).ShowUpDown = Convert.ToBoolean(obj);
                         break;
                     case "Format":
-                        if (ctr is QUADEDOR.UserControls.DateTimeControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.DateTimeControl)
                             ((DateTimeControl)ctr).Format = (DateTimePickerFormat)obj;
                         break;
                     case "CustomFormat":
-                        if (ctr is QUADEDOR.UserControls.DateTimeControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.DateTimeControl)
                             ((DateTimeControl)ctr).CustomFormat = obj.ToString();
                         break;
                     case "DecimalPlaces":
-                        if (ctr is QUADEDOR.UserControls.NumericUpDownControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.NumericUpDownControl)
                             ((NumericUpDownControl)ctr).DecimalPlaces = Convert.ToInt32(obj);
                         break;
                     case "Maximum":
-                        if (ctr is QUADEDOR.UserControls.NumericUpDownControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.NumericUpDownControl)
                             ((NumericUpDownControl)ctr).Maximum = Convert.ToDecimal(obj);
                         break;
                     case "Minimum":
-                        if (ctr is QUADEDOR.UserControls.NumericUpDownControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.NumericUpDownControl)
                             ((NumericUpDownControl)ctr).Minimum = Convert.ToDecimal(obj);
                         break;
                     case "ThousandSeparator":
-                        if (ctr is QUADEDOR.UserControls.NumericUpDownControl)
-                            ((QUADEDOR.UserControls.NumericUpDownControl)ctr).ThousandSeparator = Convert.ToBoolean(obj);
+                        if (ctr is SOLRIFEN.UI.UserControls.NumericUpDownControl)
+                            ((SOLRIFEN.UI.UserControls.NumericUpDownControl)ctr).ThousandSeparator = Convert.ToBoolean(obj);
                         break;
                     case "ItemLanguagecode1":
                         if (ctr is QUADEDOR.UserControls.RadioButtonControl)
@@ -1169,7 +1177,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.spcLeftRight = new SplitContainer();
             this.gbConfig = new GroupBox();
             this.gbConfig1 = new GroupBoxControl(this.components);
-            this.dgvToolBar = new GeneralGrid();
+            this.dgvToolBar = new SOLRIFEN.UI.UserControls.GeneralGridBase();
             this.propertyGrid1 = new PropertyGrid();
             this.folderBrowserDialog1 = new FolderBrowserDialog();
             this.tsToolBar.SuspendLayout();
@@ -1333,7 +1341,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.dgvToolBar.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvToolBar.Dock = DockStyle.Fill;
             this.dgvToolBar.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvToolBar.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
+            this.dgvToolBar.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvToolBar.HideColumnsUndefinedInDataObject = true;
             this.dgvToolBar.IfHideZero = false;
             this.dgvToolBar.IsShowRowNumber = true;
@@ -1349,7 +1357,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.dgvToolBar.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dgvToolBar.ShieldValueChange = false;
             this.dgvToolBar.Size = new Size(813, 500);
-            this.dgvToolBar.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
+            this.dgvToolBar.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvToolBar.TabIndex = 0;
             this.dgvToolBar.Visible = false;
             // 

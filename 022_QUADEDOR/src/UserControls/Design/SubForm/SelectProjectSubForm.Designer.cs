@@ -9,11 +9,11 @@ namespace QUADEDOR.UserControls.Design.SubForm
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private QUADEDOR.Common.UserControls.ButtonControl btnCancel;
-        private QUADEDOR.Common.UserControls.ButtonControl btnConfirm;
-        private QUADEDOR.Common.ComboBoxControl comboBoxControl1;
+        private SOLRIFEN.UI.UserControls.ButtonControl btnCancel;
+        private SOLRIFEN.UI.UserControls.ButtonControl btnConfirm;
+        private SOLRIFEN.UI.UserControls.ComboBoxControl comboBoxControl1;
 
-        private QUADEDOR.Common.TextBoxControl txtLanguageCode;
+        private QUADEDOR.UserControls.TextBoxControl txtLanguageCode;
         private ErrorProvider errorProvider1;
         /// <summary>
         /// 清理所有正在使用的资源。
@@ -37,11 +37,11 @@ namespace QUADEDOR.UserControls.Design.SubForm
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.btnConfirm = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.btnCancel = new QUADEDOR.Common.UserControls.ButtonControl();
-            this.comboBoxControl1 = new QUADEDOR.Common.ComboBoxControl();
+            this.btnConfirm = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.btnCancel = new SOLRIFEN.UI.UserControls.ButtonControl();
+            this.comboBoxControl1 = new SOLRIFEN.UI.UserControls.ComboBoxControl();
 
-            this.txtLanguageCode = new QUADEDOR.Common.TextBoxControl();
+            this.txtLanguageCode = new QUADEDOR.UserControls.TextBoxControl();
             this.errorProvider1 = new ErrorProvider(this.components);
 
 
@@ -90,7 +90,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.comboBoxControl1.ControlLabel = "配置类型";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = global::QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.comboBoxControl1.EditMode = global::SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = ((uint)(0u));
             this.comboBoxControl1.LabelWidth = 80;
             this.comboBoxControl1.LanguageColumn = "";
@@ -102,14 +102,14 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new global::System.Drawing.Size(272, 27);
             this.comboBoxControl1.TabIndex = 3;
-            this.comboBoxControl1.validType = global::QUADEDOR.Common.ValidType.DefaultValidate;
+            this.comboBoxControl1.validType = global::SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             this.txtLanguageCode.CharacterCase = global::System.Windows.Forms.CharacterCasing.Upper;
             this.txtLanguageCode.ControlDataCol = "";
             this.txtLanguageCode.ControlImeMode = global::System.Windows.Forms.ImeMode.Hangul;
             this.txtLanguageCode.ControlLabel = "多语言代码";
             this.txtLanguageCode.DisplayOnly = false;
-            this.txtLanguageCode.EditMode = global::QUADEDOR.Common.ControlEditMode.AnyEdit;
+            this.txtLanguageCode.EditMode = global::SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLanguageCode.ErroCode = ((uint)(0u));
             this.txtLanguageCode.ForceLengthLimit = false;
             this.txtLanguageCode.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
@@ -127,7 +127,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.txtLanguageCode.TextBoxBackColor = global::System.Drawing.SystemColors.Window;
             this.txtLanguageCode.TextBoxFont = new global::System.Drawing.Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
             this.txtLanguageCode.TextBoxForeColor = global::System.Drawing.SystemColors.WindowText;
-            this.txtLanguageCode.validType = global::QUADEDOR.Common.ValidType.DefaultValidate;
+            this.txtLanguageCode.validType = global::SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             // 
             // errorProvider1

@@ -5,6 +5,9 @@ using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.UserControls.Design.Common;
 using QUADEDOR.UserControls.Design.SubForm;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using UIConfigVersion = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersion;
+using UIConfigVersionName = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersionName;
 
 namespace QUADEDOR.UserControls.Design.SubForm
 {
@@ -29,7 +32,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.btnCancel.ButtonClick += new ButtonClickeHanlder(btnCancel_ButtonClick);
            
         }
-        private bool btnConfirm_ButtonClick()
+        private bool btnConfirm_ButtonClick(object sender, EventArgs e)
         {
 
             // The decimal combo value is cut to int and then cast to the version enum.
@@ -48,7 +51,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.DialogResult = DialogResult.OK;
             return true;
         }
-        private bool btnCancel_ButtonClick()
+        private bool btnCancel_ButtonClick(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.CloseWithReturn("");

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Data;
-using DMS.PublicBusinessEntity;
+using SOLRIFEN.UI.Common;
 
 
 namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common

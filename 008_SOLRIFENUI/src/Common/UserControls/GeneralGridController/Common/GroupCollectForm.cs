@@ -7,16 +7,12 @@ using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 
-using SOLRIFEN.UI.DAL;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.Communication;
 using SOLRIFEN.UI.Common.I.Public;
-using SOLRIFEN.UI.NPOIHelper;
 using SOLRIFEN.UI.Common.UserControls.GeneralGridController;
-using UserControls;
 namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
 {
     /// <summary>
@@ -674,7 +670,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                     }
                     else
                     {
-                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.M_WithoutAuthorization));
+                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.NoPermission));
                         result = false;
                     }
                     break;
@@ -685,7 +681,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                     }
                     else
                     {
-                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.M_WithoutAuthorization));
+                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.NoPermission));
                         result = false;
                     }
                     break;
@@ -696,7 +692,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                     }
                     else
                     {
-                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.M_WithoutAuthorization));
+                        MessageBoxHelper.MessageBoxWarning(ModuleMessageCode.GetMessageText(EModuleMsg.NoPermission));
                         result = false;
                     }
                     break;

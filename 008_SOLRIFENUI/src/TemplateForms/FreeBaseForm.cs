@@ -1,0 +1,146 @@
+using System;
+using System.Windows.Forms;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Global;
+using SOLRIFEN.UI.UserControls;
+
+namespace SOLRIFEN.UI.TemplateForms
+{
+    /// <summary>
+    /// 自由模板：上方工具条，下方palLayout由窗体自行布置
+    /// </summary>
+    public class FreeBaseForm : BaseForm
+    {
+        public FreeBaseForm()
+        {
+            InitializeComponent();
+            this.Load += new EventHandler(FreeBaseForm_Load);
+        }
+
+        /// <summary>
+        /// 窗体加载时最先调用，设定登录信息、样式等
+        /// </summary>
+        protected virtual void BeginInit()
+        {
+        }
+
+        private void FreeBaseForm_Load(object sender, EventArgs e)
+        {
+            if (DesignMode)
+                return;
+            BeginInit();
+            LoadInitArgs();
+            InitToolStrip(tscBase, new ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick));
+            tsbPop.Visible = false;
+        }
+
+        /// <summary>
+        /// 工具条单击：Close在ToolStripItemClick返回true时关闭窗体，Help先打开帮助
+        /// </summary>
+        private void tscBase_ToolStripButtonClick(int toolIndex)
+        {
+            try
+            {
+                AcceptText();
+                switch (toolIndex)
+                {
+                    case (int)ToolButton.Close:
+                        if (ToolStripItemClick(toolIndex))
+                            this.Close();
+                        break;
+                    case (int)ToolButton.Help:
+                        Help_Click();
+                        ToolStripItemClick(toolIndex);
+                        break;
+                    default:
+                        ToolStripItemClick(toolIndex);
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.MessageBoxError(this, ex);
+            }
+        }
+
+        protected override void TriggerShortCutKeyEvent(int itemIndex)
+        {
+            tscBase_ToolStripButtonClick(itemIndex);
+        }
+
+        #region C#自动生成代码
+        private System.ComponentModel.IContainer components = null;
+        public Panel pnlToolStrip;
+        protected ToolStripControl tscBase;
+        protected ToolStripButton tsbPop;
+        protected Panel palLayout;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pnlToolStrip = new Panel();
+            this.tscBase = new ToolStripControl();
+            this.tsbPop = new ToolStripButton();
+            this.palLayout = new Panel();
+            this.pnlToolStrip.SuspendLayout();
+            this.tscBase.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlToolStrip
+            // 
+            this.pnlToolStrip.AutoSize = true;
+            this.pnlToolStrip.Controls.Add(this.tscBase);
+            this.pnlToolStrip.Dock = DockStyle.Top;
+            this.pnlToolStrip.Location = new System.Drawing.Point(0, 0);
+            this.pnlToolStrip.Name = "pnlToolStrip";
+            this.pnlToolStrip.Size = new System.Drawing.Size(792, 25);
+            this.pnlToolStrip.TabIndex = 0;
+            // 
+            // tscBase
+            // 
+            this.tscBase.Items.AddRange(new ToolStripItem[] { this.tsbPop });
+            this.tscBase.Location = new System.Drawing.Point(0, 0);
+            this.tscBase.Name = "tscBase";
+            this.tscBase.Size = new System.Drawing.Size(792, 25);
+            this.tscBase.TabIndex = 0;
+            // 
+            // tsbPop
+            // 
+            this.tsbPop.Alignment = ToolStripItemAlignment.Right;
+            this.tsbPop.Name = "tsbPop";
+            this.tsbPop.Tag = "0";
+            // 
+            // palLayout
+            // 
+            this.palLayout.Dock = DockStyle.Fill;
+            this.palLayout.Location = new System.Drawing.Point(0, 25);
+            this.palLayout.Name = "palLayout";
+            this.palLayout.Size = new System.Drawing.Size(792, 548);
+            this.palLayout.TabIndex = 1;
+            // 
+            // FreeBaseForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Controls.Add(this.palLayout);
+            this.Controls.Add(this.pnlToolStrip);
+            this.Name = "FreeBaseForm";
+            this.pnlToolStrip.ResumeLayout(false);
+            this.pnlToolStrip.PerformLayout();
+            this.tscBase.ResumeLayout(false);
+            this.tscBase.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,241 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Global;
+using SOLRIFEN.UI.UserControls;
+
+namespace SOLRIFEN.UI.TemplateForms
+{
+    /// <summary>
+    /// 树维护模板：上方检索区，左侧树，右侧维护区与表格
+    /// </summary>
+    public class TREEMF : BaseForm
+    {
+        private ContainerState currentRowState = ContainerState.NotModify;
+
+        public TREEMF()
+        {
+            InitializeComponent();
+            RetrieveContainer.Parent = gpbQuery;
+            MaintainContainer.Parent = gpbMaintain;
+            this.Load += new EventHandler(TREEMF_Load);
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected ContainerState CurrentRowState
+        {
+            get { return currentRowState; }
+            set { currentRowState = value; }
+        }
+
+        #region 可重写
+        protected virtual bool BeforeAddRoot_Click()
+        {
+            return true;
+        }
+
+        protected virtual bool BeforeAddChild_Click()
+        {
+            return true;
+        }
+
+        protected virtual bool BeforeSave_Click()
+        {
+            return true;
+        }
+
+        protected virtual void SetTabOrder()
+        {
+        }
+        #endregion
+
+        private void TREEMF_Load(object sender, EventArgs e)
+        {
+            if (!DesignMode)
+            {
+                InitToolStrip(tscBase, new ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick));
+                SetTabOrder();
+            }
+            spcTB.Panel1Collapsed = !HasRetrievePanel;
+        }
+
+        /// <summary>
+        /// 维护区的值组成实体
+        /// </summary>
+        protected T GetSingleDC<T>() where T : class, new()
+        {
+            return gpbMaintain.GetNeededSaveRecord<T>();
+        }
+
+        /// <summary>
+        /// 实体的值写回表格当前行
+        /// </summary>
+        protected void SetValueToGrid<T>(T item) where T : class
+        {
+            if (dgvBrowse.CurrentRow != null)
+                DCToRow(item, dgvBrowse.CurrentRow);
+        }
+
+        #region 工具条
+        private void tscBase_ToolStripButtonClick(int toolIndex)
+        {
+            try
+            {
+                AcceptText();
+                switch (toolIndex)
+                {
+                    case (int)ToolButton.AddRoot:
+                        if (BeforeAddRoot_Click())
+                        {
+                            currentRowState = ContainerState.Add;
+                            gpbMaintain.Reset();
+                            ToolStripItemClick(toolIndex);
+                        }
+                        break;
+                    case (int)ToolButton.AddChild:
+                        if (treeViewControl1.SelectedNode != null && BeforeAddChild_Click())
+                        {
+                            currentRowState = ContainerState.Add;
+                            gpbMaintain.Reset();
+                            ToolStripItemClick(toolIndex);
+                        }
+                        break;
+                    case (int)ToolButton.Save:
+                        // 保存未成功时互斥按扭仍保持新增时的状态
+                        if (gpbMaintain.ValidateUserInput() && BeforeSave_Click() && BeforeSave() && ToolStripItemClick(toolIndex))
+                        {
+                            currentRowState = ContainerState.NotModify;
+                            AfterSave();
+                        }
+                        else
+                        {
+                            tscBase.SetExclusiveButtons(false, ToolButton.Save);
+                        }
+                        break;
+                    case (int)ToolButton.Delete:
+                        if (treeViewControl1.SelectedNode == null || !BeforeDelete())
+                            break;
+                        if (IfConfirm(treeViewControl1.SelectedNode.Text) != DialogResult.Yes)
+                            break;
+                        if (ToolStripItemClick(toolIndex))
+                            AfterDelete();
+                        break;
+                    case (int)ToolButton.Cancel:
+                        if (ToolStripItemClick(toolIndex))
+                            currentRowState = ContainerState.NotModify;
+                        break;
+                    case (int)ToolButton.Close:
+                        if (ToolStripItemClick(toolIndex))
+                            this.Close();
+                        break;
+                    case (int)ToolButton.Help:
+                        Help_Click();
+                        ToolStripItemClick(toolIndex);
+                        break;
+                    default:
+                        ToolStripItemClick(toolIndex);
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.MessageBoxError(this, ex);
+            }
+        }
+
+        protected override void TriggerShortCutKeyEvent(int itemIndex)
+        {
+            tscBase_ToolStripButtonClick(itemIndex);
+        }
+        #endregion
+
+        #region C#自动生成代码
+        private System.ComponentModel.IContainer components = null;
+        public Panel pnlToolStrip;
+        protected ToolStripControl tscBase;
+        protected SplitContainer spcTB;
+        protected GroupBoxControl gpbQuery;
+        protected ButtonControl btnRetrieve;
+        protected SplitContainer spcLR;
+        protected TreeViewControl treeViewControl1;
+        protected SplitContainer spcTopDown;
+        protected GroupBoxControl gpbMaintain;
+        protected GeneralGrid dgvBrowse;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pnlToolStrip = new Panel();
+            this.tscBase = new ToolStripControl();
+            this.spcTB = new SplitContainer();
+            this.gpbQuery = new GroupBoxControl(this.components);
+            this.btnRetrieve = new ButtonControl();
+            this.spcLR = new SplitContainer();
+            this.treeViewControl1 = new TreeViewControl();
+            this.spcTopDown = new SplitContainer();
+            this.gpbMaintain = new GroupBoxControl(this.components);
+            this.dgvBrowse = new GeneralGrid();
+            this.SuspendLayout();
+            // pnlToolStrip
+            this.pnlToolStrip.Controls.Add(this.tscBase);
+            this.pnlToolStrip.Dock = DockStyle.Top;
+            this.pnlToolStrip.Name = "pnlToolStrip";
+            this.pnlToolStrip.Size = new System.Drawing.Size(792, 25);
+            // tscBase
+            this.tscBase.Name = "tscBase";
+            this.tscBase.Size = new System.Drawing.Size(792, 25);
+            // spcTB
+            this.spcTB.Dock = DockStyle.Fill;
+            this.spcTB.Name = "spcTB";
+            this.spcTB.Orientation = Orientation.Horizontal;
+            this.spcTB.Panel1.Controls.Add(this.btnRetrieve);
+            this.spcTB.Panel1.Controls.Add(this.gpbQuery);
+            this.spcTB.Panel2.Controls.Add(this.spcLR);
+            // gpbQuery
+            this.gpbQuery.Dock = DockStyle.Fill;
+            this.gpbQuery.Name = "gpbQuery";
+            // btnRetrieve
+            this.btnRetrieve.Name = "btnRetrieve";
+            // spcLR
+            this.spcLR.Dock = DockStyle.Fill;
+            this.spcLR.Name = "spcLR";
+            this.spcLR.Panel1.Controls.Add(this.treeViewControl1);
+            this.spcLR.Panel2.Controls.Add(this.spcTopDown);
+            // treeViewControl1
+            this.treeViewControl1.Dock = DockStyle.Fill;
+            this.treeViewControl1.Name = "treeViewControl1";
+            // spcTopDown
+            this.spcTopDown.Dock = DockStyle.Fill;
+            this.spcTopDown.Name = "spcTopDown";
+            this.spcTopDown.Orientation = Orientation.Horizontal;
+            this.spcTopDown.Panel1.Controls.Add(this.gpbMaintain);
+            this.spcTopDown.Panel2.Controls.Add(this.dgvBrowse);
+            // gpbMaintain
+            this.gpbMaintain.Dock = DockStyle.Fill;
+            this.gpbMaintain.Name = "gpbMaintain";
+            // dgvBrowse
+            this.dgvBrowse.Dock = DockStyle.Fill;
+            this.dgvBrowse.Name = "dgvBrowse";
+            // TREEMF
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(792, 573);
+            this.Controls.Add(this.spcTB);
+            this.Controls.Add(this.pnlToolStrip);
+            this.Name = "TREEMF";
+            this.ResumeLayout(false);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,178 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using SOLRIFEN.UI.UserControls;
+
+namespace SOLRIFEN.UI.WorkFLow
+{
+    /// <summary>
+    /// 工作流工具条：每个流程步骤一个按扭（Name为步骤代码VSTEPCODE，Text为VNAME）。
+    /// 单击时记下ClickStep，先发BeforeToolBarButtonClick，处理者把NeedContinue置false可中止，
+    /// 否则再发AfterToolBarButtonClick。
+    /// </summary>
+    public class WorkFlowToolBar : ToolStrip
+    {
+        private bool needContinue = true;
+
+        public event ToolStripItemClickedEventHandler BeforeToolBarButtonClick;
+        public event ToolStripItemClickedEventHandler AfterToolBarButtonClick;
+
+        public WorkFlowToolBar()
+        {
+            this.GripStyle = ToolStripGripStyle.Hidden;
+        }
+
+        #region 属性
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool NeedContinue
+        {
+            get { return needContinue; }
+            set { needContinue = value; }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string TransCode { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object UserId { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string TableName { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string BsnsType { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object Paras { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public decimal DocId { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DateTime Dtstamp { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string Vfinishstate { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string VReadyStep { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string VLastStep { get; set; }
+
+        /// <summary>
+        /// 批量处理时的单据
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public decimal[] DocIds { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DateTime[] Dtstamps { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string[] Vfinishstates { get; set; }
+
+        /// <summary>
+        /// 单据所在的表格
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public GeneralGrid WFGrid { get; set; }
+
+        /// <summary>
+        /// 最后单击的步骤代码
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string ClickStep { get; set; }
+
+        /// <summary>
+        /// 准备状态
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object PrepareWKState { get; set; }
+        #endregion
+
+        /// <summary>
+        /// 记下事务码、用户、单据表及业务类型
+        /// </summary>
+        public void WKInit(string transCode, object userId, string tableName, string bsnsType, object paras = null)
+        {
+            this.TransCode = transCode;
+            this.UserId = userId;
+            this.TableName = tableName;
+            this.BsnsType = bsnsType;
+            this.Paras = paras;
+        }
+
+        /// <summary>
+        /// 按流程步骤表（列VSTEPCODE、VNAME）生成步骤按扭
+        /// </summary>
+        public void SetSteps(DataTable steps)
+        {
+            this.Items.Clear();
+            if (steps == null)
+                return;
+            foreach (DataRow row in steps.Rows)
+            {
+                ToolStripButton button = new ToolStripButton(Convert.ToString(row["VNAME"]));
+                button.Name = Convert.ToString(row["VSTEPCODE"]);
+                button.Tag = button.Name;
+                this.Items.Add(button);
+            }
+        }
+
+        /// <summary>
+        /// 设定步骤按扭是否可用；visibleToo为true时同时设定可见
+        /// </summary>
+        public void ChangeWFButtonEnabled(string stepCode, bool enabled, bool visibleToo)
+        {
+            foreach (ToolStripItem item in this.Items.Find(stepCode, false))
+            {
+                item.Enabled = enabled;
+                if (visibleToo)
+                    item.Visible = enabled;
+            }
+        }
+
+        /// <summary>
+        /// 所有步骤按扭恢复可用
+        /// </summary>
+        public void ResetButtonEnabled()
+        {
+            foreach (ToolStripItem item in this.Items)
+            {
+                item.Enabled = true;
+            }
+        }
+
+        protected override void OnItemClicked(ToolStripItemClickedEventArgs e)
+        {
+            base.OnItemClicked(e);
+            this.needContinue = true;
+            this.ClickStep = e.ClickedItem.Name;
+            if (BeforeToolBarButtonClick != null)
+                BeforeToolBarButtonClick(this, e);
+            if (!this.needContinue)
+                return;
+            if (AfterToolBarButtonClick != null)
+                AfterToolBarButtonClick(this, e);
+        }
+    }
+}
