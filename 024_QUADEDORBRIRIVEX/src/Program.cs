@@ -14,7 +14,7 @@ using System.IO;
 using System.Security.Cryptography;
 using SOLRIFEN.UI.Common.Portal;
 using SOLRIFEN.UI.Skin;
-using SOLRIFEN.UI.UserControls.GeneralGrid;
+using static SOLRIFEN.UI.UserControls.GeneralGrid;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common.I.Public;
 using RunTimeDefaultValue = SOLRIFEN.UI.Common.Global.RunTimeDefaultValue;
@@ -31,6 +31,8 @@ namespace QUADEDOR.BRIRIVEX
         public static void Main(params string[] paras)
         {
             PublicClass.CurrentDirectory = Application.StartupPath;
+            //> 界面线程不装WindowsFormsSynchronizationContext：Mono的WCF客户端在界面线程上同步调用服务时会经它回调而锁死
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
 
             //> 设置日期格式显示
@@ -221,11 +223,11 @@ namespace QUADEDOR.BRIRIVEX
 
             if (ConfigurationManager.AppSettings["GridSumRowStyle"] == null)
             {
-                RunTimeDefaultValue.SumRowStyle = eSumRowStyle.BottomStyle;
+                RunTimeDefaultValue.SumRowStyle = eSumRowStyle.AlwaysAtScreenBottom;
             }
             else
             {
-                RunTimeDefaultValue.SumRowStyle = ConfigurationManager.AppSettings["GridSumRowStyle"].ToString() == "0" ? eSumRowStyle.TopStyle : eSumRowStyle.BottomStyle;
+                RunTimeDefaultValue.SumRowStyle = ConfigurationManager.AppSettings["GridSumRowStyle"].ToString() == "0" ? eSumRowStyle.AlwaysAtDataTail : eSumRowStyle.AlwaysAtScreenBottom;
             }
 
             RunTimeDefaultValue.FormIcon = QUADEDOR.BRIRIVEX.Properties.Resources.message0;

@@ -21,6 +21,10 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.LoginSystemProxy;
 using System.ServiceModel;
+using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
+using LabelText = SOLRIFEN.UI.Global.LabelText;
+using RunTimeDefaultValue = SOLRIFEN.UI.Common.Global.RunTimeDefaultValue;
+using TempTransInformation = SOLRIFEN.UI.Global.TempTransInformation;
 
 namespace BeldaLia
 {
@@ -118,7 +122,7 @@ namespace BeldaLia
             Application.Exit();
         }
 
-        private void MainFormClose(LoginKey loginKey)
+        public void MainFormClose(LoginKey loginKey)
         {
             try
             {
@@ -160,7 +164,13 @@ namespace BeldaLia
                 MessageBoxHelper.MessageBoxError(this, er);
             }
         }
-        private void OpenForm(string transactionCode, string formTitle)
+        /// <summary>
+        /// The DockPanel that opened screens dock in (MainForm's). Without one, a screen shows as
+        /// its own window.
+        /// </summary>
+        public DockPanel DockPanel { get; set; }
+
+        public void OpenForm(string transactionCode, string formTitle)
         {
             OpenForm(transactionCode, formTitle, "");
         }
@@ -202,7 +212,10 @@ namespace BeldaLia
                     if (dockForm != null)
                     {
                         GlobalClass.StoreClassEntity(transactionCode, dockForm);
-                        dockForm.Show();
+                        if (DockPanel != null)
+                            dockForm.Show(DockPanel);
+                        else
+                            dockForm.Show();
                     }
                 }
                 else
@@ -595,7 +608,7 @@ namespace BeldaLia
             {
                 if (this.IsLimitTrans(vTransCode))
                 {
-                    throw new QmException(SOLRIFEN.UI.Common.I.PublicFunctions.IQmException.MessageTypeEnum.WarningMessage, "您没有操作此程序的合法权限！");
+                    throw new QmException(SOLRIFEN.UI.Common.I.PublicFunctions.IQmException.MessageTypeEnum.Waring, "您没有操作此程序的合法权限！");
                 }
             }
             catch (Exception er)

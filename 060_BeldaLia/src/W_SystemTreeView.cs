@@ -9,6 +9,8 @@ using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.I.Public;
+using LabelText = SOLRIFEN.UI.Global.LabelText;
+using RunTimeDefaultValue = SOLRIFEN.UI.Common.Global.RunTimeDefaultValue;
 
 namespace BeldaLia
 {
