@@ -27,7 +27,7 @@ namespace SOLRIFEN.UI.TemplateForms
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-            SOLRIFEN.UI.UserControls.ExportInfo exportInfo8 = new SOLRIFEN.UI.UserControls.ExportInfo();
+            SOLRIFEN.UI.Excel.ExportInfo exportInfo8 = new SOLRIFEN.UI.Excel.ExportInfo();
             SOLRIFEN.UI.UserControls.Grid.Print.DGVPrintInfo dgvPrintInfo4 = new SOLRIFEN.UI.UserControls.Grid.Print.DGVPrintInfo();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             this.pnlToolStrip = new System.Windows.Forms.Panel();

@@ -12,11 +12,10 @@ using QUADEDOR.Common.UserControls;
 using System.ComponentModel;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using System.Collections;
-using QUADEDOR.Common.UserControls.Expression;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using ExpGroupColumn = SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn;
 
 namespace QUADEDOR.Common
 {
