@@ -351,7 +351,7 @@ namespace SOLRIFEN.UI.Common.TDS
                     break;
                 #endregion
 
-                case EModuleMsg.DetailSaveConfirm:
+                case EModuleMsg.NeedSave:
                     #region DetailSaveConfirm
                     // This case returns a literal code instead of going through a Get...Code
                     // method.

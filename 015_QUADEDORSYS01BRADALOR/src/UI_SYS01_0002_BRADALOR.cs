@@ -10,6 +10,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR.XCMessageSVCProxy;
 using System.Data;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SYS01.BRADALOR
 {

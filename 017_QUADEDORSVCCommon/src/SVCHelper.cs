@@ -2016,7 +2016,7 @@ namespace QUADEDOR.SVCCommon
             // CLMSTDSTART = "1" switches most customer groups from the 9001 form to the CLM_1021
             // form; the IE, XC and XY groups ignore it.
             string vNext = SOLRIFEN.UI.Global.GlobalClass.GetParameter("CLMSTDSTART");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GM)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWGM)
             {
                 vTargetModule = "QUADEDOR.SVC09";
                 vFormName = "UI_SVC_9001_GM";
@@ -2026,12 +2026,12 @@ namespace QUADEDOR.SVCCommon
                     vFormName = "UI_SVC_CLM_1021_GM";
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.IE)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
             {
                 vTargetModule = "QUADEDOR.SVC09";
                 vFormName = "UI_SVC_9001_IE";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GALBERA)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 vTargetModule = "QUADEDOR.SVC03";
                 vFormName = "UI_SVC_9001";
@@ -2041,7 +2041,7 @@ namespace QUADEDOR.SVCCommon
                     vFormName = "UI_SVC_CLM_1021";
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ZENRETIX)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJQ)
             {
                 vTargetModule = "QUADEDOR.SVC09";
                 vFormName = "UI_SVC_9001_JQ";
@@ -2052,12 +2052,12 @@ namespace QUADEDOR.SVCCommon
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XC)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.BRIRIVEX)
             {
                 vTargetModule = "QUADEDOR.SVC03.BRADALOR";
                 vFormName = "UI_SVC_CLM_1021_XC";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 vTargetModule = "QUADEDOR.SVC03.CP.XY";
                 vFormName = "UI_SVC_CLM_1021_CP_XY";
@@ -2305,7 +2305,7 @@ namespace QUADEDOR.SVCCommon
                 }
 
                 //IE使用车牌 GM
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.IE)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
                 {
                     // For the IE customer group a row with a licence plate but no booking number
                     // aborts the whole import. This loop runs even when dsSource has no tables, in

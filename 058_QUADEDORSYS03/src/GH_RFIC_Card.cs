@@ -9,12 +9,12 @@ namespace QUADEDOR.SYS03
     /// 射频卡类
     /// 模块名：读写卡
     /// </summary>
-    public class GH_RFIC_Card : SOLRIFEN.UI.Common.I.IReadCard, IDisposable
+    public class GH_RFIC_Card : IReadCard, IDisposable
     {
         #region "Field"
         private const string PASSWORD = "<CARD_PASSWORD>"; //密码
         private bool disposed = false;
-        private JaltaNix.STIG_RFIDClass rfidHelper;
+        private JaltaNix.MELVITOR_RFIDClass rfidHelper;
         private QUADEDOR.Proxy.InWarehouseProxy.LoginKey loginKey;
         private QUADEDOR.Proxy.InWarehouseProxy.InDC request;
         private bool bVoicePrompt;
@@ -100,7 +100,7 @@ namespace QUADEDOR.SYS03
                 }
             }
 
-            rfidHelper = new JaltaNix.STIG_RFIDClass();
+            rfidHelper = new JaltaNix.MELVITOR_RFIDClass();
 
             //是否需要进行语音提示
             string voicePrompt = SOLRIFEN.UI.Global.GlobalClass.GetParameter("VOICEPROMPT");

@@ -1,9 +1,7 @@
 using System;
 using System.Text;
-using MCS;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using P330I;
 
 namespace QUADEDOR.SYS03
 {

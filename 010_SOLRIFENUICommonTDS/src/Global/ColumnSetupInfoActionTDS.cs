@@ -13,7 +13,7 @@ using QUADEDOR.Global;
 using System.ComponentModel;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using Microsoft.Win32;
-using SOLRIFEN.UI.Common.I.Controls.ColumnsSetup;
+using ColumnSetupInfoDC = SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC;
 
 namespace SOLRIFEN.UI.Common.TDS.Global
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DMS.PublicBusinessEntity;
 using SOLRIFEN.UI.Common.TDS.PublicFun;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;

@@ -31,6 +31,9 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.CommonServiceAppendSVC;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using QUADEDOR.Proxy.LoginSystemProxy;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using InDC = QUADEDOR.Proxy.CommonServiceProxy.InDC;
 
 namespace SOLRIFEN.UI.Common.TDS.Global
 {
@@ -702,8 +705,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
         /// </summary>
         public static decimal GetSvcHQByPersonID(decimal personID, out string hqCode, out string hqName)
         {
-            // The ref arguments start as 0 and "". That is what the caller gets if the service
-            // leaves them unchanged.
+            // The out arguments start as 0 and "".
             decimal vNintid = 0;
             hqCode = "";
             hqName = "";
@@ -713,7 +715,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
             {
                 try
                 {
-                    client.GetSvcHQByPersonID(ref vNintid, ref hqCode, ref hqName, personID, loginKey);
+                    client.GetSvcHQByPersonID(out vNintid, out hqCode, out hqName, personID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -737,7 +739,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
             {
                 try
                 {
-                    client.CheckSVCBrchAndDlr(loginKey.OperatorId, out isExistBranch, out isExistDealer, out dealerDc, out branchDc, loginKey);
+                    client.CheckSVCBrchAndDlr(loginKey.OperatorId, ref isExistBranch, ref isExistDealer, out dealerDc, out branchDc, loginKey);
                     if (dealerDc == null || dealerDc.ID == 0
                         || branchDc == null || branchDc.ID == 0)
                     {
@@ -1437,7 +1439,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
             string vAttribute = item.VAttribute;
             if (string.IsNullOrEmpty(vAttribute))
             {
-                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Information, new string[] { vDictCode, vDictItem });
+                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Waring, new string[] { vDictCode, vDictItem });
             }
 
             return vAttribute;
@@ -1456,7 +1458,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
             string vAttribute = item.VAttribute;
             if (string.IsNullOrEmpty(vAttribute))
             {
-                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Information, new string[] { vDictCode, vDictItem });
+                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Waring, new string[] { vDictCode, vDictItem });
             }
 
             return vAttribute;
@@ -1585,7 +1587,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
             string strTmp = GetDictItemByCodeAndCustGroupId(vDictCode, vItemCode).VAttribute;
             if (string.IsNullOrEmpty(strTmp))
             {
-                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Information, new string[] { vDictCode, vItemCode });//1为代码，2为字典类型名称，这两个为业务参数替代的。
+                throw new QmExceptionTDS("71173", IQmException.MessageTypeEnum.Waring, new string[] { vDictCode, vItemCode });//1为代码，2为字典类型名称，这两个为业务参数替代的。
             }
 
             return strTmp;
@@ -2305,7 +2307,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                             result = false;
                             throw new Exception("名称定义中的纸张类型不正确！");
                         }
-                        report.UserPaperKind = printSize;
+                        report.UserPaperKind = (SOLRIFEN.UI.Common.UserPaperSize)printSize;
                         report.Print();
                     }
                     catch (Exception ex)

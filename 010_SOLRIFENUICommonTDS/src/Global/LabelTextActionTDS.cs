@@ -232,7 +232,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                             // A missing base file throws, and the outer catch turns that into the
                             // default label. A missing sub-group file only returns the default
                             // label, so the base file can be tried next.
-                            throw new QmExceptionTDS("UI_BR_MOD_001", packageName);
+                            throw new QmExceptionTDS("UI_BR_MOD_001", new string[] { packageName });
                         }
                         return base.DefaultLabel;
                     }

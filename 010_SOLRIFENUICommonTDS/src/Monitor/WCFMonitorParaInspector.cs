@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Security.Principal;
 using System.ServiceModel.Dispatcher;
 using System.Threading;
-using QUADEDOR.Proxy.Tool;
 using QUADEDOR.ProxyTool.MonitorSVCProxy;
 
 namespace SOLRIFEN.UI.Common.TDS.Monitor
@@ -257,7 +256,7 @@ namespace SOLRIFEN.UI.Common.TDS.Monitor
                 string vStackFormMethodName = "";
                 string vActionName = "";
                 string vActionSeq = "";
-                vActionName = AMonitorHelper.GetInfoFromStackTrace(CheckMethodInStackTrace, ref vStackFormName, ref vStackFormMethodName, ref vActionSeq);
+                vActionName = AMonitorHelper.GetInfoFromStackTrace(CheckMethodInStackTrace, out vStackFormName, out vStackFormMethodName, out vActionSeq);
 
                 objSoapMonitor = new SoapMonitor();
                 objSoapMonitor.VFormName = vStackFormName;

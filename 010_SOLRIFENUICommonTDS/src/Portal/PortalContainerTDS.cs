@@ -510,7 +510,7 @@ namespace SOLRIFEN.UI.Common.TDS.Portal
                 {
                     #region 找数据
 
-                    QueryTemplate.LoginKey lk = GlobalClassTDS.GetLoginKey<QueryTemplate.LoginKey>();
+                    QUADEDOR.Proxy.QueryTemplate.LoginKey lk = GlobalClassTDS.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
                     DataSet ds = new DataSet();
                     // Counts this user's operations over both the current and history tables,
                     // merged with UNION ALL so duplicate rows each count, grouped by code and
@@ -636,7 +636,7 @@ SELECT a.ncount, a.venterprogram AS vtransname, b.vtranscode, b.vnamespace, b.vs
 
                     // The server decides which tips apply to this operator; the client only
                     // filters, decorates and caps them.
-                    TransCodePopedomSVCProxy.LoginKey lk = GlobalClassTDS.GetLoginKey<TransCodePopedomSVCProxy.LoginKey>();
+                    QUADEDOR.Proxy.TransCodePopedomSVCProxy.LoginKey lk = GlobalClassTDS.GetLoginKey<QUADEDOR.Proxy.TransCodePopedomSVCProxy.LoginKey>();
                     BindingList<TransCodeTipMsg> bl = new BindingList<TransCodeTipMsg>();
 
                     using (TransCodePopedomSVCClient client = ProxyInstance.GetTransCodePopedomSVCClient())

@@ -27,18 +27,18 @@ namespace SOLRIFEN.UI.Common.TDS.PublicFun
             _RuleCode = vRuleCode;
         }
         /// <summary>
-        /// Without an explicit type, a rule-code message becomes an Information notice rather than
-        /// an error.
+        /// Without an explicit type, a rule-code message becomes a warning notice rather than an
+        /// error.
         /// </summary>
         internal QmExceptionTDS(string vRuleCode, String[] paras)
-            : this(vRuleCode, MessageTypeEnum.Information, paras)
+            : this(vRuleCode, MessageTypeEnum.Waring, paras)
         {
         }
         /// <summary>
         /// The text is used as given: no lookup runs and no rule code is stored.
         /// </summary>
         public QmExceptionTDS(string vMsg)
-            : base(vMsg)
+            : base(vMsg, MessageTypeEnum.Waring)
         {
         }
 

@@ -4,7 +4,6 @@ namespace QUADEDOR.SYS03.UserControls
 
     using System;
 
-    using QUADEDOR.Proxy.FINService_DMSProxy;
 
     #endregion
 

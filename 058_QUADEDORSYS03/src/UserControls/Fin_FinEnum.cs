@@ -115,5 +115,9 @@ namespace QUADEDOR.SYS03.UserControls
         /// 城市轨道交通范围的工程车
         /// </summary>
         Type2,
+        /// <summary>
+        /// 只显示金额数字（FinMoney的默认显示类型，无标题行）
+        /// </summary>
+        Num,
     };
 }
