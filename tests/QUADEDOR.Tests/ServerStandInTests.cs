@@ -148,8 +148,8 @@ namespace QUADEDOR.Tests
 
         // a screen class of a module assembly that is built (main window opens it as
         // Assembly.Load(namespace).CreateInstance(namespace + "." + class))
-        private const string KnownScreenAssembly = "BeldaLia";
-        private const string KnownScreenNamespace = "BeldaLia";
-        private const string KnownScreenClass = "W_SystemTreeView";
+        private const string KnownScreenAssembly = "QUADEDOR.SVC01";
+        private const string KnownScreenNamespace = "QUADEDOR.SVC01";
+        private const string KnownScreenClass = "UI_SVC_0049";
     }
 }

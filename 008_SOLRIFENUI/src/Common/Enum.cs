@@ -140,12 +140,13 @@ namespace SOLRIFEN.UI.Common
         SpaFHDBillJF = 34,//精准锻造发货单据打印
         AlderelInOutDayJF = 40,//精准锻造日报单据打印
         /// <summary>
-        /// PaperList is 41, PaperList1 is 42 and Other is 43. Check for clashes with the explicit
+        /// PaperList is 41, PaperList1 is 42, Other is 43 and LinePaper is 44. Check for clashes with the explicit
         /// values before adding a member.
         /// </summary>
         PaperList=41,
         PaperList1,
-        Other
+        Other,
+        LinePaper               //行式打印纸
     }
 
 }

@@ -486,7 +486,7 @@ namespace SOLRIFEN.UI.TemplateForms
             try
             {
                 DataSet ds = new DataSet();
-                QueryFormClient.GetQueryCondition(this.queryID, ref ds);
+                QueryFormClient.GetQueryCondition(this.queryID, out ds);
                 if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {
                     return;

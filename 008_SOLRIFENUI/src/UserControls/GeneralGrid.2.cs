@@ -385,6 +385,26 @@ namespace SOLRIFEN.UI.UserControls
         {
             grid.SetDataSourceForLinQDmy(vDataObjectCode, table, expColumns, groupColumns, addTotalSumRow);
         }
+
+        public void SetDataSource(string vDataObjectCode, DataTable table, List<CellExpCompute> expColumns, List<ExpGroupColumn> groupColumns, bool addTotalSumRow)
+        {
+            grid.SetDataSource(vDataObjectCode, table, expColumns, groupColumns, addTotalSumRow);
+        }
+
+        public void SetDataSource(string vDataObjectCode, DataTable table, List<CellExpCompute> expColumns)
+        {
+            grid.SetDataSource(vDataObjectCode, table, expColumns);
+        }
+
+        /// <summary>
+        ///  属性，如果当前列存在于字典里面，则取出该值表示动态列宽,否则返回-1;
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public Dictionary<string, int> DynamicColumnTable
+        {
+            get { return grid.DynamicColumnTable; }
+            set { grid.DynamicColumnTable = value; }
+        }
         #endregion
     }
 }

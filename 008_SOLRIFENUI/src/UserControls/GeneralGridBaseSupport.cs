@@ -972,6 +972,10 @@ namespace SOLRIFEN.UI.UserControls
             this.newDataRow.Clear();
             this.modifiedDataRow.Clear();
             this.deletedDataRow.Clear();
+            if (RetrieveMoreEvent != null && table != null)
+            {
+                table = RetrieveMoreEvent(table);
+            }
             this.realSourceTable = table;
             // GeneralGrid_RowsAdded unbinds itself after the first row, so it is bound again for
             // every new data source.

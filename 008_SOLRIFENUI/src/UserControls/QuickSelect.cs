@@ -437,6 +437,13 @@ namespace SOLRIFEN.UI.UserControls
             return null;
         }
 
+        /// <summary>
+        /// 弹出窗口创建后调用（派生控件在此设置弹出窗口）
+        /// </summary>
+        protected virtual void OnPopCreated(QuickSelectPop pop)
+        {
+        }
+
         private QuickSelectPop Pop
         {
             get
@@ -451,6 +458,7 @@ namespace SOLRIFEN.UI.UserControls
                     pop.TipRule = tipRule;
                     pop.Condition = conditions;
                     pop.SelectChanged += new QuickSelectPop.SelectChangedEvent(pop_SelectChanged);
+                    OnPopCreated(pop);
                 }
                 return pop;
             }

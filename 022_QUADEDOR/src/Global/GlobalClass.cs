@@ -38,6 +38,7 @@ using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitut
 using DepartmentDC = QUADEDOR.Proxy.CommonServiceProxy.DepartmentDC;
 using RoleDC = QUADEDOR.Proxy.CommonServiceProxy.RoleDC;
 using InDC = QUADEDOR.Proxy.CommonServiceProxy.InDC;
+using DateTimeType = SOLRIFEN.UI.Global.DateTimeType;
 
 namespace QUADEDOR.Global
 {
@@ -100,6 +101,9 @@ namespace QUADEDOR.Global
             IntPtr hMod, // handle to DLL module
             int flags // play/resource flags
             );
+
+        public const int SND_ASYNC = 0x0001;
+        public const int SND_FILENAME = 0x20000;
 
         #endregion
 
@@ -2528,7 +2532,7 @@ namespace QUADEDOR.Global
                 {
                     if (client != null)
                     {
-                        client.Dispose();
+                        ((IDisposable)client).Dispose();
                     }
                 }
             }

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;
-using Q3.UI.WinForms;
 
 namespace SOLRIFEN.UI.Common.Portal
 {

@@ -1,11 +1,10 @@
 using System;
-using QUADEDOR.Global;
+using SOLRIFEN.UI.Global;
 using System.Windows.Forms;
-using QUADEDOR.Common.UserControls;
-using QUADEDOR.Common;
+using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
-namespace QUADEDOR.Common
+namespace SOLRIFEN.UI.Common
 {
     /// <summary>
     /// Dialog for choosing the spreadsheet export mode. Read ExportType after it closes.
