@@ -34,6 +34,7 @@ using QUADEDOR.Proxy.LoginSystemProxy;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 using InDC = QUADEDOR.Proxy.CommonServiceProxy.InDC;
+using ReportPrint = SOLRIFEN.UI.Global.ReportPrint;
 
 namespace SOLRIFEN.UI.Common.TDS.Global
 {
