@@ -35,7 +35,7 @@ namespace QUADEDOR.Alderel
 
         private void Init()
         {
-            this.SelectedStyle = STStyle.M;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "ID";
             this.RetrieveContainer.FirstFocusControl = this.cobCompany;
             this.RetrieveContainer.LastFocusControl = this.btnRetrieveSTDP;
@@ -88,14 +88,14 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.buttonAdd,
-                    ToolButton.buttonSave,
-                    ToolButton.buttonQuery,
-                    ToolButton.buttonCancel,
-                    ToolButton.buttonLeave,
-                    ToolButton.buttonPrint,
+                    ToolButton.Add,
+                    ToolButton.Save,
+                    ToolButton.Refresh,
+                    ToolButton.Cancel,
+                    ToolButton.Close,
+                    ToolButton.Print,
                     ToolButton.buttonPageSetup,
-                    ToolButton.buttonDelete,
+                    ToolButton.Delete,
                     ToolButton.buttonSeprator,
                     ToolButton.buttonNavigator
                 };
@@ -127,11 +127,11 @@ namespace QUADEDOR.Alderel
         {
             if (this.cobOperateType.ControlValueString != "01")
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, false);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonAdd, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Add, true);
             }
         }
 
@@ -145,8 +145,8 @@ namespace QUADEDOR.Alderel
                 this.ChangeToolStripButtonVisible("BlankOut", false);
                 this.ChangeToolStripButtonVisible("UnCancellation", false);
                 this.ChangeToolStripButtonVisible("UploadFlag", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
             }
             else
             {
@@ -156,8 +156,8 @@ namespace QUADEDOR.Alderel
                 this.ChangeToolStripButtonVisible("BlankOut", true);
                 this.ChangeToolStripButtonVisible("UnCancellation", true);
                 this.ChangeToolStripButtonVisible("UploadFlag", true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 this.SetSaveButtonEnabled();
             }
         }
@@ -181,11 +181,11 @@ namespace QUADEDOR.Alderel
                 }
                 if (typeFlag == "0")
                 {
-                    this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                    this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 }
                 else
                 {
-                    this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                    this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 }
             }
         }
@@ -206,38 +206,38 @@ namespace QUADEDOR.Alderel
                 {
                     if (typeFlag == "0")
                     {
-                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
-                        this.cobCertType_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
-                        this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
+                        this.cobCertType_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                        this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                     }
                     else
                     {
                         this.gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();
-                        this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
 
                         if (certType != "S")
                         {
-                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
-                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                             this.dtDeliverCert.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                         }
                         else
                         {
-                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         }
                     }
                 }
                 else
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
             }
             if (this.cobOperateType.ControlValueString == "03")
             {
                 if (this.cbUploadFlag.Checked)
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 }
                 else
                 {
@@ -247,19 +247,19 @@ namespace QUADEDOR.Alderel
 
                         if (certType != "S")
                         {
-                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
-                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                             this.dtDeliverCert.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                         }
                         else
                         {
-                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         }
                     }
                     else
                     {
-                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                        this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                     }
                 }
             }
@@ -269,14 +269,14 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     return this.AddClick();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.SaveData();
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     this.AfterClickCell();
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return this.RetreiveData();
                 default:
                     switch (itemIndex)
@@ -314,7 +314,7 @@ namespace QUADEDOR.Alderel
         {
             if (this.cobOperateType.ControlValueString == "01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             this.SetMaintainEditMode();
 
@@ -414,17 +414,17 @@ namespace QUADEDOR.Alderel
             dc.VOperatorText = QUADEDOR.Global.RunTimeInformation.UserName;
             // The make date is truncated to the start of the day before it is saved, so any
             // time-of-day part is dropped.
-            dc.DZZRQ = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DZZRQ, DateTimeType.StartOfDay);
+            dc.DZZRQ = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DZZRQ, DateTimeType.DayBegin);
 
-            DateTime dtToday = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.StartOfDay);
+            DateTime dtToday = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // Make date and delivery date may not be later than today; both sides are compared as
             // whole days.
-            if (SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DZZRQ, DateTimeType.StartOfDay) > dtToday)
+            if (SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DZZRQ, DateTimeType.DayBegin) > dtToday)
             {
                 MessageBoxHelper.MessageBoxWarning("70702");
                 return false;
             }
-            if (SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DFZRQ, DateTimeType.StartOfDay) > dtToday)
+            if (SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dc.DFZRQ, DateTimeType.DayBegin) > dtToday)
             {
                 MessageBoxHelper.MessageBoxWarning("70703");
                 return false;
@@ -432,7 +432,7 @@ namespace QUADEDOR.Alderel
 
             // A new record always gets a fresh certificate number from the server and the ActiveX
             // component.
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Adding)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 dc.VHGZH = this.GetCertNO(dc.CHGZLX,dc.CQYDM);
             }
@@ -577,9 +577,9 @@ namespace QUADEDOR.Alderel
 
             if (ret)
             {
-                if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Adding)
+                if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                     this.SetValueToGrid<Certificate>(dc);
                 }
                 else
@@ -727,7 +727,7 @@ namespace QUADEDOR.Alderel
                 // ParseExact throws if the server's Parameter does not match this exact format.
                 dc.DTStamp = DateTime.ParseExact(outobjects.Parameter, @"yyyy-MM-dd HH:mm:ss ffffff", System.Threading.Thread.CurrentThread.CurrentCulture);
                 this.gpbSTDPMaintain.SetValueToUserControl<Certificate>(dc);
-                this.AddRowToGridView<Certificate>(dc, SOLRIFEN.UI.UserControls.ContainerState.Edited, this.dgvSTDPBrowse, "ID", -1);
+                this.AddRowToGridView<Certificate>(dc, SOLRIFEN.UI.UserControls.ContainerState.Modify, this.dgvSTDPBrowse, "ID", -1);
                 this.ResetState();
                 this.AfterClickCell();
                 WaitingHelper.Close();
@@ -789,7 +789,7 @@ namespace QUADEDOR.Alderel
                 dc.CSCBS = flag == "1" ? true : false;
                 dc.DTStamp = DateTime.ParseExact(outobjects.Parameter, @"yyyy-MM-dd HH:mm:ss ffffff", System.Threading.Thread.CurrentThread.CurrentCulture);
                 this.gpbSTDPMaintain.SetValueToUserControl<Certificate>(dc);
-                this.AddRowToGridView<Certificate>(dc, SOLRIFEN.UI.UserControls.ContainerState.Edited, this.dgvSTDPBrowse, "ID", -1);
+                this.AddRowToGridView<Certificate>(dc, SOLRIFEN.UI.UserControls.ContainerState.Modify, this.dgvSTDPBrowse, "ID", -1);
                 this.ResetState();
                 this.AfterClickCell();
                 WaitingHelper.Close();
@@ -923,8 +923,8 @@ namespace QUADEDOR.Alderel
                 // The VIN is regenerated only while adding or editing, and only when underpan or
                 // LVIN has actually changed, so a hand-typed VIN is not overwritten just by
                 // tabbing through.
-                if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Adding ||
-                    this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edited)
+                if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
+                    this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                 {
                     if (this.txtUnderpan.IsChanged == true || this.txtLVIN.IsChanged == true)
                     {
@@ -950,7 +950,7 @@ namespace QUADEDOR.Alderel
             }
             if (operateType == "01")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             return true;
         }
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.Alderel
             this.cobCompany.ControlLabel = "[制造公司]";
             this.cobCompany.DisplayOnly = false;
             this.cobCompany.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cobCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany.ErroCode = 0;
             this.cobCompany.LabelWidth = 80;
             this.cobCompany.LanguageColumn = "NCOMPANY";
@@ -1570,7 +1570,7 @@ namespace QUADEDOR.Alderel
             this.cobOperateType.ControlLabel = "OperateType";
             this.cobOperateType.DisplayOnly = false;
             this.cobOperateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOperateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cobOperateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOperateType.ErroCode = 0;
             this.cobOperateType.LabelWidth = 65;
             this.cobOperateType.LanguageColumn = "VTYPE";
@@ -1591,7 +1591,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ControlLabel = "[操作日期]";
             this.dtOperate.CustomFormat = "yyyy-MM-dd";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOperate.LabelWidth = 80;
@@ -1604,7 +1604,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ShowUpDown = false;
             this.dtOperate.Size = new System.Drawing.Size(182, 27);
             this.dtOperate.TabIndex = 6;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperate2
             // 
@@ -1613,7 +1613,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate2.ControlLabel = "";
             this.dtOperate2.CustomFormat = "yyyy-MM-dd";
             this.dtOperate2.DisplayOnly = false;
-            this.dtOperate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.dtOperate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate2.ErroCode = 0;
             this.dtOperate2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOperate2.LabelWidth = 80;
@@ -1626,7 +1626,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate2.ShowUpDown = false;
             this.dtOperate2.Size = new System.Drawing.Size(182, 27);
             this.dtOperate2.TabIndex = 7;
-            this.dtOperate2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCertificateType
             // 
@@ -1638,7 +1638,7 @@ namespace QUADEDOR.Alderel
             this.cobCertificateType.ControlLabel = "[合格证类型]";
             this.cobCertificateType.DisplayOnly = false;
             this.cobCertificateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCertificateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cobCertificateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCertificateType.ErroCode = 0;
             this.cobCertificateType.LabelWidth = 80;
             this.cobCertificateType.LanguageColumn = "CHGZLX";
@@ -1659,7 +1659,7 @@ namespace QUADEDOR.Alderel
             this.txtCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCertNO.ControlLabel = "CertNO";
             this.txtCertNO.DisplayOnly = false;
-            this.txtCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCertNO.ErroCode = 0;
             this.txtCertNO.ForceLengthLimit = true;
             this.txtCertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1686,7 +1686,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = true;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1712,7 +1712,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "EngineNO";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = true;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1741,7 +1741,7 @@ namespace QUADEDOR.Alderel
             this.cobCompany_M.ControlLabel = "Company";
             this.cobCompany_M.DisplayOnly = false;
             this.cobCompany_M.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompany_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cobCompany_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompany_M.ErroCode = 0;
             this.cobCompany_M.LabelWidth = 100;
             this.cobCompany_M.LanguageColumn = "NCOMPANY";
@@ -1765,7 +1765,7 @@ namespace QUADEDOR.Alderel
             this.cobCertType_M.ControlLabel = "CertType";
             this.cobCertType_M.DisplayOnly = false;
             this.cobCertType_M.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCertType_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cobCertType_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCertType_M.ErroCode = 0;
             this.cobCertType_M.LabelWidth = 100;
             this.cobCertType_M.LanguageColumn = "CHGZLX";
@@ -1786,7 +1786,7 @@ namespace QUADEDOR.Alderel
             this.txtCertNO_M.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCertNO_M.ControlLabel = "CertNO";
             this.txtCertNO_M.DisplayOnly = false;
-            this.txtCertNO_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtCertNO_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCertNO_M.ErroCode = 0;
             this.txtCertNO_M.ForceLengthLimit = true;
             this.txtCertNO_M.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1813,7 +1813,7 @@ namespace QUADEDOR.Alderel
             this.qsCorporation.ControlDataCol = "CQYDM|CCLSCDWMC";
             this.qsCorporation.ControlLabel = "Corporation";
             this.qsCorporation.DisplayOnly = false;
-            this.qsCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsCorporation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCorporation.ErroCode = 0;
             this.qsCorporation.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCorporation.IsShowError = true;
@@ -1838,7 +1838,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpan.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnderpan.ControlLabel = "Underpan";
             this.txtUnderpan.DisplayOnly = false;
-            this.txtUnderpan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtUnderpan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderpan.ErroCode = 0;
             this.txtUnderpan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderpan.LabelWidth = 100;
@@ -1863,7 +1863,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN_M.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN_M.ControlLabel = "VIN";
             this.txtVIN_M.DisplayOnly = false;
-            this.txtVIN_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtVIN_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN_M.ErroCode = 0;
             this.txtVIN_M.ForceLengthLimit = true;
             this.txtVIN_M.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1889,7 +1889,7 @@ namespace QUADEDOR.Alderel
             this.dtOffline.ControlLabel = "Offline";
             this.dtOffline.CustomFormat = "yyyy-MM-dd";
             this.dtOffline.DisplayOnly = false;
-            this.dtOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOffline.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOffline.ErroCode = 0;
             this.dtOffline.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOffline.LabelWidth = 100;
@@ -1903,7 +1903,7 @@ namespace QUADEDOR.Alderel
             this.dtOffline.Size = new System.Drawing.Size(200, 27);
             this.dtOffline.TabIndex = 10;
             this.dtOffline.TabStop = false;
-            this.dtOffline.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOffline.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtStructNO
             // 
@@ -1912,7 +1912,7 @@ namespace QUADEDOR.Alderel
             this.txtStructNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStructNO.ControlLabel = "StructNO";
             this.txtStructNO.DisplayOnly = false;
-            this.txtStructNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtStructNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStructNO.ErroCode = 0;
             this.txtStructNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStructNO.LabelWidth = 100;
@@ -1937,7 +1937,7 @@ namespace QUADEDOR.Alderel
             this.txtAfficheVehicleType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAfficheVehicleType.ControlLabel = "Affiche Vehicle Type";
             this.txtAfficheVehicleType.DisplayOnly = false;
-            this.txtAfficheVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtAfficheVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAfficheVehicleType.ErroCode = 0;
             this.txtAfficheVehicleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAfficheVehicleType.LabelWidth = 100;
@@ -1962,7 +1962,7 @@ namespace QUADEDOR.Alderel
             this.txtProductName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtProductName.ControlLabel = "ProductName";
             this.txtProductName.DisplayOnly = false;
-            this.txtProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtProductName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductName.ErroCode = 0;
             this.txtProductName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProductName.LabelWidth = 100;
@@ -1987,7 +1987,7 @@ namespace QUADEDOR.Alderel
             this.txtSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSaleType.ControlLabel = "SaleType";
             this.txtSaleType.DisplayOnly = false;
-            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSaleType.ErroCode = 0;
             this.txtSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSaleType.LabelWidth = 100;
@@ -2012,7 +2012,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderbanCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnderbanCertNO.ControlLabel = "UnderbanCertNO";
             this.txtUnderbanCertNO.DisplayOnly = false;
-            this.txtUnderbanCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtUnderbanCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnderbanCertNO.ErroCode = 0;
             this.txtUnderbanCertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnderbanCertNO.LabelWidth = 100;
@@ -2037,7 +2037,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtColor.ControlLabel = "Color";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtColor.LabelWidth = 100;
@@ -2062,7 +2062,7 @@ namespace QUADEDOR.Alderel
             this.dtVehicleMakeDate.ControlLabel = "VehicleMakeDate";
             this.dtVehicleMakeDate.CustomFormat = "yyyy-MM-dd";
             this.dtVehicleMakeDate.DisplayOnly = false;
-            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtVehicleMakeDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtVehicleMakeDate.ErroCode = 0;
             this.dtVehicleMakeDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVehicleMakeDate.LabelWidth = 100;
@@ -2076,7 +2076,7 @@ namespace QUADEDOR.Alderel
             this.dtVehicleMakeDate.Size = new System.Drawing.Size(190, 27);
             this.dtVehicleMakeDate.TabIndex = 18;
             this.dtVehicleMakeDate.TabStop = false;
-            this.dtVehicleMakeDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtVehicleMakeDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -2085,7 +2085,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -2111,7 +2111,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliverCert.ControlLabel = "DeliverCert";
             this.dtDeliverCert.CustomFormat = "yyyy-MM-dd";
             this.dtDeliverCert.DisplayOnly = false;
-            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDeliverCert.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDeliverCert.ErroCode = 0;
             this.dtDeliverCert.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDeliverCert.LabelWidth = 100;
@@ -2125,7 +2125,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliverCert.Size = new System.Drawing.Size(190, 27);
             this.dtDeliverCert.TabIndex = 22;
             this.dtDeliverCert.TabStop = false;
-            this.dtDeliverCert.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDeliverCert.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -2137,7 +2137,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "State";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 40;
             this.cobState.LanguageColumn = "VState";
@@ -2159,7 +2159,7 @@ namespace QUADEDOR.Alderel
             this.txtPrintNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPrintNO.ControlLabel = "PrintNO";
             this.txtPrintNO.DisplayOnly = false;
-            this.txtPrintNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtPrintNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPrintNO.ErroCode = 0;
             this.txtPrintNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPrintNO.LabelWidth = 100;
@@ -2184,7 +2184,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -2209,7 +2209,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineType.ControlLabel = "EngineNO";
             this.txtEngineType.DisplayOnly = false;
-            this.txtEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtEngineType.ErroCode = 0;
             this.txtEngineType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineType.LabelWidth = 100;
@@ -2235,7 +2235,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO_M.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO_M.ControlLabel = "";
             this.txtEngineNO_M.DisplayOnly = false;
-            this.txtEngineNO_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtEngineNO_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO_M.ErroCode = 0;
             this.txtEngineNO_M.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNO_M.LabelWidth = 0;
@@ -2260,7 +2260,7 @@ namespace QUADEDOR.Alderel
             this.qsProductCode.ControlDataCol = "VPRODUCT|VPRODUCT";
             this.qsProductCode.ControlLabel = "ProductCode";
             this.qsProductCode.DisplayOnly = false;
-            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProductCode.ErroCode = 0;
             this.qsProductCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProductCode.IsShowError = true;
@@ -2285,7 +2285,7 @@ namespace QUADEDOR.Alderel
             this.txtLVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLVIN.ControlLabel = "LeftVIN";
             this.txtLVIN.DisplayOnly = false;
-            this.txtLVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtLVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLVIN.ErroCode = 0;
             this.txtLVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLVIN.LabelWidth = 100;
@@ -2312,7 +2312,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleClass.ControlLabel = "VehicleClass";
             this.txtVehicleClass.DisplayOnly = false;
-            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleClass.ErroCode = 0;
             this.txtVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleClass.LabelWidth = 100;
@@ -2338,7 +2338,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVehicleStatus.ControlLabel = "";
             this.txtVehicleStatus.DisplayOnly = false;
-            this.txtVehicleStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVehicleStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVehicleStatus.ErroCode = 0;
             this.txtVehicleStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVehicleStatus.LabelWidth = 0;
@@ -2363,7 +2363,7 @@ namespace QUADEDOR.Alderel
             this.cbUploadFlag.ControlDataCol = "CSCBS";
             this.cbUploadFlag.ControlLabel = "UploadFlag";
             this.cbUploadFlag.DisplayOnly = false;
-            this.cbUploadFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.cbUploadFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbUploadFlag.ErroCode = 0;
             this.cbUploadFlag.LabelLeft = true;
             this.cbUploadFlag.LabelWidth = 100;
@@ -2385,7 +2385,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryM.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactoryM.ControlLabel = "[*生产工厂]";
             this.qsFactoryM.DisplayOnly = false;
-            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsFactoryM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryM.ErroCode = 0;
             this.qsFactoryM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryM.IsShowError = true;
@@ -2410,7 +2410,7 @@ namespace QUADEDOR.Alderel
             this.qsFactoryR.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactoryR.ControlLabel = "[生产工厂]";
             this.qsFactoryR.DisplayOnly = false;
-            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.qsFactoryR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactoryR.ErroCode = 0;
             this.qsFactoryR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactoryR.IsShowError = true;
@@ -2435,7 +2435,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "[仓库作业单号]";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWHJobNO.LabelWidth = 80;
@@ -2460,7 +2460,7 @@ namespace QUADEDOR.Alderel
             this.txtConfigSeqNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigSeqNO.ControlLabel = "配置序列号";
             this.txtConfigSeqNO.DisplayOnly = false;
-            this.txtConfigSeqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readable;
+            this.txtConfigSeqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigSeqNO.ErroCode = 0;
             this.txtConfigSeqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConfigSeqNO.LabelWidth = 100;

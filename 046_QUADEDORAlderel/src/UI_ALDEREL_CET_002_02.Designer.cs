@@ -221,7 +221,7 @@ namespace QUADEDOR.Alderel
             this.dtMakeVehicle.ControlDataCol = "DZZRQ";
             this.dtMakeVehicle.ControlLabel = "MakeVehicle";
             this.dtMakeVehicle.DisplayOnly = false;
-            this.dtMakeVehicle.EditMode = ControlEditMode.None;
+            this.dtMakeVehicle.EditMode = ControlEditMode.NoEdit;
             this.dtMakeVehicle.ErroCode = 0;
             this.dtMakeVehicle.Format = DateTimePickerFormat.Long;
             this.dtMakeVehicle.LabelForeColor = SystemColors.ControlText;
@@ -236,7 +236,7 @@ namespace QUADEDOR.Alderel
             this.dtMakeVehicle.Size = new Size(230, 27);
             this.dtMakeVehicle.TabIndex = 28;
             this.dtMakeVehicle.TabStop = false;
-            this.dtMakeVehicle.validType = ValidType.Date;
+            this.dtMakeVehicle.validType = ValidType.DateTimeValidate;
             // 
             // dtDeliverCert
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliverCert.ControlDataCol = "DFZRQ";
             this.dtDeliverCert.ControlLabel = "DeliverCert";
             this.dtDeliverCert.DisplayOnly = false;
-            this.dtDeliverCert.EditMode = ControlEditMode.None;
+            this.dtDeliverCert.EditMode = ControlEditMode.NoEdit;
             this.dtDeliverCert.ErroCode = 0;
             this.dtDeliverCert.Format = DateTimePickerFormat.Long;
             this.dtDeliverCert.LabelForeColor = SystemColors.ControlText;
@@ -259,7 +259,7 @@ namespace QUADEDOR.Alderel
             this.dtDeliverCert.Size = new Size(230, 27);
             this.dtDeliverCert.TabIndex = 28;
             this.dtDeliverCert.TabStop = false;
-            this.dtDeliverCert.validType = ValidType.Date;
+            this.dtDeliverCert.validType = ValidType.DateTimeValidate;
             // 
             // txtUnderpanCert
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpanCert.ControlImeMode = ImeMode.Disable;
             this.txtUnderpanCert.ControlLabel = "UnderpanCert";
             this.txtUnderpanCert.DisplayOnly = false;
-            this.txtUnderpanCert.EditMode = ControlEditMode.None;
+            this.txtUnderpanCert.EditMode = ControlEditMode.NoEdit;
             this.txtUnderpanCert.ErroCode = 0;
             this.txtUnderpanCert.ForceLengthLimit = true;
             this.txtUnderpanCert.LabelForeColor = SystemColors.ControlText;
@@ -295,7 +295,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleState.ControlImeMode = ImeMode.Disable;
             this.txtVehicleState.ControlLabel = "VehicleState";
             this.txtVehicleState.DisplayOnly = false;
-            this.txtVehicleState.EditMode = ControlEditMode.None;
+            this.txtVehicleState.EditMode = ControlEditMode.NoEdit;
             this.txtVehicleState.ErroCode = 0;
             this.txtVehicleState.ForceLengthLimit = true;
             this.txtVehicleState.LabelForeColor = SystemColors.ControlText;
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.txtAxesLoad.ControlImeMode = ImeMode.Disable;
             this.txtAxesLoad.ControlLabel = "AxesLoad";
             this.txtAxesLoad.DisplayOnly = false;
-            this.txtAxesLoad.EditMode = ControlEditMode.None;
+            this.txtAxesLoad.EditMode = ControlEditMode.NoEdit;
             this.txtAxesLoad.ErroCode = 0;
             this.txtAxesLoad.ForceLengthLimit = true;
             this.txtAxesLoad.LabelForeColor = SystemColors.ControlText;
@@ -349,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.txtSteelSheetQuantity.ControlImeMode = ImeMode.Disable;
             this.txtSteelSheetQuantity.ControlLabel = "SteelSheetQuantity";
             this.txtSteelSheetQuantity.DisplayOnly = false;
-            this.txtSteelSheetQuantity.EditMode = ControlEditMode.None;
+            this.txtSteelSheetQuantity.EditMode = ControlEditMode.NoEdit;
             this.txtSteelSheetQuantity.ErroCode = 0;
             this.txtSteelSheetQuantity.ForceLengthLimit = true;
             this.txtSteelSheetQuantity.LabelForeColor = SystemColors.ControlText;
@@ -376,7 +376,7 @@ namespace QUADEDOR.Alderel
             this.txtAfficheBach.ControlImeMode = ImeMode.Disable;
             this.txtAfficheBach.ControlLabel = "AfficheBach";
             this.txtAfficheBach.DisplayOnly = false;
-            this.txtAfficheBach.EditMode = ControlEditMode.None;
+            this.txtAfficheBach.EditMode = ControlEditMode.NoEdit;
             this.txtAfficheBach.ErroCode = 0;
             this.txtAfficheBach.ForceLengthLimit = true;
             this.txtAfficheBach.LabelForeColor = SystemColors.ControlText;
@@ -403,7 +403,7 @@ namespace QUADEDOR.Alderel
             this.txtMaxSpeed.ControlImeMode = ImeMode.Disable;
             this.txtMaxSpeed.ControlLabel = "MaxSpeed";
             this.txtMaxSpeed.DisplayOnly = false;
-            this.txtMaxSpeed.EditMode = ControlEditMode.None;
+            this.txtMaxSpeed.EditMode = ControlEditMode.NoEdit;
             this.txtMaxSpeed.ErroCode = 0;
             this.txtMaxSpeed.ForceLengthLimit = true;
             this.txtMaxSpeed.LabelForeColor = SystemColors.ControlText;
@@ -430,7 +430,7 @@ namespace QUADEDOR.Alderel
             this.txtCabPassenger.ControlImeMode = ImeMode.Disable;
             this.txtCabPassenger.ControlLabel = "CabPassenger";
             this.txtCabPassenger.DisplayOnly = false;
-            this.txtCabPassenger.EditMode = ControlEditMode.None;
+            this.txtCabPassenger.EditMode = ControlEditMode.NoEdit;
             this.txtCabPassenger.ErroCode = 0;
             this.txtCabPassenger.ForceLengthLimit = true;
             this.txtCabPassenger.LabelForeColor = SystemColors.ControlText;
@@ -457,7 +457,7 @@ namespace QUADEDOR.Alderel
             this.txtDraughtTotalQuality.ControlImeMode = ImeMode.Disable;
             this.txtDraughtTotalQuality.ControlLabel = "DraughtTotalQuality";
             this.txtDraughtTotalQuality.DisplayOnly = false;
-            this.txtDraughtTotalQuality.EditMode = ControlEditMode.None;
+            this.txtDraughtTotalQuality.EditMode = ControlEditMode.NoEdit;
             this.txtDraughtTotalQuality.ErroCode = 0;
             this.txtDraughtTotalQuality.ForceLengthLimit = true;
             this.txtDraughtTotalQuality.LabelForeColor = SystemColors.ControlText;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Alderel
             this.txtRemark.ControlImeMode = ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = ControlEditMode.Modify;
+            this.txtRemark.EditMode = ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = true;
             this.txtRemark.ImeMode = ImeMode.NoControl;
@@ -511,7 +511,7 @@ namespace QUADEDOR.Alderel
             this.txtPaperNumber.ControlImeMode = ImeMode.Disable;
             this.txtPaperNumber.ControlLabel = "PaperNumber";
             this.txtPaperNumber.DisplayOnly = false;
-            this.txtPaperNumber.EditMode = ControlEditMode.Modify;
+            this.txtPaperNumber.EditMode = ControlEditMode.AnyEdit;
             this.txtPaperNumber.ErroCode = 0;
             this.txtPaperNumber.ForceLengthLimit = true;
             this.txtPaperNumber.LabelForeColor = SystemColors.ControlText;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Alderel
             this.txtMaxQuality.ControlImeMode = ImeMode.Disable;
             this.txtMaxQuality.ControlLabel = "半挂车鞍座最大允许总质量";
             this.txtMaxQuality.DisplayOnly = false;
-            this.txtMaxQuality.EditMode = ControlEditMode.None;
+            this.txtMaxQuality.EditMode = ControlEditMode.NoEdit;
             this.txtMaxQuality.ErroCode = 0;
             this.txtMaxQuality.ForceLengthLimit = true;
             this.txtMaxQuality.LabelForeColor = SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.txtLoadQualityUseCoefficient.ControlImeMode = ImeMode.Disable;
             this.txtLoadQualityUseCoefficient.ControlLabel = "LoadQualityUseCoefficient";
             this.txtLoadQualityUseCoefficient.DisplayOnly = false;
-            this.txtLoadQualityUseCoefficient.EditMode = ControlEditMode.None;
+            this.txtLoadQualityUseCoefficient.EditMode = ControlEditMode.NoEdit;
             this.txtLoadQualityUseCoefficient.ErroCode = 0;
             this.txtLoadQualityUseCoefficient.ForceLengthLimit = true;
             this.txtLoadQualityUseCoefficient.LabelForeColor = SystemColors.ControlText;
@@ -591,7 +591,7 @@ namespace QUADEDOR.Alderel
             this.txtRatingLoadQuality.ControlImeMode = ImeMode.Disable;
             this.txtRatingLoadQuality.ControlLabel = "RatingLoadQuality";
             this.txtRatingLoadQuality.DisplayOnly = false;
-            this.txtRatingLoadQuality.EditMode = ControlEditMode.None;
+            this.txtRatingLoadQuality.EditMode = ControlEditMode.NoEdit;
             this.txtRatingLoadQuality.ErroCode = 0;
             this.txtRatingLoadQuality.ForceLengthLimit = true;
             this.txtRatingLoadQuality.LabelForeColor = SystemColors.ControlText;
@@ -618,7 +618,7 @@ namespace QUADEDOR.Alderel
             this.txtAxesQuantity.ControlImeMode = ImeMode.Disable;
             this.txtAxesQuantity.ControlLabel = "AxesQuantity";
             this.txtAxesQuantity.DisplayOnly = false;
-            this.txtAxesQuantity.EditMode = ControlEditMode.None;
+            this.txtAxesQuantity.EditMode = ControlEditMode.NoEdit;
             this.txtAxesQuantity.ErroCode = 0;
             this.txtAxesQuantity.ForceLengthLimit = true;
             this.txtAxesQuantity.LabelForeColor = SystemColors.ControlText;
@@ -645,7 +645,7 @@ namespace QUADEDOR.Alderel
             this.txtTurningForm.ControlImeMode = ImeMode.Disable;
             this.txtTurningForm.ControlLabel = "TurningForm";
             this.txtTurningForm.DisplayOnly = false;
-            this.txtTurningForm.EditMode = ControlEditMode.None;
+            this.txtTurningForm.EditMode = ControlEditMode.NoEdit;
             this.txtTurningForm.ErroCode = 0;
             this.txtTurningForm.ForceLengthLimit = true;
             this.txtTurningForm.LabelForeColor = SystemColors.ControlText;
@@ -672,7 +672,7 @@ namespace QUADEDOR.Alderel
             this.txtTyreSpec.ControlImeMode = ImeMode.Disable;
             this.txtTyreSpec.ControlLabel = "TyreSpec";
             this.txtTyreSpec.DisplayOnly = false;
-            this.txtTyreSpec.EditMode = ControlEditMode.None;
+            this.txtTyreSpec.EditMode = ControlEditMode.NoEdit;
             this.txtTyreSpec.ErroCode = 0;
             this.txtTyreSpec.ForceLengthLimit = true;
             this.txtTyreSpec.LabelForeColor = SystemColors.ControlText;
@@ -699,7 +699,7 @@ namespace QUADEDOR.Alderel
             this.txtWheelDistance2.ControlImeMode = ImeMode.Disable;
             this.txtWheelDistance2.ControlLabel = "";
             this.txtWheelDistance2.DisplayOnly = false;
-            this.txtWheelDistance2.EditMode = ControlEditMode.None;
+            this.txtWheelDistance2.EditMode = ControlEditMode.NoEdit;
             this.txtWheelDistance2.ErroCode = 0;
             this.txtWheelDistance2.ForceLengthLimit = true;
             this.txtWheelDistance2.LabelForeColor = SystemColors.ControlText;
@@ -726,7 +726,7 @@ namespace QUADEDOR.Alderel
             this.txtAfficheAvailable.ControlImeMode = ImeMode.Disable;
             this.txtAfficheAvailable.ControlLabel = "AfficheAvailable";
             this.txtAfficheAvailable.DisplayOnly = false;
-            this.txtAfficheAvailable.EditMode = ControlEditMode.None;
+            this.txtAfficheAvailable.EditMode = ControlEditMode.NoEdit;
             this.txtAfficheAvailable.ErroCode = 0;
             this.txtAfficheAvailable.ForceLengthLimit = true;
             this.txtAfficheAvailable.LabelForeColor = SystemColors.ControlText;
@@ -753,7 +753,7 @@ namespace QUADEDOR.Alderel
             this.txtFuelUse.ControlImeMode = ImeMode.Disable;
             this.txtFuelUse.ControlLabel = "FuelUse";
             this.txtFuelUse.DisplayOnly = false;
-            this.txtFuelUse.EditMode = ControlEditMode.None;
+            this.txtFuelUse.EditMode = ControlEditMode.NoEdit;
             this.txtFuelUse.ErroCode = 0;
             this.txtFuelUse.ForceLengthLimit = true;
             this.txtFuelUse.LabelForeColor = SystemColors.ControlText;
@@ -780,7 +780,7 @@ namespace QUADEDOR.Alderel
             this.txtTurningAxesQuantity.ControlImeMode = ImeMode.Disable;
             this.txtTurningAxesQuantity.ControlLabel = "TurningAxesQuantity";
             this.txtTurningAxesQuantity.DisplayOnly = false;
-            this.txtTurningAxesQuantity.EditMode = ControlEditMode.None;
+            this.txtTurningAxesQuantity.EditMode = ControlEditMode.NoEdit;
             this.txtTurningAxesQuantity.ErroCode = 0;
             this.txtTurningAxesQuantity.ForceLengthLimit = true;
             this.txtTurningAxesQuantity.LabelForeColor = SystemColors.ControlText;
@@ -807,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.txtWheelDistance.ControlImeMode = ImeMode.Disable;
             this.txtWheelDistance.ControlLabel = "WheelDistance(前/后)(mm)";
             this.txtWheelDistance.DisplayOnly = false;
-            this.txtWheelDistance.EditMode = ControlEditMode.None;
+            this.txtWheelDistance.EditMode = ControlEditMode.NoEdit;
             this.txtWheelDistance.ErroCode = 0;
             this.txtWheelDistance.ForceLengthLimit = true;
             this.txtWheelDistance.LabelForeColor = SystemColors.ControlText;
@@ -834,7 +834,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpInfo.ControlImeMode = ImeMode.Disable;
             this.txtCorpInfo.ControlLabel = "CorpInfo";
             this.txtCorpInfo.DisplayOnly = false;
-            this.txtCorpInfo.EditMode = ControlEditMode.None;
+            this.txtCorpInfo.EditMode = ControlEditMode.NoEdit;
             this.txtCorpInfo.ErroCode = 0;
             this.txtCorpInfo.ForceLengthLimit = true;
             this.txtCorpInfo.LabelForeColor = SystemColors.ControlText;
@@ -861,7 +861,7 @@ namespace QUADEDOR.Alderel
             this.txtProductMakeAddress.ControlImeMode = ImeMode.Disable;
             this.txtProductMakeAddress.ControlLabel = "ProductMakeAddress";
             this.txtProductMakeAddress.DisplayOnly = false;
-            this.txtProductMakeAddress.EditMode = ControlEditMode.None;
+            this.txtProductMakeAddress.EditMode = ControlEditMode.NoEdit;
             this.txtProductMakeAddress.ErroCode = 0;
             this.txtProductMakeAddress.ForceLengthLimit = true;
             this.txtProductMakeAddress.LabelForeColor = SystemColors.ControlText;
@@ -888,7 +888,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleFactory.ControlImeMode = ImeMode.Disable;
             this.txtVehicleFactory.ControlLabel = "VehicleFactory";
             this.txtVehicleFactory.DisplayOnly = false;
-            this.txtVehicleFactory.EditMode = ControlEditMode.None;
+            this.txtVehicleFactory.EditMode = ControlEditMode.NoEdit;
             this.txtVehicleFactory.ErroCode = 0;
             this.txtVehicleFactory.ForceLengthLimit = true;
             this.txtVehicleFactory.LabelForeColor = SystemColors.ControlText;
@@ -915,7 +915,7 @@ namespace QUADEDOR.Alderel
             this.txtCorpStandard.ControlImeMode = ImeMode.Disable;
             this.txtCorpStandard.ControlLabel = "CorpStandard";
             this.txtCorpStandard.DisplayOnly = false;
-            this.txtCorpStandard.EditMode = ControlEditMode.None;
+            this.txtCorpStandard.EditMode = ControlEditMode.NoEdit;
             this.txtCorpStandard.ErroCode = 0;
             this.txtCorpStandard.ForceLengthLimit = true;
             this.txtCorpStandard.LabelForeColor = SystemColors.ControlText;
@@ -942,7 +942,7 @@ namespace QUADEDOR.Alderel
             this.txtProductAfficheNO.ControlImeMode = ImeMode.Disable;
             this.txtProductAfficheNO.ControlLabel = "ProductAfficheNO";
             this.txtProductAfficheNO.DisplayOnly = false;
-            this.txtProductAfficheNO.EditMode = ControlEditMode.None;
+            this.txtProductAfficheNO.EditMode = ControlEditMode.NoEdit;
             this.txtProductAfficheNO.ErroCode = 0;
             this.txtProductAfficheNO.ForceLengthLimit = true;
             this.txtProductAfficheNO.LabelForeColor = SystemColors.ControlText;
@@ -969,7 +969,7 @@ namespace QUADEDOR.Alderel
             this.txtZBQuality.ControlImeMode = ImeMode.Disable;
             this.txtZBQuality.ControlLabel = "ZBQuality";
             this.txtZBQuality.DisplayOnly = false;
-            this.txtZBQuality.EditMode = ControlEditMode.None;
+            this.txtZBQuality.EditMode = ControlEditMode.NoEdit;
             this.txtZBQuality.ErroCode = 0;
             this.txtZBQuality.ForceLengthLimit = true;
             this.txtZBQuality.LabelForeColor = SystemColors.ControlText;
@@ -996,7 +996,7 @@ namespace QUADEDOR.Alderel
             this.txtRatingLoadCustomer.ControlImeMode = ImeMode.Disable;
             this.txtRatingLoadCustomer.ControlLabel = "RatingLoadCustomer";
             this.txtRatingLoadCustomer.DisplayOnly = false;
-            this.txtRatingLoadCustomer.EditMode = ControlEditMode.None;
+            this.txtRatingLoadCustomer.EditMode = ControlEditMode.NoEdit;
             this.txtRatingLoadCustomer.ErroCode = 0;
             this.txtRatingLoadCustomer.ForceLengthLimit = true;
             this.txtRatingLoadCustomer.LabelForeColor = SystemColors.ControlText;
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.Alderel
             this.txtTotalQuality.ControlImeMode = ImeMode.Disable;
             this.txtTotalQuality.ControlLabel = "TotalQuality";
             this.txtTotalQuality.DisplayOnly = false;
-            this.txtTotalQuality.EditMode = ControlEditMode.None;
+            this.txtTotalQuality.EditMode = ControlEditMode.NoEdit;
             this.txtTotalQuality.ErroCode = 0;
             this.txtTotalQuality.ForceLengthLimit = true;
             this.txtTotalQuality.LabelForeColor = SystemColors.ControlText;
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.Alderel
             this.txtBrakeOperateModeBack.ControlImeMode = ImeMode.Disable;
             this.txtBrakeOperateModeBack.ControlLabel = "";
             this.txtBrakeOperateModeBack.DisplayOnly = false;
-            this.txtBrakeOperateModeBack.EditMode = ControlEditMode.None;
+            this.txtBrakeOperateModeBack.EditMode = ControlEditMode.NoEdit;
             this.txtBrakeOperateModeBack.ErroCode = 0;
             this.txtBrakeOperateModeBack.ForceLengthLimit = true;
             this.txtBrakeOperateModeBack.LabelForeColor = SystemColors.ControlText;
@@ -1077,7 +1077,7 @@ namespace QUADEDOR.Alderel
             this.txtBrakeModeBack.ControlImeMode = ImeMode.Disable;
             this.txtBrakeModeBack.ControlLabel = "";
             this.txtBrakeModeBack.DisplayOnly = false;
-            this.txtBrakeModeBack.EditMode = ControlEditMode.None;
+            this.txtBrakeModeBack.EditMode = ControlEditMode.NoEdit;
             this.txtBrakeModeBack.ErroCode = 0;
             this.txtBrakeModeBack.ForceLengthLimit = true;
             this.txtBrakeModeBack.LabelForeColor = SystemColors.ControlText;
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.Alderel
             this.txtPower.ControlImeMode = ImeMode.Disable;
             this.txtPower.ControlLabel = "";
             this.txtPower.DisplayOnly = false;
-            this.txtPower.EditMode = ControlEditMode.None;
+            this.txtPower.EditMode = ControlEditMode.NoEdit;
             this.txtPower.ErroCode = 0;
             this.txtPower.ForceLengthLimit = true;
             this.txtPower.LabelForeColor = SystemColors.ControlText;
@@ -1131,7 +1131,7 @@ namespace QUADEDOR.Alderel
             this.txtAxesDistance.ControlImeMode = ImeMode.Disable;
             this.txtAxesDistance.ControlLabel = "AxesDistance";
             this.txtAxesDistance.DisplayOnly = false;
-            this.txtAxesDistance.EditMode = ControlEditMode.None;
+            this.txtAxesDistance.EditMode = ControlEditMode.NoEdit;
             this.txtAxesDistance.ErroCode = 0;
             this.txtAxesDistance.ForceLengthLimit = true;
             this.txtAxesDistance.LabelForeColor = SystemColors.ControlText;
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.Alderel
             this.txtInnerBoxHeight.ControlImeMode = ImeMode.Disable;
             this.txtInnerBoxHeight.ControlLabel = "";
             this.txtInnerBoxHeight.DisplayOnly = false;
-            this.txtInnerBoxHeight.EditMode = ControlEditMode.None;
+            this.txtInnerBoxHeight.EditMode = ControlEditMode.NoEdit;
             this.txtInnerBoxHeight.ErroCode = 0;
             this.txtInnerBoxHeight.ForceLengthLimit = true;
             this.txtInnerBoxHeight.LabelForeColor = SystemColors.ControlText;
@@ -1185,7 +1185,7 @@ namespace QUADEDOR.Alderel
             this.txtInnerBoxWidth.ControlImeMode = ImeMode.Disable;
             this.txtInnerBoxWidth.ControlLabel = "";
             this.txtInnerBoxWidth.DisplayOnly = false;
-            this.txtInnerBoxWidth.EditMode = ControlEditMode.None;
+            this.txtInnerBoxWidth.EditMode = ControlEditMode.NoEdit;
             this.txtInnerBoxWidth.ErroCode = 0;
             this.txtInnerBoxWidth.ForceLengthLimit = true;
             this.txtInnerBoxWidth.LabelForeColor = SystemColors.ControlText;
@@ -1212,7 +1212,7 @@ namespace QUADEDOR.Alderel
             this.txtHeight.ControlImeMode = ImeMode.Disable;
             this.txtHeight.ControlLabel = "";
             this.txtHeight.DisplayOnly = false;
-            this.txtHeight.EditMode = ControlEditMode.None;
+            this.txtHeight.EditMode = ControlEditMode.NoEdit;
             this.txtHeight.ErroCode = 0;
             this.txtHeight.ForceLengthLimit = true;
             this.txtHeight.LabelForeColor = SystemColors.ControlText;
@@ -1239,7 +1239,7 @@ namespace QUADEDOR.Alderel
             this.txtInnerBoxLength.ControlImeMode = ImeMode.Disable;
             this.txtInnerBoxLength.ControlLabel = "InnerBox(长×宽×高)";
             this.txtInnerBoxLength.DisplayOnly = false;
-            this.txtInnerBoxLength.EditMode = ControlEditMode.None;
+            this.txtInnerBoxLength.EditMode = ControlEditMode.NoEdit;
             this.txtInnerBoxLength.ErroCode = 0;
             this.txtInnerBoxLength.ForceLengthLimit = true;
             this.txtInnerBoxLength.LabelForeColor = SystemColors.ControlText;
@@ -1266,7 +1266,7 @@ namespace QUADEDOR.Alderel
             this.txtBrakeOperateMode.ControlImeMode = ImeMode.Disable;
             this.txtBrakeOperateMode.ControlLabel = "BrakeOperateMode(前/后)";
             this.txtBrakeOperateMode.DisplayOnly = false;
-            this.txtBrakeOperateMode.EditMode = ControlEditMode.None;
+            this.txtBrakeOperateMode.EditMode = ControlEditMode.NoEdit;
             this.txtBrakeOperateMode.ErroCode = 0;
             this.txtBrakeOperateMode.ForceLengthLimit = true;
             this.txtBrakeOperateMode.LabelForeColor = SystemColors.ControlText;
@@ -1293,7 +1293,7 @@ namespace QUADEDOR.Alderel
             this.txtWidth.ControlImeMode = ImeMode.Disable;
             this.txtWidth.ControlLabel = "";
             this.txtWidth.DisplayOnly = false;
-            this.txtWidth.EditMode = ControlEditMode.None;
+            this.txtWidth.EditMode = ControlEditMode.NoEdit;
             this.txtWidth.ErroCode = 0;
             this.txtWidth.ForceLengthLimit = true;
             this.txtWidth.LabelForeColor = SystemColors.ControlText;
@@ -1320,7 +1320,7 @@ namespace QUADEDOR.Alderel
             this.txtBrakeMode.ControlImeMode = ImeMode.Disable;
             this.txtBrakeMode.ControlLabel = "BrakeMode(前/后)";
             this.txtBrakeMode.DisplayOnly = false;
-            this.txtBrakeMode.EditMode = ControlEditMode.None;
+            this.txtBrakeMode.EditMode = ControlEditMode.NoEdit;
             this.txtBrakeMode.ErroCode = 0;
             this.txtBrakeMode.ForceLengthLimit = true;
             this.txtBrakeMode.LabelForeColor = SystemColors.ControlText;
@@ -1347,7 +1347,7 @@ namespace QUADEDOR.Alderel
             this.txtOutlineLength.ControlImeMode = ImeMode.Disable;
             this.txtOutlineLength.ControlLabel = "Outline(长×宽×高)";
             this.txtOutlineLength.DisplayOnly = false;
-            this.txtOutlineLength.EditMode = ControlEditMode.None;
+            this.txtOutlineLength.EditMode = ControlEditMode.NoEdit;
             this.txtOutlineLength.ErroCode = 0;
             this.txtOutlineLength.ForceLengthLimit = true;
             this.txtOutlineLength.LabelForeColor = SystemColors.ControlText;
@@ -1374,7 +1374,7 @@ namespace QUADEDOR.Alderel
             this.txtEmissionPower.ControlImeMode = ImeMode.Disable;
             this.txtEmissionPower.ControlLabel = "Emission/Power(ml/kw)";
             this.txtEmissionPower.DisplayOnly = false;
-            this.txtEmissionPower.EditMode = ControlEditMode.None;
+            this.txtEmissionPower.EditMode = ControlEditMode.NoEdit;
             this.txtEmissionPower.ErroCode = 0;
             this.txtEmissionPower.ForceLengthLimit = true;
             this.txtEmissionPower.LabelForeColor = SystemColors.ControlText;
@@ -1401,7 +1401,7 @@ namespace QUADEDOR.Alderel
             this.txtTyreQuantity.ControlImeMode = ImeMode.Disable;
             this.txtTyreQuantity.ControlLabel = "TyreQuantity";
             this.txtTyreQuantity.DisplayOnly = false;
-            this.txtTyreQuantity.EditMode = ControlEditMode.None;
+            this.txtTyreQuantity.EditMode = ControlEditMode.NoEdit;
             this.txtTyreQuantity.ErroCode = 0;
             this.txtTyreQuantity.ForceLengthLimit = true;
             this.txtTyreQuantity.LabelForeColor = SystemColors.ControlText;
@@ -1428,7 +1428,7 @@ namespace QUADEDOR.Alderel
             this.txtEmissionStandard.ControlImeMode = ImeMode.Disable;
             this.txtEmissionStandard.ControlLabel = "EmissionStandard";
             this.txtEmissionStandard.DisplayOnly = false;
-            this.txtEmissionStandard.EditMode = ControlEditMode.None;
+            this.txtEmissionStandard.EditMode = ControlEditMode.NoEdit;
             this.txtEmissionStandard.ErroCode = 0;
             this.txtEmissionStandard.ForceLengthLimit = true;
             this.txtEmissionStandard.LabelForeColor = SystemColors.ControlText;
@@ -1455,7 +1455,7 @@ namespace QUADEDOR.Alderel
             this.txtFuelClass.ControlImeMode = ImeMode.Disable;
             this.txtFuelClass.ControlLabel = "FuelClass";
             this.txtFuelClass.DisplayOnly = false;
-            this.txtFuelClass.EditMode = ControlEditMode.None;
+            this.txtFuelClass.EditMode = ControlEditMode.NoEdit;
             this.txtFuelClass.ErroCode = 0;
             this.txtFuelClass.ForceLengthLimit = true;
             this.txtFuelClass.LabelForeColor = SystemColors.ControlText;
@@ -1482,7 +1482,7 @@ namespace QUADEDOR.Alderel
             this.txtStructureNO.ControlImeMode = ImeMode.Disable;
             this.txtStructureNO.ControlLabel = "StructureNO";
             this.txtStructureNO.DisplayOnly = false;
-            this.txtStructureNO.EditMode = ControlEditMode.None;
+            this.txtStructureNO.EditMode = ControlEditMode.NoEdit;
             this.txtStructureNO.ErroCode = 0;
             this.txtStructureNO.ForceLengthLimit = true;
             this.txtStructureNO.LabelForeColor = SystemColors.ControlText;
@@ -1509,7 +1509,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineType.ControlImeMode = ImeMode.Disable;
             this.txtEngineType.ControlLabel = "EngineType";
             this.txtEngineType.DisplayOnly = false;
-            this.txtEngineType.EditMode = ControlEditMode.None;
+            this.txtEngineType.EditMode = ControlEditMode.NoEdit;
             this.txtEngineType.ErroCode = 0;
             this.txtEngineType.ForceLengthLimit = true;
             this.txtEngineType.LabelForeColor = SystemColors.ControlText;
@@ -1536,7 +1536,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleName.ControlImeMode = ImeMode.Disable;
             this.txtVehicleName.ControlLabel = "VehicleName";
             this.txtVehicleName.DisplayOnly = false;
-            this.txtVehicleName.EditMode = ControlEditMode.None;
+            this.txtVehicleName.EditMode = ControlEditMode.NoEdit;
             this.txtVehicleName.ErroCode = 0;
             this.txtVehicleName.ForceLengthLimit = true;
             this.txtVehicleName.LabelForeColor = SystemColors.ControlText;
@@ -1563,7 +1563,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpanType.ControlImeMode = ImeMode.Disable;
             this.txtUnderpanType.ControlLabel = "UnderpanType";
             this.txtUnderpanType.DisplayOnly = false;
-            this.txtUnderpanType.EditMode = ControlEditMode.None;
+            this.txtUnderpanType.EditMode = ControlEditMode.NoEdit;
             this.txtUnderpanType.ErroCode = 0;
             this.txtUnderpanType.ForceLengthLimit = true;
             this.txtUnderpanType.LabelForeColor = SystemColors.ControlText;
@@ -1590,7 +1590,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleIdentityNO.ControlImeMode = ImeMode.Disable;
             this.txtVehicleIdentityNO.ControlLabel = "VehicleIdentityNO";
             this.txtVehicleIdentityNO.DisplayOnly = false;
-            this.txtVehicleIdentityNO.EditMode = ControlEditMode.None;
+            this.txtVehicleIdentityNO.EditMode = ControlEditMode.NoEdit;
             this.txtVehicleIdentityNO.ErroCode = 0;
             this.txtVehicleIdentityNO.ForceLengthLimit = true;
             this.txtVehicleIdentityNO.LabelForeColor = SystemColors.ControlText;
@@ -1617,7 +1617,7 @@ namespace QUADEDOR.Alderel
             this.txtBrand.ControlImeMode = ImeMode.Disable;
             this.txtBrand.ControlLabel = "Brand";
             this.txtBrand.DisplayOnly = false;
-            this.txtBrand.EditMode = ControlEditMode.None;
+            this.txtBrand.EditMode = ControlEditMode.NoEdit;
             this.txtBrand.ErroCode = 0;
             this.txtBrand.ForceLengthLimit = true;
             this.txtBrand.LabelForeColor = SystemColors.ControlText;
@@ -1644,7 +1644,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.ControlImeMode = ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "EngineNO";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = ControlEditMode.None;
+            this.txtEngineNO.EditMode = ControlEditMode.NoEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = true;
             this.txtEngineNO.LabelForeColor = SystemColors.ControlText;
@@ -1671,7 +1671,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.ControlImeMode = ImeMode.Disable;
             this.txtColor.ControlLabel = "Color";
             this.txtColor.DisplayOnly = false;
-            this.txtColor.EditMode = ControlEditMode.None;
+            this.txtColor.EditMode = ControlEditMode.NoEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.ForceLengthLimit = true;
             this.txtColor.LabelForeColor = SystemColors.ControlText;
@@ -1698,7 +1698,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleClass.ControlImeMode = ImeMode.Disable;
             this.txtVehicleClass.ControlLabel = "VehicleClass";
             this.txtVehicleClass.DisplayOnly = false;
-            this.txtVehicleClass.EditMode = ControlEditMode.None;
+            this.txtVehicleClass.EditMode = ControlEditMode.NoEdit;
             this.txtVehicleClass.ErroCode = 0;
             this.txtVehicleClass.ForceLengthLimit = true;
             this.txtVehicleClass.LabelForeColor = SystemColors.ControlText;
@@ -1725,7 +1725,7 @@ namespace QUADEDOR.Alderel
             this.txtUnderpanID.ControlImeMode = ImeMode.Disable;
             this.txtUnderpanID.ControlLabel = "UnderpanID";
             this.txtUnderpanID.DisplayOnly = false;
-            this.txtUnderpanID.EditMode = ControlEditMode.None;
+            this.txtUnderpanID.EditMode = ControlEditMode.NoEdit;
             this.txtUnderpanID.ErroCode = 0;
             this.txtUnderpanID.ForceLengthLimit = true;
             this.txtUnderpanID.LabelForeColor = SystemColors.ControlText;
@@ -1752,7 +1752,7 @@ namespace QUADEDOR.Alderel
             this.txtModelType.ControlImeMode = ImeMode.Disable;
             this.txtModelType.ControlLabel = "CCXDL";
             this.txtModelType.DisplayOnly = false;
-            this.txtModelType.EditMode = ControlEditMode.None;
+            this.txtModelType.EditMode = ControlEditMode.NoEdit;
             this.txtModelType.ErroCode = 0;
             this.txtModelType.ForceLengthLimit = true;
             this.txtModelType.LabelForeColor = SystemColors.ControlText;
@@ -1779,7 +1779,7 @@ namespace QUADEDOR.Alderel
             this.txtCertNO.ControlImeMode = ImeMode.Disable;
             this.txtCertNO.ControlLabel = "CertNO";
             this.txtCertNO.DisplayOnly = false;
-            this.txtCertNO.EditMode = ControlEditMode.None;
+            this.txtCertNO.EditMode = ControlEditMode.NoEdit;
             this.txtCertNO.ErroCode = 0;
             this.txtCertNO.ForceLengthLimit = true;
             this.txtCertNO.LabelForeColor = SystemColors.ControlText;

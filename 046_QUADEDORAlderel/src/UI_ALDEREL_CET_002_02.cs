@@ -6,11 +6,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.ValidateRules;
-using SOLRIFEN.UI.Utility;
-using SOLRIFEN.UI.WinFormsUI.Comm;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BaseDataSVCProxy;
+using CertificateSVCProxy = QUADEDOR.Proxy.CertificateSVCProxy;
 using System.ServiceModel;
 
 
@@ -415,7 +412,7 @@ namespace QUADEDOR.Alderel
             }
 
             // Unchanged data is not sent, and the method returns false without a message.
-            if (pnlContent.RecordState == ContainerState.Modified)
+            if (pnlContent.RecordState == ContainerState.Modify)
             {
                 WaitingHelper.ShowByRule("6094");
 

@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
             this.qsPhysicalWH.DisplayName = "";
             this.qsPhysicalWH.DisplayOnly = false;
             this.qsPhysicalWH.DtSrouce = null;
-            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPhysicalWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPhysicalWH.ErroCode = 0;
             this.qsPhysicalWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPhysicalWH.IsChanged = false;
@@ -310,7 +310,7 @@ namespace QUADEDOR.Alderel
             this.lblLegend5.ControlValue = null;
             this.lblLegend5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblLegend5.DisplayOnly = true;
-            this.lblLegend5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblLegend5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblLegend5.ErroCode = 0;
             this.lblLegend5.IsChanged = false;
             this.lblLegend5.LanguageColumn = "";
@@ -336,7 +336,7 @@ namespace QUADEDOR.Alderel
             this.lblLegend4.ControlValue = null;
             this.lblLegend4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblLegend4.DisplayOnly = true;
-            this.lblLegend4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblLegend4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblLegend4.ErroCode = 0;
             this.lblLegend4.IsChanged = false;
             this.lblLegend4.LanguageColumn = "";
@@ -362,7 +362,7 @@ namespace QUADEDOR.Alderel
             this.lblLegend3.ControlValue = null;
             this.lblLegend3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblLegend3.DisplayOnly = true;
-            this.lblLegend3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblLegend3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblLegend3.ErroCode = 0;
             this.lblLegend3.IsChanged = false;
             this.lblLegend3.LanguageColumn = "";
@@ -388,7 +388,7 @@ namespace QUADEDOR.Alderel
             this.lblLegend2.ControlValue = null;
             this.lblLegend2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblLegend2.DisplayOnly = true;
-            this.lblLegend2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblLegend2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblLegend2.ErroCode = 0;
             this.lblLegend2.IsChanged = false;
             this.lblLegend2.LanguageColumn = "";
@@ -414,7 +414,7 @@ namespace QUADEDOR.Alderel
             this.lblLegend1.ControlValue = null;
             this.lblLegend1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblLegend1.DisplayOnly = true;
-            this.lblLegend1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.lblLegend1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.lblLegend1.ErroCode = 0;
             this.lblLegend1.IsChanged = false;
             this.lblLegend1.LanguageColumn = "";

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using SOLRIFEN.UI.Global;
 using MapObjects2;
-using QUADEDOR.Sys03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Alderel;
 

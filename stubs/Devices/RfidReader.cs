@@ -1,6 +1,7 @@
 // Stand-in for the STIG RFID card reader, the COM control JaltaNix.MELVITOR_RFIDClass (ProgID
 // STIG_RFID.STIG_RFIDCtrl.1) that GH_RFIC_Card (022, 058) drives and that cannot be had here.
-// A plain reader with one card on it: a serial number and numbered text partitions behind a password.
+// A plain reader with at most one card on it: a serial number and numbered text partitions behind a
+// password. Under Mono it is plugged in when JaltaNix loads (016 StandInHook), with no card on it.
 // Result codes are the reader's own as GH_RFIC_Card reads them: 0 done, 5 no card, 8 device closed,
 // 9 wrong password.
 using System.Collections.Generic;
@@ -35,6 +36,20 @@ namespace Devices
 
         /// <summary>Port of the last OpenDevice.</summary>
         public short Port { get; private set; }
+
+        /// <summary>
+        /// The reader plugged in when JaltaNix loads under Mono (its StandInHook calls PlugIn): it starts
+        /// with no card on it; lay one on it by setting SerialNum, Password and Partitions.
+        /// </summary>
+        public static RfidReader Plugged { get; private set; }
+
+        /// <summary>Plugs in a reader with no card on it and keeps it as Plugged.</summary>
+        public static void PlugIn()
+        {
+            RfidReader reader = new RfidReader();
+            reader.Plug();
+            Plugged = reader;
+        }
 
         /// <summary>
         /// Plugs this reader in: `new MELVITOR_RFIDClass()` reaches it, and the driver's ProgID key,

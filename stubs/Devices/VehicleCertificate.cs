@@ -1,7 +1,8 @@
 // Stand-in for the vehicle-certificate ActiveX control VehCert (CLSID 77910fef-6f36-48da-b5ec-787b0d07bb56),
 // wrapped by AxVCertificate.AxVehCert and used by UI_ALDEREL_CET_002 / UI_ALDEREL_CET_002_02 (046); the
 // control cannot be had here. A plain control: its fields are plain values, printing does nothing and
-// reports success, and GetCertificateNO gives the certificate number it was given.
+// reports success, and GetCertificateNO gives the certificate number it was given. Nothing plugs it in
+// while the program runs (Mono creates no ActiveX control; see the README): Plug attaches it to a wrapper.
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VCertificate;

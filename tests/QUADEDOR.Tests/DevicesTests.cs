@@ -34,18 +34,20 @@ namespace QUADEDOR.Tests
             }
         }
 
-        /// <summary>`new MELVITOR_RFIDClass()`, as GH_RFIC_Card creates its reader, reaches the plugged
-        /// reader: a partition read and a formatted read give the card's text.</summary>
+        /// <summary>`new MELVITOR_RFIDClass()`, as GH_RFIC_Card creates its reader, reaches the reader that
+        /// JaltaNix plugged in when it loaded, with nothing else called: a partition read and a formatted
+        /// read give the text of the card laid on it.</summary>
         [Fact]
-        public void RfidCoclassReadsTheCardOnThePluggedReader()
+        public void RfidCoclassReachesTheReaderPluggedWhenJaltaNixLoads()
         {
-            RfidReader reader = new RfidReader { SerialNum = "04A1B2C3", Password = "pw" };
+            MELVITOR_RFIDClass rfidHelper = new MELVITOR_RFIDClass();
+            RfidReader reader = RfidReader.Plugged;
+            reader.SerialNum = "04A1B2C3";
+            reader.Password = "pw";
             reader.Partitions[0] = "1";
             reader.Partitions[1] = "LSVAB4185E2001234";
-            reader.Plug();
             try
             {
-                MELVITOR_RFIDClass rfidHelper = new MELVITOR_RFIDClass();
                 Assert.Equal(0, rfidHelper.OpenDevice(2));
                 string part = "", password = "pw";
                 Assert.Equal(0, rfidHelper.GetData(1, ref part, ref password));
@@ -56,7 +58,10 @@ namespace QUADEDOR.Tests
             }
             finally
             {
-                ComActivation.Unregister(typeof(MELVITOR_RFIDClass));
+                rfidHelper.CloseDevice();
+                reader.SerialNum = null;
+                reader.Password = null;
+                reader.Partitions.Clear();
             }
         }
 
