@@ -6,7 +6,6 @@ using System.Data;
 using System.ServiceModel;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.Common.Enumberate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;

@@ -96,9 +96,9 @@ namespace BeldaLia
             this.mtbPassword.ControlDataCol = "";
             this.mtbPassword.ControlLabel = "Password";
             this.mtbPassword.ControlValue = "";
-            this.mtbPassword.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.mtbPassword.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.mtbPassword.DisplayOnly = false;
-            this.mtbPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.mtbPassword.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mtbPassword.ErroCode = 0;
             this.mtbPassword.IsChanged = false;
             this.mtbPassword.IsPassword = true;
@@ -115,7 +115,7 @@ namespace BeldaLia
             this.mtbPassword.TableName = "";
             this.mtbPassword.TipID = 0;
             this.mtbPassword.ToolTip = "";
-            this.mtbPassword.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.mtbPassword.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtUsername
             // 
@@ -129,9 +129,9 @@ namespace BeldaLia
             this.txtUsername.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.txtUsername.cuteTransparent1 = 64;
             this.txtUsername.cuteTransparent2 = 64;
-            this.txtUsername.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.txtUsername.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtUsername.DisplayOnly = false;
-            this.txtUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtUsername.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUsername.ErroCode = 0;
             this.txtUsername.IsChanged = false;
             this.txtUsername.LanguageColumn = "Username";
@@ -148,7 +148,7 @@ namespace BeldaLia
             this.txtUsername.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtUsername.TipID = 0;
             this.txtUsername.ToolTip = "";
-            this.txtUsername.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.txtUsername.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // FrmUserCheck
             // 

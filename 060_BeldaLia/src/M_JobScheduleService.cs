@@ -9,7 +9,6 @@ namespace BeldaLia
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
     using SOLRIFEN.UI.UserControls.Grid.Print;
-    using SOLRIFEN.UI.WinForms;
     using System;
     using System.ComponentModel;
     using System.Drawing;

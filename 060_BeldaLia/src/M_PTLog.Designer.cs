@@ -86,7 +86,7 @@ namespace BeldaLia
             this.dtStartTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtStartTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtStartTimeQ.DisplayOnly = false;
-            this.dtStartTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtStartTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStartTimeQ.ErroCode = 0;
             this.dtStartTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtStartTimeQ.IsChanged = false;
@@ -103,7 +103,7 @@ namespace BeldaLia
             this.dtStartTimeQ.TableName = "";
             this.dtStartTimeQ.TipID = 0;
             this.dtStartTimeQ.ToolTip = "";
-            this.dtStartTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStartTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndTimeQ
             // 
@@ -116,7 +116,7 @@ namespace BeldaLia
             this.dtEndTimeQ.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtEndTimeQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtEndTimeQ.DisplayOnly = false;
-            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtEndTimeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndTimeQ.ErroCode = 0;
             this.dtEndTimeQ.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEndTimeQ.IsChanged = false;
@@ -133,7 +133,7 @@ namespace BeldaLia
             this.dtEndTimeQ.TableName = "";
             this.dtEndTimeQ.TipID = 0;
             this.dtEndTimeQ.ToolTip = "";
-            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEndTimeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtMessage
             // 
@@ -145,7 +145,7 @@ namespace BeldaLia
             this.rtxtMessage.ControlValue = "";
             this.rtxtMessage.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.rtxtMessage.DisplayOnly = false;
-            this.rtxtMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.rtxtMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtMessage.ErroCode = 0;
             this.rtxtMessage.IsChanged = false;
             this.rtxtMessage.LanguageColumn = "VMESSAGE";
@@ -176,7 +176,7 @@ namespace BeldaLia
             this.txtTaskDescQ.cuteTransparent2 = 64;
             this.txtTaskDescQ.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtTaskDescQ.DisplayOnly = false;
-            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtTaskDescQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaskDescQ.ErroCode = 0;
             this.txtTaskDescQ.IsChanged = false;
             this.txtTaskDescQ.LanguageColumn = "VTASKDESC";

@@ -74,15 +74,15 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     this.RetrievePTLog();
                     break;
-                case ToolButton.btnExport:
+                case ToolButton.ExportToExcel:
                     this.dgvMaintain.ExportToExcel();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     break;
-                case ToolButton.btnNew:
+                case ToolButton.Add:
                     break;
                 default:
                     break;
@@ -93,7 +93,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnNew, ToolButton.btnExport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.ExportToExcel };
         }
 
         /// <summary>

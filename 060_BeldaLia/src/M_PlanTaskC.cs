@@ -7,7 +7,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.FRChart;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanTaskMSVCProxy;

@@ -7,6 +7,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.PlanTaskMSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
+using PlanTaskMSVCProxy = QUADEDOR.Proxy.PlanTaskMSVCProxy;
 
 namespace BeldaLia
 {

@@ -14,7 +14,6 @@ using QUADEDOR.Proxy.CommonServiceAppendSVC;
 
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SYS03;
-using QUADEDOR.Proxy.ProxyHelper;
 using QUADEDOR.Global;
 
 

@@ -8,9 +8,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.ExControls;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.DCExtensions;
 
 namespace BeldaLia
 {

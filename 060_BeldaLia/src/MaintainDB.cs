@@ -4,7 +4,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS;
 using System.ComponentModel;
-using SOLRIFEN.UI.Common.TDS.Tools;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.WorkFlowProxy;

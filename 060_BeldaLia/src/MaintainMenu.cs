@@ -6,23 +6,19 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using DMS;
-using DMS.Common;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.CommonService;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 
-using QUADEDOR.Common.Object;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.SYS03;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 
 

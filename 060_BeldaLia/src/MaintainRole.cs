@@ -6,7 +6,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.TDSService;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS.Global;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using DMS.Infrastructure.Util;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.BTProxy;
-using QUADEDOR.Proxy.CommonSvcProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
@@ -12,7 +10,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
-using DMS.Common.I;
 using SOLRIFEN.UI.UserControls;
 
 namespace BeldaLia

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Proxy.WorkFlowProxy;
-using QUADEDOR.Proxy.WorkFlowService;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;

@@ -72,11 +72,11 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, 
-                ToolButton.Insert,
+                ToolButton.Refresh, 
+                ToolButton.Add,
                 ToolButton.Print,
                 ToolButton.Save, 
-                ToolButton.NextRec,
+                ToolButton.NextRecord,
                 ToolButton.Delete,
                 };
         }
@@ -85,10 +85,10 @@ namespace BeldaLia
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     LoadData();
                     break;
-                case ToolButton.Insert:
+                case ToolButton.Add:
                     Add();
                     break;
                 case ToolButton.Save:
@@ -323,7 +323,7 @@ namespace BeldaLia
 			this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtID.ControlLabel = "Connectid";
 			this.txtID.DisplayOnly = false;
-			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyMode;
+			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtID.Enabled = false;
 			this.txtID.ErroCode = 0;
 			this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -353,7 +353,7 @@ namespace BeldaLia
 			this.cb_docid.ControlLabel = "docidpara";
 			this.cb_docid.DisplayOnly = false;
 			this.cb_docid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cb_docid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+			this.cb_docid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cb_docid.ErroCode = 0;
 			this.cb_docid.LabelWidth = 100;
 			this.cb_docid.LanguageColumn = "Docid";
@@ -365,7 +365,7 @@ namespace BeldaLia
 			this.cb_docid.SelectedIndex = -1;
 			this.cb_docid.Size = new System.Drawing.Size(232, 27);
 			this.cb_docid.TabIndex = 9;
-			this.cb_docid.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.cb_docid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cb_conStepid
 			// 
@@ -377,7 +377,7 @@ namespace BeldaLia
 			this.cb_conStepid.ControlLabel = "conStepid";
 			this.cb_conStepid.DisplayOnly = false;
 			this.cb_conStepid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cb_conStepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+			this.cb_conStepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.cb_conStepid.ErroCode = 0;
 			this.cb_conStepid.LabelWidth = 100;
 			this.cb_conStepid.LanguageColumn = "Concstepid";
@@ -389,7 +389,7 @@ namespace BeldaLia
 			this.cb_conStepid.SelectedIndex = -1;
 			this.cb_conStepid.Size = new System.Drawing.Size(232, 27);
 			this.cb_conStepid.TabIndex = 6;
-			this.cb_conStepid.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.cb_conStepid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cb_conFlowid
 			// 
@@ -401,7 +401,7 @@ namespace BeldaLia
 			this.cb_conFlowid.ControlLabel = "conFlowid";
 			this.cb_conFlowid.DisplayOnly = false;
 			this.cb_conFlowid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cb_conFlowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyMode;
+			this.cb_conFlowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cb_conFlowid.ErroCode = 0;
 			this.cb_conFlowid.LabelWidth = 1;
 			this.cb_conFlowid.LanguageColumn = "";
@@ -414,7 +414,7 @@ namespace BeldaLia
 			this.cb_conFlowid.Size = new System.Drawing.Size(133, 27);
 			this.cb_conFlowid.TabIndex = 8;
 			this.cb_conFlowid.TabStop = false;
-			this.cb_conFlowid.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.cb_conFlowid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qs_tablename
 			// 
@@ -423,7 +423,7 @@ namespace BeldaLia
 			this.qs_tablename.ControlDataCol = "Vconctabname|Vconctabname";
 			this.qs_tablename.ControlLabel = "tablename";
 			this.qs_tablename.DisplayOnly = false;
-			this.qs_tablename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+			this.qs_tablename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qs_tablename.ErroCode = 0;
 			this.qs_tablename.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qs_tablename.IsShowError = true;
@@ -439,7 +439,7 @@ namespace BeldaLia
 			this.qs_tablename.Size = new System.Drawing.Size(298, 27);
 			this.qs_tablename.SubordinateLength = 117;
 			this.qs_tablename.TabIndex = 10;
-			this.qs_tablename.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.qs_tablename.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cb_vtype
 			// 
@@ -451,7 +451,7 @@ namespace BeldaLia
 			this.cb_vtype.ControlLabel = "type";
 			this.cb_vtype.DisplayOnly = false;
 			this.cb_vtype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cb_vtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyMode;
+			this.cb_vtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cb_vtype.ErroCode = 0;
 			this.cb_vtype.LabelWidth = 80;
 			this.cb_vtype.LanguageColumn = "Vtype";
@@ -463,7 +463,7 @@ namespace BeldaLia
 			this.cb_vtype.SelectedIndex = -1;
 			this.cb_vtype.Size = new System.Drawing.Size(212, 27);
 			this.cb_vtype.TabIndex = 5;
-			this.cb_vtype.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.cb_vtype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtWF
 			// 
@@ -472,7 +472,7 @@ namespace BeldaLia
 			this.txtWF.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtWF.ControlLabel = "Flowid";
 			this.txtWF.DisplayOnly = false;
-			this.txtWF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyMode;
+			this.txtWF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtWF.ErroCode = 0;
 			this.txtWF.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtWF.LabelWidth = 80;
@@ -498,7 +498,7 @@ namespace BeldaLia
 			this.qs_WorkFlowID.ControlDataCol = "Concflowid|Concflowid";
 			this.qs_WorkFlowID.ControlLabel = "Concflowid";
 			this.qs_WorkFlowID.DisplayOnly = false;
-			this.qs_WorkFlowID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddMode;
+			this.qs_WorkFlowID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
 			this.qs_WorkFlowID.ErroCode = 0;
 			this.qs_WorkFlowID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qs_WorkFlowID.IsShowError = true;
@@ -514,7 +514,7 @@ namespace BeldaLia
 			this.qs_WorkFlowID.Size = new System.Drawing.Size(168, 27);
 			this.qs_WorkFlowID.SubordinateLength = 2;
 			this.qs_WorkFlowID.TabIndex = 7;
-			this.qs_WorkFlowID.validType = SOLRIFEN.UI.UserControls.ValidType.NvarChar;
+			this.qs_WorkFlowID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// MaintainWfmb01h
 			// 

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.PositionCONTROL;
 
 namespace BeldaLia
 {

@@ -2,7 +2,6 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.User_Control;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

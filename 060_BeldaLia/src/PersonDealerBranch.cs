@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Grid;
-using SOLRIFEN.UI.Data;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;

@@ -10,7 +10,6 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Printing;
 
 namespace BeldaLia
 {

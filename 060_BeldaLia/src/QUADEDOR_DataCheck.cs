@@ -1,13 +1,11 @@
 using System;
 using System.Data;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Query;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Maintain;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace BeldaLia {

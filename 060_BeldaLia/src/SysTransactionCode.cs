@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataView.Bind;
-using SOLRIFEN.UI.DataView.Config;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;

@@ -118,8 +118,8 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.buButtonNew,
-                ToolButton.buButtonQuit};
+                ToolButton.Add,
+                ToolButton.Close};
             this.SelfDefineButtons = new string[][] {
                 new string[]{ 
                     "ExecuteSQL"
@@ -133,7 +133,7 @@ namespace BeldaLia
 
             switch (tb)
             {
-                case ToolButton.buButtonNew:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
                 default:

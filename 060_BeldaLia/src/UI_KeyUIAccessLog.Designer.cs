@@ -3,15 +3,11 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using System;
-using QUADEDOR.Proxy.CodingBaseProxy;
-using QUADEDOR.Proxy.CustomerSvcProxy;
 using SOLRIFEN.UI.TemplateForms;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.PrintSvcProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SmartMtSvcProxy;
 
 
 namespace BeldaLia

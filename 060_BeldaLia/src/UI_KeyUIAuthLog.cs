@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common.TDS;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace BeldaLia
 {

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.Text.RegularExpressions;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia
 {

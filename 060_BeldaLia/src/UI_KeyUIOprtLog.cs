@@ -3,19 +3,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using ServiceResult = QUADEDOR.Proxy.SystemSvcProxy.ServiceResult;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SYS03;
-using QUADEDOR.Proxy.ComponentProxy;
 
 using System.Data.SqlClient;
 
-using DBTimeoutTest.Global;
 using QUADEDOR.Proxy.SystemSvcProxy;
 
-using SOLRIFEN.UI.UserControls.GridViewEvent;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.Excel;
 

@@ -11,6 +11,7 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridViewControl;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;

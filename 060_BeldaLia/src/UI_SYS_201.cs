@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using DMS.DataCount;
 using SOLRIFEN.UI.Common;  
 using SOLRIFEN.UI.TemplateForms; 
 using SOLRIFEN.UI.UserControls;
@@ -11,8 +10,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
-using SOLRIFEN.UI.Common.Printer;
-using DMS.Security;
 
 namespace BeldaLia
 {

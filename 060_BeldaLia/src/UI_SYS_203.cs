@@ -7,6 +7,7 @@ using QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR;
 using SOLRIFEN.UI.UserControls;
+using TransCodePopedomSVCProxy = QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 
 namespace BeldaLia
 {
@@ -41,7 +42,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Retrieve, ToolButton.Delete, ToolButton.Undo, ToolButton.Exit
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close
                                                    };
         }
 
@@ -60,7 +61,7 @@ namespace BeldaLia
                 case ToolButton.Save:
                     returnResult = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     returnResult = DoRetrieve();
                     break;
                 case ToolButton.Delete:
@@ -313,7 +314,7 @@ namespace BeldaLia
             this.numId.ControlLabel = "ID1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -335,7 +336,7 @@ namespace BeldaLia
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // qsVTransCode
@@ -361,7 +362,7 @@ namespace BeldaLia
             this.qsVTransCode.SubordinateLength = 163;
             this.qsVTransCode.TabIndex = 1;
             this.qsVTransCode.TabStop = false;
-            this.qsVTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.qsVTransCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDtstamp
             // 
@@ -370,7 +371,7 @@ namespace BeldaLia
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.CustomFormat = "";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDtstamp.LabelWidth = 100;
@@ -383,7 +384,7 @@ namespace BeldaLia
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(46, 27);
             this.dtcDtstamp.TabIndex = 2;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // cbVExportExcel
@@ -393,7 +394,7 @@ namespace BeldaLia
             this.cbVExportExcel.ControlDataCol = "VExportExcel";
             this.cbVExportExcel.ControlLabel = "导出Excel受限1";
             this.cbVExportExcel.DisplayOnly = false;
-            this.cbVExportExcel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cbVExportExcel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVExportExcel.ErroCode = 0;
             this.cbVExportExcel.LabelLeft = true;
             this.cbVExportExcel.LabelWidth = 100;
@@ -404,7 +405,7 @@ namespace BeldaLia
             this.cbVExportExcel.Name = "cbVExportExcel";
             this.cbVExportExcel.Size = new System.Drawing.Size(120, 27);
             this.cbVExportExcel.TabIndex = 3;
-            this.cbVExportExcel.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cbVExportExcel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVPrint
             // 
@@ -413,7 +414,7 @@ namespace BeldaLia
             this.cbVPrint.ControlDataCol = "VPrint";
             this.cbVPrint.ControlLabel = "打印受限1";
             this.cbVPrint.DisplayOnly = false;
-            this.cbVPrint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.cbVPrint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVPrint.ErroCode = 0;
             this.cbVPrint.LabelLeft = true;
             this.cbVPrint.LabelWidth = 100;
@@ -424,7 +425,7 @@ namespace BeldaLia
             this.cbVPrint.Name = "cbVPrint";
             this.cbVPrint.Size = new System.Drawing.Size(120, 27);
             this.cbVPrint.TabIndex = 4;
-            this.cbVPrint.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cbVPrint.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS_203
             // 

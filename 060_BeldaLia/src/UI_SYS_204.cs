@@ -3,15 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.CoreBase.DTO;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.My;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Classes;
-using SOLRIFEN.UI.Helper;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy;
+using TransCodePopedomSVCProxy = QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 
 namespace BeldaLia
 {

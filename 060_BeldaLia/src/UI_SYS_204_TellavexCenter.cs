@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.TransCodePopedomSVCProxy.LoginKey;
 
 namespace BeldaLia
 {

@@ -71,12 +71,12 @@ namespace BeldaLia
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{            
-                ToolButton.STNEW,
-                ToolButton.STSAVE,
-                ToolButton.STDELETE,
-                ToolButton.STCANCEL,
-                ToolButton.STQUERY,
-                ToolButton.STEXIT  
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.Refresh,
+                ToolButton.Close  
             };
         }
 
@@ -210,16 +210,16 @@ namespace BeldaLia
             bool mResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.STQUERY:
+                case ToolButton.Refresh:
                     mResult = DoQuery();
                     break;
-                case ToolButton.STSAVE:
+                case ToolButton.Save:
                     mResult = DoSave();
                     break;
-                case ToolButton.STDELETE:
+                case ToolButton.Delete:
                     mResult = DoDelete();
                     break;
-                case ToolButton.STCANCEL:
+                case ToolButton.Cancel:
                     mResult = DoCancel();
                     break;
                 default:
@@ -448,7 +448,7 @@ namespace BeldaLia
             this.txtTranscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTranscode.ControlLabel = "事务码@";
             this.txtTranscode.DisplayOnly = false;
-            this.txtTranscode.EditMode = ControlEditMode.Edit;
+            this.txtTranscode.EditMode = ControlEditMode.AnyEdit;
             this.txtTranscode.ErroCode = 0;
             this.txtTranscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTranscode.LabelWidth = 100;
@@ -473,7 +473,7 @@ namespace BeldaLia
             this.txtTransName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTransName.ControlLabel = "事务码名称@";
             this.txtTransName.DisplayOnly = false;
-            this.txtTransName.EditMode = ControlEditMode.Edit;
+            this.txtTransName.EditMode = ControlEditMode.AnyEdit;
             this.txtTransName.ErroCode = 0;
             this.txtTransName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTransName.LabelWidth = 100;
@@ -501,7 +501,7 @@ namespace BeldaLia
             this.cobModule.ControlLabel = "模块@";
             this.cobModule.DisplayOnly = false;
             this.cobModule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobModule.EditMode = ControlEditMode.Edit;
+            this.cobModule.EditMode = ControlEditMode.AnyEdit;
             this.cobModule.ErroCode = 0;
             this.cobModule.LabelWidth = 100;
             this.cobModule.LanguageColumn = "vSubSystem";
@@ -522,7 +522,7 @@ namespace BeldaLia
             this.txtFileName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFileName.ControlLabel = "文件名@";
             this.txtFileName.DisplayOnly = false;
-            this.txtFileName.EditMode = ControlEditMode.Edit;
+            this.txtFileName.EditMode = ControlEditMode.AnyEdit;
             this.txtFileName.ErroCode = 0;
             this.txtFileName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFileName.LabelWidth = 100;
@@ -547,7 +547,7 @@ namespace BeldaLia
             this.qsTransCode.ControlDataCol = "VTransCode|VTransName";
             this.qsTransCode.ControlLabel = "事务码@";
             this.qsTransCode.DisplayOnly = false;
-            this.qsTransCode.EditMode = ControlEditMode.Edit;
+            this.qsTransCode.EditMode = ControlEditMode.AnyEdit;
             this.qsTransCode.ErroCode = 0;
             this.qsTransCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransCode.IsShowError = true;
@@ -572,7 +572,7 @@ namespace BeldaLia
             this.txtFile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtFile.ControlLabel = "文件名@";
             this.txtFile.DisplayOnly = false;
-            this.txtFile.EditMode = ControlEditMode.ReadOnly;
+            this.txtFile.EditMode = ControlEditMode.NoEdit;
             this.txtFile.ErroCode = 0;
             this.txtFile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFile.LabelWidth = 100;
@@ -601,7 +601,7 @@ namespace BeldaLia
             this.cobMod.ControlLabel = "模块@";
             this.cobMod.DisplayOnly = false;
             this.cobMod.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMod.EditMode = ControlEditMode.ReadOnly;
+            this.cobMod.EditMode = ControlEditMode.NoEdit;
             this.cobMod.ErroCode = 0;
             this.cobMod.LabelWidth = 100;
             this.cobMod.LanguageColumn = "vSubSystemName";
@@ -633,7 +633,7 @@ namespace BeldaLia
             this.txtVSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSeq.ControlLabel = "序号";
             this.txtVSeq.DisplayOnly = false;
-            this.txtVSeq.EditMode = ControlEditMode.Edit;
+            this.txtVSeq.EditMode = ControlEditMode.AnyEdit;
             this.txtVSeq.ErroCode = 0;
             this.txtVSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSeq.LabelWidth = 100;

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
+using TransCodePopedomSVCProxy = QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 
 namespace BeldaLia
 {

@@ -7,8 +7,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.BackClass.DynamicGridView;
 using QUADEDOR.Proxy;
+using TransCodePopedomSVCProxy = QUADEDOR.Proxy.TransCodePopedomSVCProxy;
 
 namespace BeldaLia
 {

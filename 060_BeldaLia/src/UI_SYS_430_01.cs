@@ -57,7 +57,7 @@ namespace BeldaLia
             this.rtxPro.ControlLabel = "label1";
             this.rtxPro.DisplayOnly = false;
             this.rtxPro.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.rtxPro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.rtxPro.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxPro.ErroCode = 0;
             this.rtxPro.ForceLengthLimit = false;
             this.rtxPro.LabelWidth = 0;

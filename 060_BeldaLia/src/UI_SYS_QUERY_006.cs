@@ -12,7 +12,6 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.BtnOpSvcProxy;
 
 namespace BeldaLia
 {

@@ -49,7 +49,7 @@ namespace BeldaLia
             this.checkBoxControl1.ControlValue = "0";
             this.checkBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.IsChanged = false;
             this.checkBoxControl1.LabelWidth = 100;
@@ -65,7 +65,7 @@ namespace BeldaLia
             this.checkBoxControl1.TableName = "";
             this.checkBoxControl1.TipID = -1;
             this.checkBoxControl1.ToolTip = "";
-            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.checkBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // checkBoxControl2
             // 
@@ -78,7 +78,7 @@ namespace BeldaLia
             this.checkBoxControl2.ControlValue = "0";
             this.checkBoxControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.checkBoxControl2.DisplayOnly = false;
-            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.checkBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.checkBoxControl2.ErroCode = 0;
             this.checkBoxControl2.IsChanged = false;
             this.checkBoxControl2.LabelWidth = 120;
@@ -94,7 +94,7 @@ namespace BeldaLia
             this.checkBoxControl2.TableName = "";
             this.checkBoxControl2.TipID = -1;
             this.checkBoxControl2.ToolTip = "";
-            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.checkBoxControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // W_AddProductInfo
             // 

@@ -6,13 +6,12 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Localize;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.UI;
 
 using QUADEDOR.Proxy.DataObjectSVCProxy;
 using QUADEDOR.Proxy;
+using DataObjectSVCProxy = QUADEDOR.Proxy.DataObjectSVCProxy;
 
 
 

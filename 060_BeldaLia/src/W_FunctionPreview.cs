@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.SYS03;
-using QUADEDOR.SYS03.Model;
 
 namespace BeldaLia
 {

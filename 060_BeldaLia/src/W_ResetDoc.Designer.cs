@@ -89,7 +89,7 @@ namespace BeldaLia
             this.txtNextStep.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNextStep.ControlLabel = "跳转/替换步骤";
             this.txtNextStep.DisplayOnly = false;
-            this.txtNextStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtNextStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNextStep.ErroCode = 0;
             this.txtNextStep.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNextStep.LabelWidth = 100;
@@ -114,7 +114,7 @@ namespace BeldaLia
             this.txtStepID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtStepID.ControlLabel = "状态对应的步骤";
             this.txtStepID.DisplayOnly = false;
-            this.txtStepID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtStepID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtStepID.ErroCode = 0;
             this.txtStepID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtStepID.LabelWidth = 100;
@@ -139,7 +139,7 @@ namespace BeldaLia
             this.txtDocState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDocState.ControlLabel = "单据状态";
             this.txtDocState.DisplayOnly = false;
-            this.txtDocState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtDocState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDocState.ErroCode = 0;
             this.txtDocState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDocState.LabelWidth = 100;
@@ -164,7 +164,7 @@ namespace BeldaLia
             this.txtTabName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTabName.ControlLabel = "业务表";
             this.txtTabName.DisplayOnly = false;
-            this.txtTabName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtTabName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTabName.ErroCode = 0;
             this.txtTabName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTabName.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace BeldaLia
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "工作流";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyRead;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtName.ErroCode = 0;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtName.LabelWidth = 100;

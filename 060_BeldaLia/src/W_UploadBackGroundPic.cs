@@ -85,7 +85,7 @@ namespace BeldaLia
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnSave, ToolButton.btnDelete, ToolButton.btnNew };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add };
             SelfDefineButtons = new String[][] { 
                 new string[] { "SelectImage"},
                 new string[] { "OutImage"}
@@ -96,7 +96,7 @@ namespace BeldaLia
         {
             switch (toolIndex)
             {
-                case (int)ToolButton.btnSave:
+                case (int)ToolButton.Save:
                     // The OK message appears only when Save returns true, which happens only when
                     // the service call did not throw.
                     if (Save())
@@ -104,7 +104,7 @@ namespace BeldaLia
                         MessageBoxHelper.MessageBoxOK("9254");
                     }
                     break;
-                case (int)ToolButton.btnDelete:
+                case (int)ToolButton.Delete:
                     Delete();
                     break;
                 case SelectImageButtonIndex:

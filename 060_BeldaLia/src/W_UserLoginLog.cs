@@ -9,9 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Event;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.UserControls.UserControlEventArg;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.LoginSystemProxy;
 

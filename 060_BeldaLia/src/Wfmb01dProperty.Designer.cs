@@ -100,7 +100,7 @@ namespace BeldaLia {
             this.cbJSCondition2.ControlDataCol = "";
             this.cbJSCondition2.ControlLabel = "是否可以修改会签意见";
             this.cbJSCondition2.DisplayOnly = false;
-            this.cbJSCondition2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbJSCondition2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbJSCondition2.ErroCode = 0;
             this.cbJSCondition2.LabelLeft = false;
             this.cbJSCondition2.LabelWidth = 200;
@@ -111,7 +111,7 @@ namespace BeldaLia {
             this.cbJSCondition2.Name = "cbJSCondition2";
             this.cbJSCondition2.Size = new System.Drawing.Size(217, 27);
             this.cbJSCondition2.TabIndex = 20;
-            this.cbJSCondition2.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cbJSCondition2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbJSCondition1
             // 
@@ -119,7 +119,7 @@ namespace BeldaLia {
             this.cbJSCondition1.ControlDataCol = "";
             this.cbJSCondition1.ControlLabel = "会签通过后是否还可以会签";
             this.cbJSCondition1.DisplayOnly = false;
-            this.cbJSCondition1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbJSCondition1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbJSCondition1.ErroCode = 0;
             this.cbJSCondition1.LabelLeft = false;
             this.cbJSCondition1.LabelWidth = 200;
@@ -130,7 +130,7 @@ namespace BeldaLia {
             this.cbJSCondition1.Name = "cbJSCondition1";
             this.cbJSCondition1.Size = new System.Drawing.Size(217, 27);
             this.cbJSCondition1.TabIndex = 20;
-            this.cbJSCondition1.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cbJSCondition1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtUnDoAfterPrc
             // 
@@ -139,7 +139,7 @@ namespace BeldaLia {
             this.txtUnDoAfterPrc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnDoAfterPrc.ControlLabel = "取消步骤后置存储过程名";
             this.txtUnDoAfterPrc.DisplayOnly = false;
-            this.txtUnDoAfterPrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtUnDoAfterPrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnDoAfterPrc.ErroCode = 0;
             this.txtUnDoAfterPrc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnDoAfterPrc.LabelWidth = 100;
@@ -164,7 +164,7 @@ namespace BeldaLia {
             this.txtUnDoPrePrc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnDoPrePrc.ControlLabel = "取消步骤前置存储过程名";
             this.txtUnDoPrePrc.DisplayOnly = false;
-            this.txtUnDoPrePrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtUnDoPrePrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUnDoPrePrc.ErroCode = 0;
             this.txtUnDoPrePrc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnDoPrePrc.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace BeldaLia {
             this.txtDoAfterPrc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDoAfterPrc.ControlLabel = "正向步骤后置存储过程名";
             this.txtDoAfterPrc.DisplayOnly = false;
-            this.txtDoAfterPrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtDoAfterPrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDoAfterPrc.ErroCode = 0;
             this.txtDoAfterPrc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDoAfterPrc.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace BeldaLia {
             this.txtDoPrePrc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDoPrePrc.ControlLabel = "正向步骤前置存储过程名";
             this.txtDoPrePrc.DisplayOnly = false;
-            this.txtDoPrePrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtDoPrePrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDoPrePrc.ErroCode = 0;
             this.txtDoPrePrc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDoPrePrc.LabelWidth = 100;
@@ -238,7 +238,7 @@ namespace BeldaLia {
             this.cb_Cancel.ControlDataCol = "";
             this.cb_Cancel.ControlLabel = "允许取消标识";
             this.cb_Cancel.DisplayOnly = false;
-            this.cb_Cancel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cb_Cancel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_Cancel.ErroCode = 0;
             this.cb_Cancel.LabelLeft = true;
             this.cb_Cancel.LabelWidth = 97;
@@ -249,7 +249,7 @@ namespace BeldaLia {
             this.cb_Cancel.Name = "cb_Cancel";
             this.cb_Cancel.Size = new System.Drawing.Size(117, 27);
             this.cb_Cancel.TabIndex = 16;
-            this.cb_Cancel.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cb_Cancel.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cb_auto
             // 
@@ -257,7 +257,7 @@ namespace BeldaLia {
             this.cb_auto.ControlDataCol = "";
             this.cb_auto.ControlLabel = "自动步骤标识";
             this.cb_auto.DisplayOnly = false;
-            this.cb_auto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cb_auto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_auto.ErroCode = 0;
             this.cb_auto.LabelLeft = true;
             this.cb_auto.LabelWidth = 97;
@@ -268,7 +268,7 @@ namespace BeldaLia {
             this.cb_auto.Name = "cb_auto";
             this.cb_auto.Size = new System.Drawing.Size(117, 27);
             this.cb_auto.TabIndex = 15;
-            this.cb_auto.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cb_auto.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_orderNO
             // 
@@ -277,7 +277,7 @@ namespace BeldaLia {
             this.tb_orderNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_orderNO.ControlLabel = "排序键";
             this.tb_orderNO.DisplayOnly = false;
-            this.tb_orderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_orderNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_orderNO.ErroCode = 0;
             this.tb_orderNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_orderNO.LabelWidth = 100;
@@ -302,7 +302,7 @@ namespace BeldaLia {
             this.tb_vDemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vDemo.ControlLabel = "备注";
             this.tb_vDemo.DisplayOnly = false;
-            this.tb_vDemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_vDemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vDemo.ErroCode = 0;
             this.tb_vDemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vDemo.LabelWidth = 100;
@@ -327,7 +327,7 @@ namespace BeldaLia {
             this.tb_flowid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_flowid.ControlLabel = "工作流序号";
             this.tb_flowid.DisplayOnly = false;
-            this.tb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_flowid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_flowid.ErroCode = 0;
             this.tb_flowid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_flowid.LabelWidth = 100;
@@ -353,7 +353,7 @@ namespace BeldaLia {
             this.qs_cancelstep.ControlDataCol = "";
             this.qs_cancelstep.ControlLabel = "取销步骤名称：";
             this.qs_cancelstep.DisplayOnly = false;
-            this.qs_cancelstep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_cancelstep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_cancelstep.Enabled = false;
             this.qs_cancelstep.ErroCode = 0;
             this.qs_cancelstep.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -370,7 +370,7 @@ namespace BeldaLia {
             this.qs_cancelstep.Size = new System.Drawing.Size(369, 27);
             this.qs_cancelstep.SubordinateLength = 163;
             this.qs_cancelstep.TabIndex = 5;
-            this.qs_cancelstep.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qs_cancelstep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_stepcode
             // 
@@ -379,7 +379,7 @@ namespace BeldaLia {
             this.qs_stepcode.ControlDataCol = "";
             this.qs_stepcode.ControlLabel = "步骤名称：";
             this.qs_stepcode.DisplayOnly = false;
-            this.qs_stepcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qs_stepcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_stepcode.ErroCode = 0;
             this.qs_stepcode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_stepcode.IsShowError = true;
@@ -395,7 +395,7 @@ namespace BeldaLia {
             this.qs_stepcode.Size = new System.Drawing.Size(369, 27);
             this.qs_stepcode.SubordinateLength = 163;
             this.qs_stepcode.TabIndex = 4;
-            this.qs_stepcode.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.qs_stepcode.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tb_sourceid
             // 
@@ -404,7 +404,7 @@ namespace BeldaLia {
             this.tb_sourceid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_sourceid.ControlLabel = "隐或源步骤号";
             this.tb_sourceid.DisplayOnly = false;
-            this.tb_sourceid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_sourceid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_sourceid.ErroCode = 0;
             this.tb_sourceid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_sourceid.LabelWidth = 100;
@@ -430,7 +430,7 @@ namespace BeldaLia {
             this.tb_stepid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_stepid.ControlLabel = "步骤号";
             this.tb_stepid.DisplayOnly = false;
-            this.tb_stepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.tb_stepid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_stepid.ErroCode = 0;
             this.tb_stepid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_stepid.LabelWidth = 100;
@@ -459,7 +459,7 @@ namespace BeldaLia {
             this.cobStepType.ControlLabel = "步骤类型";
             this.cobStepType.DisplayOnly = false;
             this.cobStepType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStepType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobStepType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStepType.ErroCode = 0;
             this.cobStepType.LabelWidth = 100;
             this.cobStepType.LanguageColumn = "";
@@ -471,7 +471,7 @@ namespace BeldaLia {
             this.cobStepType.SelectedIndex = -1;
             this.cobStepType.Size = new System.Drawing.Size(187, 27);
             this.cobStepType.TabIndex = 0;
-            this.cobStepType.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.cobStepType.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tabPage3
             // 
@@ -504,7 +504,7 @@ namespace BeldaLia {
             this.tb_height.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_height.ControlLabel = "高度";
             this.tb_height.DisplayOnly = false;
-            this.tb_height.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_height.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_height.ErroCode = 0;
             this.tb_height.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_height.LabelWidth = 100;
@@ -529,7 +529,7 @@ namespace BeldaLia {
             this.tb_locationY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_locationY.ControlLabel = "Y点坐标";
             this.tb_locationY.DisplayOnly = false;
-            this.tb_locationY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_locationY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_locationY.ErroCode = 0;
             this.tb_locationY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_locationY.LabelWidth = 100;
@@ -554,7 +554,7 @@ namespace BeldaLia {
             this.tb_width.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_width.ControlLabel = "宽度";
             this.tb_width.DisplayOnly = false;
-            this.tb_width.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_width.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_width.ErroCode = 0;
             this.tb_width.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_width.LabelWidth = 100;
@@ -579,7 +579,7 @@ namespace BeldaLia {
             this.tb_locationX.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_locationX.ControlLabel = "X点坐标";
             this.tb_locationX.DisplayOnly = false;
-            this.tb_locationX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_locationX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_locationX.ErroCode = 0;
             this.tb_locationX.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_locationX.LabelWidth = 100;

@@ -51,7 +51,7 @@ namespace BeldaLia {
             if (stepType == "01" || stepType=="40") {
                 cobStepType.FilterString = "Code in ('01','40')";
             } else {
-                cobStepType.EditMode = ControlEditMode.DisplayOnly;
+                cobStepType.EditMode = ControlEditMode.NoEdit;
             }
             // Init must run before the values below are set. Setting the step type then fires the
             // handler that locks or unlocks the countersign boxes, and checking cb_Cancel fires
@@ -96,18 +96,18 @@ namespace BeldaLia {
            
             // The step number stays read-only unless the step is new.
             if(wfmb01d.IsNewStep){
-                tb_stepid.EditMode = ControlEditMode.Modify;
+                tb_stepid.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
         private bool cobStepType_ComboxSelectChange(object sender, EventArgs e) {
             // The countersign options can be edited only for type 40.
             if (cobStepType.ControlValueString != "40") {
-                cbJSCondition1.EditMode = ControlEditMode.DisplayOnly;
-                cbJSCondition2.EditMode = ControlEditMode.DisplayOnly;
+                cbJSCondition1.EditMode = ControlEditMode.NoEdit;
+                cbJSCondition2.EditMode = ControlEditMode.NoEdit;
             } else {
-                cbJSCondition1.EditMode = ControlEditMode.Modify;
-                cbJSCondition2.EditMode = ControlEditMode.Modify;
+                cbJSCondition1.EditMode = ControlEditMode.AnyEdit;
+                cbJSCondition2.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }

@@ -5,15 +5,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Localize;
-using SOLRIFEN.UI.Common.UI;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.DataServices;
 
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace BeldaLia.MaintainSystem
 {

@@ -10,7 +10,6 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.UserControls.XMLMetadata;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy.MenuQuerySVCProxy;
 

@@ -32,6 +32,13 @@ namespace QUADEDOR.Tests
         private readonly ServerStandInTests.Server server;
         private readonly string oldDir;
         private readonly string dir;
+        /// <summary>
+        /// Exceptions raised on the forms' thread. Main installs a handler for them (it shows the
+        /// error); without one Mono's Application.OnThreadException calls Application.Exit, which
+        /// closes and disposes every open form, the main window too.
+        /// </summary>
+        private static readonly List<Exception> threadExceptions = new List<Exception>();
+        private static readonly ThreadExceptionEventHandler recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
 
         /// <summary>
         /// A working folder whose ConfigIp.ini points at the server stand-in, as the program's
@@ -42,6 +49,8 @@ namespace QUADEDOR.Tests
             this.server = server;
             // as Program.Main does before any form
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            Application.ThreadException += recordThreadException;
+            threadExceptions.Clear();
             dir = Path.Combine(Path.GetTempPath(), "StartTests" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
@@ -51,6 +60,7 @@ namespace QUADEDOR.Tests
 
         public void Dispose()
         {
+            Application.ThreadException -= recordThreadException;
             Directory.SetCurrentDirectory(oldDir);
             Directory.Delete(dir, true);
         }
@@ -160,26 +170,17 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// Closes the screens, then the main window. Under Mono closing a docked screen raises a
-        /// NullReferenceException inside MdiWindowManager.FormClosed (the screen still closes); it
-        /// is let pass here so that the test can clean up.
+        /// NullReferenceException inside MdiWindowManager.FormClosed (the screen still closes); the
+        /// recording handler lets it pass so that the test can clean up.
         /// </summary>
         private static void CloseMain(MainForm main)
         {
-            ThreadExceptionEventHandler ignore = (s, e) => { };
-            Application.ThreadException += ignore;
-            try
-            {
-                DockPanel dockPanel = DockPanelOf(main);
-                foreach (DockContent document in dockPanel.Documents.OfType<DockContent>().ToList())
-                    document.Close();
-                Pump(() => dockPanel.DocumentsCount == 0);
-                main.Close();
-                Pump(() => main.IsDisposed);
-            }
-            finally
-            {
-                Application.ThreadException -= ignore;
-            }
+            DockPanel dockPanel = DockPanelOf(main);
+            foreach (DockContent document in dockPanel.Documents.OfType<DockContent>().ToList())
+                document.Close();
+            Pump(() => dockPanel.DocumentsCount == 0);
+            main.Close();
+            Pump(() => main.IsDisposed);
         }
 
         private static DockPanel DockPanelOf(MainForm main)
@@ -202,7 +203,8 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// Double-clicks, in menu order, the screens of modules other than BeldaLia until one docks
-        /// as a new document (a screen that cannot open with the stand-in's data is passed over).
+        /// as a new document (a screen that cannot open with the stand-in's data, or raises while
+        /// it loads, is passed over).
         /// </summary>
         private static DockContent OpenSomeScreen(MainForm main, TreeView tree, DockContent other)
         {
@@ -216,6 +218,7 @@ namespace QUADEDOR.Tests
                     if (other != null && node.Name == other.Name)
                         continue;
                     int count = dockPanel.DocumentsCount;
+                    int raised = threadExceptions.Count;
                     try
                     {
                         CloseMessageBoxes(() => DoubleClick(main, node), null);
@@ -224,7 +227,9 @@ namespace QUADEDOR.Tests
                     {
                         continue;
                     }
-                    Pump(() => dockPanel.DocumentsCount > count);
+                    Pump(() => dockPanel.DocumentsCount > count || threadExceptions.Count > raised);
+                    if (threadExceptions.Count > raised)
+                        continue;
                     DockContent opened = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == node.Name && !d.IsDisposed);
                     if (opened != null)
                         return opened;
