@@ -38,7 +38,7 @@ namespace QUADEDOR.SVCCommon
             this.txtValues.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtValues.ControlLabel = "userLabel1";
             this.txtValues.DisplayOnly = false;
-            this.txtValues.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DialogBox;
+            this.txtValues.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtValues.ErroCode = 0;
             this.txtValues.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtValues.LabelWidth = 100;

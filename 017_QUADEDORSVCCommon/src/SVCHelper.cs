@@ -575,7 +575,7 @@ namespace QUADEDOR.SVCCommon
                 // GetDSaleForSvc returns when nothing is found, the VIN is empty, or the call
                 // fails.
                 DateTime DateSale = GetDSaleForSvc(vVin);
-                DateTime tmpDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateSale, DateTimeType.Day);
+                DateTime tmpDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DateSale, DateTimeType.DayBegin);
                 if (tmpDate == SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit())
                 {
                     bRet = true;
@@ -864,7 +864,7 @@ namespace QUADEDOR.SVCCommon
         public static System.Collections.Generic.List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> AddCellGroup(string colName)
         {
             System.Collections.Generic.List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> retColl = new System.Collections.Generic.List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-            retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(colName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.COUNT));
+            retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(colName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Count));
             return retColl;
         }
         /// <summary>
@@ -881,31 +881,31 @@ namespace QUADEDOR.SVCCommon
                 // or VAR are skipped without error, and a null value throws.
                 if (kvp.Value.ToUpper().Equals("SUM"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 }
                 else if (kvp.Value.ToUpper().Equals("AVG"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.AVG));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Avg));
                 }
                 else if (kvp.Value.ToUpper().Equals("COUNT"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.COUNT));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Count));
                 }
                 else if (kvp.Value.ToUpper().Equals("MAX"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.MAX));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Max));
                 }
                 else if (kvp.Value.ToUpper().Equals("MIN"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.MIN));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Min));
                 }
                 else if (kvp.Value.ToUpper().Equals("STDEV"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.STDEV));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.StDev));
                 }
                 else if (kvp.Value.ToUpper().Equals("VAR"))
                 {
-                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.VAR));
+                    retColl.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(kvp.Key, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Var));
                 }
             }
             return retColl;
@@ -1610,7 +1610,7 @@ namespace QUADEDOR.SVCCommon
             {
                 try
                 {
-                    client.GetSvcHQByPersonID(ref nhq, ref hqCode, ref hqName, personID, Login);
+                    client.GetSvcHQByPersonID(out nhq, out hqCode, out hqName, personID, Login);
                 }catch(Exception ex)
                 {
                     throw ex;
@@ -2385,7 +2385,7 @@ namespace QUADEDOR.SVCCommon
             //排序
             SOLRIFEN.UI.UserControls.InnerControlList innerCtrlTarget = gpbQuery.InnerCtrlList;
             System.Collections.Generic.List<System.Windows.Forms.Control> nList = new System.Collections.Generic.List<System.Windows.Forms.Control>();
-            foreach (System.Windows.Forms.Control ctrl in innerCtrlTarget.InnerControls)
+            foreach (System.Windows.Forms.Control ctrl in innerCtrlTarget)
             {
                 if (ctrl.Visible)
                 {

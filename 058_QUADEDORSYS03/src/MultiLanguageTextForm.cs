@@ -30,7 +30,7 @@ namespace QUADEDOR.SYS03
             InitializeComponent();
             base.HasRetrievePanel = false;
             base.SetShowSaveSucceed(false);
-            base.SelectedStyle = STStyle.FunctionTabMaintain;
+            base.SelectedStyle = STStyle.STSP;
             // "ID" matches txtID's data column. The base form uses it to tell rows apart.
             base.PrimaryKey = "ID";
             vFormState = "0";
@@ -99,8 +99,8 @@ namespace QUADEDOR.SYS03
                 {
                     // The text and long-text boxes are both locked, so a user without the
                     // "ALTERNAME" right can view the translations but not change them.
-                    this.txtText.EditMode = ControlEditMode.ReadOnly;
-                    this.txtLongText.EditMode = ControlEditMode.ReadOnly;
+                    this.txtText.EditMode = ControlEditMode.NewEdit;
+                    this.txtLongText.EditMode = ControlEditMode.NewEdit;
                 }
             }
             // Clearing the change flags first keeps the values filled in above from counting as
@@ -118,11 +118,11 @@ namespace QUADEDOR.SYS03
         {
             this.CommonButtons = new ToolButton[]
             {
-            ToolButton.Clear,          
+            ToolButton.Refresh,          
             ToolButton.Add,
             ToolButton.Save,
             ToolButton.Delete,
-            ToolButton.ExportExcel,  
+            ToolButton.ExportToExcel,  
             ToolButton.Print,        
             ToolButton.Help,
             ToolButton.Close
@@ -140,7 +140,7 @@ namespace QUADEDOR.SYS03
                 case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.Clear:
+                case ToolButton.Refresh:
                     GetMultiLanguageTextList();
                     break;
                 case ToolButton.Save:
@@ -175,7 +175,7 @@ namespace QUADEDOR.SYS03
 
                     BindingList<QUADEDOR.Proxy.CommonServiceProxy.MultiLanguageTextDC> MultiLanguageText = new BindingList<QUADEDOR.Proxy.CommonServiceProxy.MultiLanguageTextDC>();
 
-                    Errcde = client.GetMultiLanguageTextList(ref MultiLanguageText, nMainID, vTableName, loginkey);
+                    Errcde = client.GetMultiLanguageTextList(out MultiLanguageText, nMainID, vTableName, loginkey);
                     if (!Errcde)
                     {
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("6003");
@@ -265,7 +265,7 @@ namespace QUADEDOR.SYS03
 
                 try
                 {
-                    result = client.SaveMultilanguageText(ref id, ref NKeyDate, MLT, vTableName, loginkey);
+                    result = client.SaveMultilanguageText(out id, out NKeyDate, MLT, vTableName, loginkey);
                     // Reloading after the save refreshes the grid and the cached code, company and
                     // table used by Add.
                     this.GetMultiLanguageTextList();
@@ -536,7 +536,7 @@ namespace QUADEDOR.SYS03
             this.cobLanguageCode.ControlLabel = "语言代码";
             this.cobLanguageCode.DisplayOnly = false;
             this.cobLanguageCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobLanguageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobLanguageCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobLanguageCode.ErroCode = 0;
             this.cobLanguageCode.LabelWidth = 100;
             this.cobLanguageCode.LanguageColumn = "VLanguageName";
@@ -549,7 +549,7 @@ namespace QUADEDOR.SYS03
             this.cobLanguageCode.Size = new System.Drawing.Size(223, 27);
             this.cobLanguageCode.TabIndex = 25;
             this.cobLanguageCode.TabStop = false;
-            this.cobLanguageCode.validType = SOLRIFEN.UI.UserControls.ValidType.NormalValid;
+            this.cobLanguageCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.SYS03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.Enabled = false;
             this.txtID.ErroCode = 0;
             this.txtID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -587,7 +587,7 @@ namespace QUADEDOR.SYS03
             this.txtText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtText.ControlLabel = "";
             this.txtText.DisplayOnly = false;
-            this.txtText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtText.ErroCode = 0;
             this.txtText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtText.LabelWidth = 100;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SYS03
             this.txtMainID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMainID.ControlLabel = "";
             this.txtMainID.DisplayOnly = false;
-            this.txtMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMainID.Enabled = false;
             this.txtMainID.ErroCode = 0;
             this.txtMainID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -640,7 +640,7 @@ namespace QUADEDOR.SYS03
             this.txtLongText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLongText.ControlLabel = "长文本";
             this.txtLongText.DisplayOnly = false;
-            this.txtLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtLongText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLongText.ErroCode = 0;
             this.txtLongText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLongText.LabelWidth = 100;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SYS03
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "Code";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.Enabled = false;
             this.txtCode.ErroCode = 0;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -703,7 +703,7 @@ namespace QUADEDOR.SYS03
             this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyId.ControlLabel = "CompanyId";
             this.txtCompanyId.DisplayOnly = false;
-            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyId.Enabled = false;
             this.txtCompanyId.ErroCode = 0;
             this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SYS03
             this.txtTableName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTableName.ControlLabel = "TableName";
             this.txtTableName.DisplayOnly = false;
-            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtTableName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTableName.Enabled = false;
             this.txtTableName.ErroCode = 0;
             this.txtTableName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -759,7 +759,7 @@ namespace QUADEDOR.SYS03
             this.txtDescription.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDescription.ControlLabel = "#描述";
             this.txtDescription.DisplayOnly = false;
-            this.txtDescription.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;
+            this.txtDescription.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDescription.ErroCode = 0;
             this.txtDescription.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDescription.LabelWidth = 100;

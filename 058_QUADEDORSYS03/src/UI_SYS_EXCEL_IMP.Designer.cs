@@ -63,7 +63,7 @@ namespace QUADEDOR.SYS03 {
             this.txtImportExcelPath.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtImportExcelPath.ControlLabel = "选择文件（双击选择）";
             this.txtImportExcelPath.DisplayOnly = false;
-            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtImportExcelPath.ErroCode = 0;
             this.txtImportExcelPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImportExcelPath.LabelWidth = 140;

@@ -76,7 +76,7 @@ namespace QUADEDOR.SYS03 {
                     try
                     {
 
-                        flag = svc.IMP_ExcelAuto(vTransCode, vImpName, importDataSet, GetLoginKey<QUADEDOR.Proxy.SysTipSourceSvc.LoginKey>(), ref returnSet, ref recordCount);
+                        flag = svc.IMP_ExcelAuto(vTransCode, vImpName, importDataSet, GetLoginKey<QUADEDOR.Proxy.SysTipSourceSvc.LoginKey>(), out returnSet, out recordCount);
                         decimal passQty = 0;
                         decimal failQty = 0;
                         // The counts are read only when the second table's first column is
@@ -141,11 +141,11 @@ namespace QUADEDOR.SYS03 {
             bool flag = ImportFromExcel();
             if (flag)
             {
-                txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+                txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+                txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 

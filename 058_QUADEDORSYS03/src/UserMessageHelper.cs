@@ -154,7 +154,7 @@ namespace QUADEDOR.SYS03
             int count = announceList.Count;
             if (count > 0)
             {
-                W_ReadMessage frmAlarm = new W_ReadMessage(CommondState.ReadNewAnnounce);
+                QUADEDOR.Common.W_ReadMessage frmAlarm = new QUADEDOR.Common.W_ReadMessage(QUADEDOR.Common.CommondState.ReadNewAnnounce);
                 frmAlarm.MessageList.AddRange(announceList);
                 frmAlarm.ShowAssignMessage(0);
                 frmAlarm.SetLabelVisible();

@@ -47,7 +47,7 @@ namespace QUADEDOR.SYS03.UserControls
             this.cb_VoucherGroup.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VoucherGroup.DisplayOnly = false;
             this.cb_VoucherGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_VoucherGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VoucherGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VoucherGroup.ErroCode = 0;
             this.cb_VoucherGroup.IsChanged = false;
             this.cb_VoucherGroup.LanguageColumn = "VVoucherGroup";
@@ -76,7 +76,7 @@ namespace QUADEDOR.SYS03.UserControls
             this.dt_VoucherDate.CustomFormat = "yyyyMMdd";
             this.dt_VoucherDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_VoucherDate.DisplayOnly = false;
-            this.dt_VoucherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_VoucherDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_VoucherDate.ErroCode = 0;
             this.dt_VoucherDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_VoucherDate.IsChanged = false;
@@ -93,7 +93,7 @@ namespace QUADEDOR.SYS03.UserControls
             this.dt_VoucherDate.TableName = "";
             this.dt_VoucherDate.TipID = 0;
             this.dt_VoucherDate.ToolTip = "";
-            this.dt_VoucherDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_VoucherDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_VouTypeS
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SYS03.UserControls
             this.cb_VouTypeS.ControlValue = "0";
             this.cb_VouTypeS.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VouTypeS.DisplayOnly = false;
-            this.cb_VouTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VouTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VouTypeS.ErroCode = 0;
             this.cb_VouTypeS.IsChanged = false;
             this.cb_VouTypeS.LanguageColumn = "VVoucherTypeS";
@@ -134,7 +134,7 @@ namespace QUADEDOR.SYS03.UserControls
             this.cb_VouTypeM.ControlValue = "0";
             this.cb_VouTypeM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cb_VouTypeM.DisplayOnly = false;
-            this.cb_VouTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_VouTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_VouTypeM.ErroCode = 0;
             this.cb_VouTypeM.IsChanged = false;
             this.cb_VouTypeM.LanguageColumn = "VVoucherTypeM";
