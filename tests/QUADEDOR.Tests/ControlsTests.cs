@@ -1,5 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI.Docking;
@@ -78,6 +81,111 @@ namespace QUADEDOR.Tests
             Assert.True(CommonControlValidate.IsValidate(ValidType.NumberValidate, "12.5"));
             Assert.False(CommonControlValidate.IsValidate(ValidType.NotNullValidate, ""));
             Assert.True(CommonControlValidate.IsValidate(ValidType.NoCheck, null));
+        }
+
+        /// <summary>The inner control a user types into or picks from.</summary>
+        private static T Inner<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Keys typed into a focused box: the characters as WM_CHAR messages, then Enter.</summary>
+        private static void Type(TextBoxBase box, string text, bool enter)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in text)
+            {
+                object[] args = { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) };
+                wndProc.Invoke(box, args);
+            }
+            if (enter)
+            {
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+            }
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void QuickSelectTypedCodeSelectsTheRowAndAnUnknownCodeKeepsTheChoice()
+        {
+            DataTable list = new DataTable();
+            list.Columns.Add("ID");
+            list.Columns.Add("VCODE");
+            list.Columns.Add("VNAME");
+            list.Rows.Add("1", "A01", "Alpha");
+            list.Rows.Add("2", "B02", "Beta");
+            using (Form form = new Form())
+            {
+                QuickSelect qs = new QuickSelect();
+                form.Controls.Add(qs);
+                qs.BindingSource(list, "ID", "VNAME", "VCODE");
+                form.Show();
+                TextBox code = Inner<TextBox>(qs, "txtCode");
+
+                Type(code, "b02", true);
+                Assert.Equal("2", qs.ControlValueString);
+                Assert.Equal("B02", qs.CodeValue);
+                Assert.Equal("Beta", qs.DisplayValue);
+
+                code.Text = "";
+                Type(code, "X9", true);
+                Assert.Equal("2", qs.ControlValueString);
+                Assert.Equal("B02", code.Text);
+            }
+        }
+
+        [Fact]
+        public void ComboBoxControlGivesTheValueOfTheSelectedItem()
+        {
+            DataTable list = new DataTable();
+            list.Columns.Add("ID", typeof(decimal));
+            list.Columns.Add("VNAME");
+            list.Rows.Add(10m, "Ten");
+            list.Rows.Add(20m, "Twenty");
+            using (Form form = new Form())
+            {
+                ComboBoxControl combo = new ComboBoxControl();
+                form.Controls.Add(combo);
+                combo.BindingSource(list, "VNAME", "ID", "20", false);
+                form.Show();
+                Assert.Equal(20m, combo.ControlValueDecimal);
+                Assert.Equal("Twenty", combo.DisplayValue);
+
+                Inner<ComboBox>(combo, "cobCombobox").SelectedIndex = 0;
+                Assert.Equal("10", combo.ControlValueString);
+                Assert.Equal(10m, combo.ControlValueDecimal);
+            }
+        }
+
+        [Fact]
+        public void NoEditBlocksTypingAndNewEditOpensWhenTheFormIsClearedForANewRecord()
+        {
+            using (Form form = new Form())
+            {
+                TextBoxControl fixedField = new TextBoxControl();
+                TextBoxControl keyField = new TextBoxControl();
+                keyField.Top = 30;
+                form.Controls.Add(fixedField);
+                form.Controls.Add(keyField);
+                fixedField.EditMode = ControlEditMode.NoEdit;
+                keyField.EditMode = ControlEditMode.NewEdit;
+                form.Show();
+                TextBoxBase fixedBox = Inner<TextBoxBase>(fixedField, "txtTextBox");
+                TextBoxBase keyBox = Inner<TextBoxBase>(keyField, "txtTextBox");
+
+                Type(fixedBox, "x", false);
+                Type(keyBox, "x", false);
+                Assert.Equal("", fixedField.ControlValue);
+                Assert.Equal("", keyField.ControlValue);
+
+                // what the templates do on Add
+                CommonControlHelper.ClearValue(form);
+                Type(fixedBox, "x", false);
+                Type(keyBox, "K1", false);
+                Assert.Equal("", fixedField.ControlValue);
+                Assert.Equal("K1", keyField.ControlValue);
+            }
         }
     }
 }

@@ -259,7 +259,8 @@ namespace QUADEDOR.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (form.GetType().Name != "MessageBoxForm")
+                    // Mono's message box, and 008's exception box a screen shows when it raises
+                    if (form.GetType().Name != "MessageBoxForm" && form.GetType().Name != "MessageBoxExceptionForm")
                         continue;
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(text == null ? form.Text : (string)text.GetValue(form));

@@ -880,11 +880,11 @@ namespace SOLRIFEN.UI.UserControls
         }
 
         /// <summary>
-        /// 新增及修改过的行，转成对象
+        /// 修改过的行（不含新增行），转成对象；调用方与新增行、删除行分开保存
         /// </summary>
         public BindingList<T> GetModifiedRows2<T>() where T : class, new()
         {
-            return new BindingList<T>(GetRowsAsObjects<T>(DataViewRowState.Added | DataViewRowState.ModifiedCurrent));
+            return new BindingList<T>(GetRowsAsObjects<T>(DataViewRowState.ModifiedCurrent));
         }
 
         private List<T> GetRowsAsObjects<T>(DataViewRowState state) where T : class, new()

@@ -87,11 +87,31 @@ namespace QUADEDOR.Tests
             settings[key] = value;
         }
 
-        private static void Session()
+        internal static void Session()
         {
             SetAppSetting("MessageBoxCaption", "QUADEDOR");
             SetAppSetting("IGlobalClass", "SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS, SOLRIFEN.UI.Common.TDS");
             PublicClass.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // As after a start-up preload of the layout assemblies: otherwise each tool strip loads
+            // the layout assembly of the project type (SelfProjectCommon, not in the tree) and
+            // shows the failure in a modal MessageBox.
+            SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.IsDynamicLoadXML = false;
+        }
+
+        /// <summary>
+        /// A mouse click on the item: the tool strip raises ItemClicked, where ToolStripControl routes
+        /// clicks (Mono's PerformClick raises only the item's own Click).
+        /// </summary>
+        private static void Click(ToolStripItem item)
+        {
+            ToolStrip strip = item.Owner;
+            System.Drawing.Rectangle b = item.Bounds;
+            MouseEventArgs at = new MouseEventArgs(MouseButtons.Left, 1, b.X + b.Width / 2, b.Y + b.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(ToolStrip).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { at });
+            }
+            Application.DoEvents();
         }
 
         private static ToolStripItem Item(TestDgmf form, string name)
@@ -114,8 +134,8 @@ namespace QUADEDOR.Tests
                 }
                 Assert.Null(Item(form, ToolButton.Print.ToString()));
 
-                Item(form, "Save").PerformClick();
-                Item(form, "Confirm").PerformClick();
+                Click(Item(form, "Save"));
+                Click(Item(form, "Confirm"));
                 Assert.Equal(new[] { (int)ToolButton.Save, 91 }, form.Clicked.ToArray());
             }
         }
@@ -130,8 +150,8 @@ namespace QUADEDOR.Tests
                 Application.DoEvents();
 
                 form.Hide(ToolButton.Delete);
-                Item(form, "Add").PerformClick();
-                Item(form, "Save").PerformClick();
+                Click(Item(form, "Add"));
+                Click(Item(form, "Save"));
 
                 Assert.False(Item(form, "Delete").Available);
                 Assert.True(Item(form, "Save").Available);
@@ -165,13 +185,72 @@ namespace QUADEDOR.Tests
                 master.Columns.Add("VNAME", typeof(string));
                 master.Rows.Add(11m, "a");
                 master.Rows.Add(22m, "b");
-                form.Master.SetDataSource("", master);
+                form.Master.SetDataSource(master);
                 Application.DoEvents();
 
                 form.Master.CurrentCell = form.Master.Rows[1].Cells["VNAME"];
                 Application.DoEvents();
 
                 Assert.Equal("22", form.Asked.Last());
+            }
+        }
+    }
+
+    /// <summary>
+    /// A screen of a module assembly (QUADEDOR.SVC09) opened as the main window opens screens: a
+    /// DockContent shown as a document of a themed DockPanel, its query answered by the server stand-in.
+    /// </summary>
+    [Collection("ServerStandInTests")]
+    public class ModuleScreenTests : IClassFixture<ServerStandInTests.Server>
+    {
+        private readonly ServerStandInTests.Server server;
+
+        public ModuleScreenTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void ModuleScreenShowsTheToolStripItsGetButtonsNames()
+        {
+            TemplateFormsTests.Session();
+            RunTimeInformation.ConnetctIp = server.Host;
+            // The screen binds its query's table through the data object DO_RPRITEMSTAT_DETAIL, whose
+            // column file the program keeps in StandardDataObject under its folder; here an empty one.
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ModuleScreen" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "StandardDataObject"));
+            PublicClass.Serialize(System.IO.Path.Combine(dir, "StandardDataObject", "DO_RPRITEMSTAT_DETAIL"),
+                new List<QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC>());
+            PublicClass.CurrentDirectory = dir;
+            try
+            {
+                using (Form host = new Form())
+                {
+                    WeifenLuo.WinFormsUI.Docking.DockPanel dockPanel = new WeifenLuo.WinFormsUI.Docking.DockPanel();
+                    dockPanel.Dock = DockStyle.Fill;
+                    dockPanel.DocumentStyle = WeifenLuo.WinFormsUI.Docking.DocumentStyle.DockingWindow;
+                    dockPanel.Theme = new SOLRIFEN.UI.WinFormsUI.Docking.VS2005Theme();
+                    host.IsMdiContainer = true;
+                    host.Controls.Add(dockPanel);
+                    host.Show();
+
+                    BaseForm screen = (BaseForm)System.Reflection.Assembly.Load("QUADEDOR.SVC09").CreateInstance("QUADEDOR.SVC09.UI_SVC_9176");
+                    screen.Show(dockPanel, WeifenLuo.WinFormsUI.Docking.DockState.Document);
+                    Application.DoEvents();
+
+                    ToolStripControl strip = (ToolStripControl)screen.Controls.Find("tscBase", true).Single();
+                    Assert.True(strip.Visible);
+                    string[] shown = strip.Items.Cast<ToolStripItem>().Where(i => i.Available && !(i is ToolStripSeparator)).Select(i => i.Name).ToArray();
+                    Assert.Contains("Preview", shown);
+                    Assert.Contains("Print", shown);
+                    Assert.DoesNotContain("Save", shown);
+                    host.Close();
+                }
+            }
+            finally
+            {
+                PublicClass.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                System.IO.Directory.Delete(dir, true);
             }
         }
     }
