@@ -396,7 +396,7 @@ namespace QUADEDOR.Common
             string text = "";
             text = CommonControlSource.ReturnInfoByCode(code);
             // Shown modally, so the caller waits until the timed dialog closes.
-            W_TimeMessageBox tmb = new W_TimeMessageBox(MESSAGEBOXCAPTION, interval, text);
+            SOLRIFEN.UI.Common.W_TimeMessageBox tmb = new SOLRIFEN.UI.Common.W_TimeMessageBox(MESSAGEBOXCAPTION, interval, text);
             tmb.ShowDialog();
         }
         #endregion

@@ -220,7 +220,7 @@ namespace QUADEDOR.Common
                     GlobalClass.SetLoginKey(loginkey);
 
                     BindingList<MultiLanguageTextDC> TempResult = new BindingList<MultiLanguageTextDC>(); ;
-                    blnResult = clientProxy.GetMultiLanguageTextList(ref TempResult, nMainID, vTableName, loginkey);
+                    blnResult = clientProxy.GetMultiLanguageTextList(out TempResult, nMainID, vTableName, loginkey);
 
                     if (!blnResult)
                     {
@@ -313,7 +313,7 @@ namespace QUADEDOR.Common
 
                 try
                 {
-                    blnResult=clientProxy.SaveMultilanguageText(ref nNewId, ref Time, tempDC, vTableName, loginkey);
+                    blnResult=clientProxy.SaveMultilanguageText(out nNewId, out Time, tempDC, vTableName, loginkey);
                     // The list is reloaded after the save so that the grid and the cached
                     // first-row values match the stored data.
                     GetMultiLanguageTextList();

@@ -985,7 +985,7 @@ namespace QUADEDOR.Common
             // (VNAME, VTEXT). Names are upper-cased before they are matched against grid columns.
             if (this.DsResult.Tables.Count > 1 && dsResult.Tables[1].Rows.Count > 0)
             {
-                BindingList<QUADEDOR.Proxy.CommonServiceProxy.ColumnSetupInfoDC> existingColsList = this.dgvMain.DeserializeDynamicColumnSetupInfo();
+                List<SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC> existingColsList = this.dgvMain.DeserializeDynamicColumnSetupInfo();
 
                 foreach (DataRow r in dsResult.Tables[1].Rows)
                 {
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.Common
                                 {
                                     bool b = false;
 
-                                    foreach (QUADEDOR.Proxy.CommonServiceProxy.ColumnSetupInfoDC info in existingColsList)
+                                    foreach (SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC info in existingColsList)
                                     {
                                         if (info.VColumnName.ToUpper() == name)
                                         {
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.Common
         {
             if (this.DsResult.Tables.Count > 1 && dsResult.Tables[1].Rows.Count > 0)
             {
-                BindingList<QUADEDOR.Proxy.CommonServiceProxy.ColumnSetupInfoDC> existingColsList = this.generalGrid.DeserializeDynamicColumnSetupInfo();
+                List<SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC> existingColsList = this.generalGrid.DeserializeDynamicColumnSetupInfo();
 
                 foreach (DataRow r in dsResult.Tables[1].Rows)
                 {
@@ -1087,7 +1087,7 @@ namespace QUADEDOR.Common
                                 {
                                     bool b = false;
 
-                                    foreach (QUADEDOR.Proxy.CommonServiceProxy.ColumnSetupInfoDC info in existingColsList)
+                                    foreach (SOLRIFEN.UI.Common.I.Public.ColumnSetupInfoDC info in existingColsList)
                                     {
                                         if (info.VColumnName.ToUpper() == name)
                                         {

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using QUADEDOR.Common.UserControls.Fin;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using ReportPrint = SOLRIFEN.UI.Global.ReportPrint;
 
 
 namespace QUADEDOR.Common

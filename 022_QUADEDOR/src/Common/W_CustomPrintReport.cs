@@ -9,6 +9,8 @@ using QUADEDOR.Global;
 using System.Drawing.Printing;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
+using ReportPrint = SOLRIFEN.UI.Global.ReportPrint;
+using MessageBoxHelper = QUADEDOR.Common.MessageBoxHelper;
 
 namespace QUADEDOR.SYS03.TemplateForms
 {

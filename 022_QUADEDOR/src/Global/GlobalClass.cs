@@ -2828,7 +2828,7 @@ namespace QUADEDOR.Global
         public static string GetCountryNameByPersonId(decimal personId)
         {
             int num = 24573;
-            DataSet ds = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(num, RunTimeInformation.Language,personId.ToString());
+            DataSet ds = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(num, new string[] { RunTimeInformation.Language, personId.ToString() });
             if (ds != null && ds.Tables.Count >0 && ds.Tables[0].Rows.Count >0)
             {
                 return ds.Tables[0].Rows[0][0].ToString();

@@ -49,7 +49,7 @@ namespace QUADEDOR.Interfaces
                 case ControlType.QuickSelect:
                     return new SOLRIFEN.UI.UserControls.QuickSelect();
                 case ControlType.RadioButtonControl:
-                    return new UserControls.RadioButtonControl();
+                    return new SOLRIFEN.UI.UserControls.RadioButtonControl();
                 case ControlType.LabelControl:
                     return new UserControls.LabelControl();
                 case ControlType.MultiSelectComboBoxControl:
@@ -72,9 +72,9 @@ namespace QUADEDOR.Interfaces
                 // Column names match case-insensitively, so "Name" finds a control bound to
                 // "name". Only direct children of the container are searched, not nested panels,
                 // and the first match wins.
-                if (C is Interfaces.ICommonControl && ((Interfaces.ICommonControl)C).ColName.ToLower() == dataColName.ToLower())
+                if (C is SOLRIFEN.UI.Interfaces.ICommonControl && ((SOLRIFEN.UI.Interfaces.ICommonControl)C).ColName.ToLower() == dataColName.ToLower())
                 {
-                    ctrl = (Interfaces.ICommonControl)C;
+                    ctrl = (SOLRIFEN.UI.Interfaces.ICommonControl)C;
                     break;
                 }
             }

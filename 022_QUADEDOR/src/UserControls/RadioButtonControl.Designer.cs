@@ -44,7 +44,7 @@ namespace QUADEDOR.UserControls
             this.rdoRadioButton.TabIndex = 1;
             this.rdoRadioButton.Text1 = "Not find";
             this.rdoRadioButton.Text2 = "Not find";
-            this.rdoRadioButton.RadioButtonChecked += new QUADEDOR.Common.RadioButtonCheckedHanlder(this.rdoRadioButton_RadioButtonChecked);
+            this.rdoRadioButton.RadioButtonChecked += new SOLRIFEN.UI.UserControls.EventAndDelegate.RadioButtonCheckedHanlder(this.rdoRadioButton_RadioButtonChecked);
             // 
             // lblLabel
             // 

@@ -425,7 +425,7 @@ namespace QUADEDOR.WorkFLow
             using (WorkFlowDriveClient proxy = ProxyInstance.WorkFlowDrive())
             {
                 LoginKey login = GlobalClass.GetLoginKey<LoginKey>();
-                String p_operatorid = RunTimeInformation.Userid;
+                decimal p_operatorid = RunTimeInformation.Userid;
                 // A fresh driver is built here, so the caller gets back no updated driver state;
                 // only the returned hashs come back.
                 WorkFlowDriveDC driver = new WorkFlowDriveDC();

@@ -43,7 +43,7 @@ namespace QUADEDOR.Common.TemplateForms
             // Buttons must be set by GetButtons before this call. Later changes to the arrays do
             // not rebuild the toolbar.
             tscBase.AddToolStripButton(CommonButtons, SelfDefineButtons);
-            tscBase.ToolStripButtonClick += new UserControls.ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick);
+            tscBase.ToolStripButtonClick += new QUADEDOR.UserControls.ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick);
 
             //设置抬头图标图片
             if (RunTimeDefaultValue.FormIcon != null)

@@ -77,7 +77,11 @@ namespace QUADEDOR.Common.UserControls
         /// <summary>
         /// 关联外币，销售
         /// </summary>
-        Type2
+        Type2,
+        /// <summary>
+        /// Amount digits only, no title row: FinMoney's default display type.
+        /// </summary>
+        Num
     }
 
     /// <summary>

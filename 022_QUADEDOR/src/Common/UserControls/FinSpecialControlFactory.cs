@@ -1,5 +1,6 @@
 using System;
 using QUADEDOR.Common.TemplateForms;
+using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.Common.UserControls.Fin;
 
 namespace QUADEDOR.Common.UserControls

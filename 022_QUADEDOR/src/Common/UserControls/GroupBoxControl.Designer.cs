@@ -1043,11 +1043,11 @@ namespace QUADEDOR.Common.UserControls
                                     ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).Minimum = config.Minimum;
                                     ((SOLRIFEN.UI.UserControls.NumericUpDownControl)c).ThousandSeparator = config.ThousandSeparator;
                                 }
-                                if (c is QUADEDOR.UserControls.RadioButtonControl)
+                                if (c is SOLRIFEN.UI.UserControls.RadioButtonControl)
                                 {
-                                    ((QUADEDOR.UserControls.RadioButtonControl)c).ItemLanguagecode1 = config.ItemLanguagecode1;
-                                    ((QUADEDOR.UserControls.RadioButtonControl)c).ItemLanguagecode2 = config.ItemLanguagecode2;
-                                    ((QUADEDOR.UserControls.RadioButtonControl)c).ItemLanguageTablecode = config.ItemLanguageTablecode;
+                                    ((SOLRIFEN.UI.UserControls.RadioButtonControl)c).ItemLanguagecode1 = config.ItemLanguagecode1;
+                                    ((SOLRIFEN.UI.UserControls.RadioButtonControl)c).ItemLanguagecode2 = config.ItemLanguagecode2;
+                                    ((SOLRIFEN.UI.UserControls.RadioButtonControl)c).ItemLanguageTablecode = config.ItemLanguageTablecode;
                                 }
                                 if (c is SOLRIFEN.UI.UserControls.MultiSelectComboBoxControl)
                                 {
@@ -1100,7 +1100,7 @@ namespace QUADEDOR.Common.UserControls
             }
             catch (Exception ex)
             {
-                QUADEDOR.Global.MessageBoxHelper.MessageBoxError(this, ex);
+                QUADEDOR.Common.MessageBoxHelper.MessageBoxError(this, ex);
             }
         }
 

@@ -372,7 +372,7 @@ namespace QUADEDOR.Common.UserControls
                   //检查支票
                 if (_SelectedBillType == FinBillType.Check)
                 {
-                    TipPara tpCheck = new TipPara();
+                    SOLRIFEN.UI.Common.TipPara tpCheck = new SOLRIFEN.UI.Common.TipPara();
                     tpCheck.TipId = 20476;
                     tpCheck.ReturnCol = new string[] { "vchecknum" };
                     tpCheck.Conditions = new string[] { RunTimeInformation.CompanyId.ToString(),
@@ -389,7 +389,7 @@ namespace QUADEDOR.Common.UserControls
                 }
                 else if (_SelectedBillType == FinBillType.Debt)
                 {
-                    TipPara tpCheck = new TipPara();
+                    SOLRIFEN.UI.Common.TipPara tpCheck = new SOLRIFEN.UI.Common.TipPara();
                     tpCheck.TipId = 20481;
                     tpCheck.ReturnCol = new string[] { "vchecknum" };
                     tpCheck.Conditions = new string[] { RunTimeInformation.CompanyId.ToString(),

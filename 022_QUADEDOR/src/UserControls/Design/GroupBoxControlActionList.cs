@@ -19,6 +19,8 @@ using QUADEDOR.Common.UserControls;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls;
 using GroupBoxControl = QUADEDOR.Common.UserControls.GroupBoxControl;
+using AssignTabForm = SOLRIFEN.UI.UserControls.Design.SubForm.AssignTabForm;
+using BeLoadForm = SOLRIFEN.UI.UserControls.Design.SubForm.BeLoadForm;
 
 namespace QUADEDOR.UserControls.Design
 {

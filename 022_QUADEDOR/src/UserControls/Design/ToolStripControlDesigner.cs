@@ -1,5 +1,6 @@
 using System.ComponentModel.Design;
 using System.Windows.Forms.Design;
+using ToolStripControlActionList = SOLRIFEN.UI.UserControls.Design.ToolStripControlActionList;
 
 namespace QUADEDOR.UserControls.Design
 {

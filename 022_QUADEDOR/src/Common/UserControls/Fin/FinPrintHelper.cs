@@ -9,6 +9,7 @@ using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Common;
 using LoginKey = QUADEDOR.Proxy.CreditClassCalcSVCProxy.LoginKey;
 using QUADEDOR.SYS03.TemplateForms;
+using ReportPrint = SOLRIFEN.UI.Global.ReportPrint;
 
 
 namespace QUADEDOR.Common.UserControls.Fin

@@ -5,6 +5,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Common.TemplateForms;
+using QUADEDOR.SYS03.TemplateForms;
 using System.ServiceModel;
 
 namespace QUADEDOR.Common.UserControls.Fin

@@ -6,6 +6,7 @@ using QUADEDOR.Proxy.PowerTypeSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Common.TemplateForms;
+using QUADEDOR.SYS03.TemplateForms;
 namespace QUADEDOR.Common.UserControls.Fin
 {
     /// <summary>

@@ -17,6 +17,9 @@ using UIConfigProjectName = SOLRIFEN.UI.UserControls.Design.Common.UIConfigProje
 using UIConfigType = SOLRIFEN.UI.UserControls.Design.Common.UIConfigType;
 using UIConfigVersion = SOLRIFEN.UI.UserControls.Design.Common.UIConfigVersion;
 using GroupBoxControl = QUADEDOR.Common.UserControls.GroupBoxControl;
+using ToolStripControlActionList = SOLRIFEN.UI.UserControls.Design.ToolStripControlActionList;
+using CommToolButton = SOLRIFEN.UI.UserControls.Design.SubForm.CommToolButton;
+using AssignTabForm = SOLRIFEN.UI.UserControls.Design.SubForm.AssignTabForm;
 
 namespace QUADEDOR.UserControls.Design.SubForm
 {
@@ -1117,15 +1120,15 @@ namespace QUADEDOR.UserControls.Design.SubForm
                             ((SOLRIFEN.UI.UserControls.NumericUpDownControl)ctr).ThousandSeparator = Convert.ToBoolean(obj);
                         break;
                     case "ItemLanguagecode1":
-                        if (ctr is QUADEDOR.UserControls.RadioButtonControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.RadioButtonControl)
                             ((RadioButtonControl)ctr).ItemLanguagecode1 = (obj.ToString());
                         break;
                     case "ItemLanguagecode2":
-                        if (ctr is QUADEDOR.UserControls.RadioButtonControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.RadioButtonControl)
                             ((RadioButtonControl)ctr).ItemLanguagecode2 = (obj.ToString());
                         break;
                     case "ItemLanguageTablecode":
-                        if (ctr is QUADEDOR.UserControls.RadioButtonControl)
+                        if (ctr is SOLRIFEN.UI.UserControls.RadioButtonControl)
                             ((RadioButtonControl)ctr).ItemLanguageTablecode = (obj.ToString());
                         break;
                 }

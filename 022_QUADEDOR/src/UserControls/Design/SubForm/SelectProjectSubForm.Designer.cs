@@ -91,7 +91,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxControl1.EditMode = global::SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.comboBoxControl1.ErroCode = ((uint)(0u));
+            this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 80;
             this.comboBoxControl1.LanguageColumn = "";
             this.comboBoxControl1.LanguageTable = "";
@@ -110,7 +110,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
             this.txtLanguageCode.ControlLabel = "多语言代码";
             this.txtLanguageCode.DisplayOnly = false;
             this.txtLanguageCode.EditMode = global::SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.txtLanguageCode.ErroCode = ((uint)(0u));
+            this.txtLanguageCode.ErroCode = 0;
             this.txtLanguageCode.ForceLengthLimit = false;
             this.txtLanguageCode.LabelForeColor = global::System.Drawing.SystemColors.ControlText;
             this.txtLanguageCode.LabelWidth = 80;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
     /// <summary>
     /// 基于列表的材件文本框列表

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
 	[ToolboxItem(false)]
 	public class FinBaseControl : System.Windows.Forms.UserControl

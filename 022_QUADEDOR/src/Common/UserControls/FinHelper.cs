@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using VoucherTempSVCProxy = QUADEDOR.Proxy.VoucherTempSVCProxy;
 using System.ComponentModel;
 
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
     /// <summary>
     /// Static mapping helpers between the voucher service's transfer objects and the client's

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
     /////////////////////////////////////////////////////
     ///功能描述：财务金额录入列表框

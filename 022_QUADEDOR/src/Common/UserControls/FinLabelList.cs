@@ -1,4 +1,4 @@
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
     #region  using
 

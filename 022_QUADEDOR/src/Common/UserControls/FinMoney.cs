@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace QUADEDOR.SYS03.UserControls
+namespace QUADEDOR.Common.UserControls
 {
     /// <summary>
     /// Amount box with one single-character TextBox per digit. The last _DecimalPlaces cells are
