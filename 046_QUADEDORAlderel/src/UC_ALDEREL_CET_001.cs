@@ -40,11 +40,11 @@ namespace QUADEDOR.Alderel
             InitializeComponent();
             this.certParameterId = certParameterId;
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.CertParameter;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             // Browse mode makes Load fetch only this id, and GetButtons offers just search and
             // exit. The edit group is disabled so the record cannot be changed.
             base.usedPurpose = UsedPurpose.Browse;
-            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NotEnable);
+            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.Load += new EventHandler(UC_ALDEREL_CET_001_Load);
         }
         void UC_ALDEREL_CET_001_Load(object sender, EventArgs e)
@@ -103,21 +103,21 @@ namespace QUADEDOR.Alderel
             {
                 this.CommonButtons = new ToolButton[] { 
                     ToolButton.btn_Retrieve, 
-                    ToolButton.btn_New, 
-                    ToolButton.deleteButtonID, 
-                    ToolButton.copyButtonID,
-                    ToolButton.saveButtonID, 
+                    ToolButton.Add, 
+                    ToolButton.Delete, 
+                    ToolButton.CopyRecord,
+                    ToolButton.Save, 
                     ToolButton.btn_Modify,
-                    ToolButton.cancelButtonID, 
-                    ToolButton.searchButtonID, 
-                    ToolButton.btn_Exit 
+                    ToolButton.Cancel, 
+                    ToolButton.Refresh, 
+                    ToolButton.Close 
                 };
             }
             else
             {
                 this.CommonButtons = new ToolButton[] {  
-                    ToolButton.searchButtonID, 
-                    ToolButton.btn_Exit 
+                    ToolButton.Refresh, 
+                    ToolButton.Close 
                 };
             }
         }
@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
             bool bSuccess = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btn_New:
+                case ToolButton.Add:
                     // A new record starts with an expiry far in the future, today as the effective
                     // date and "2" as the preset for cb_cddbj.
                     DateTime sxrq = new DateTime(3000, 1, 1);
@@ -135,10 +135,10 @@ namespace QUADEDOR.Alderel
                     dtc_ggrq.ControlValue = DateTime.Now;
                     cb_cddbj.ControlValue = "2";
                     break;
-                case ToolButton.saveButtonID:
+                case ToolButton.Save:
                     bSuccess = SavaData();
                     break;
-                case ToolButton.searchButtonID:
+                case ToolButton.Refresh:
                     bSuccess = DoQuery();
                     break;
             }
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             // The key is cached once here and reused by DoQuery and SavaData.
             this.loginkey = GetLoginKey<LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.CertParameter;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.Shown += new EventHandler(UC_ALDEREL_CET_001_Shown);
             this.Load += new EventHandler(UC_ALDEREL_CET_001_Load);
             btnRetrieveSTDP.ButtonClick += new ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
@@ -675,7 +675,7 @@ namespace QUADEDOR.Alderel
             this.dtc_sxksrq.ControlDataCol = "";
             this.dtc_sxksrq.ControlLabel = "userLabel1";
             this.dtc_sxksrq.DisplayOnly = false;
-            this.dtc_sxksrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtc_sxksrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_sxksrq.ErroCode = 0;
             this.dtc_sxksrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_sxksrq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -689,7 +689,7 @@ namespace QUADEDOR.Alderel
             this.dtc_sxksrq.ShowUpDown = false;
             this.dtc_sxksrq.Size = new System.Drawing.Size(232, 27);
             this.dtc_sxksrq.TabIndex = 0;
-            this.dtc_sxksrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtc_sxksrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_sxjsrq
             // 
@@ -697,7 +697,7 @@ namespace QUADEDOR.Alderel
             this.dtc_sxjsrq.ControlDataCol = "";
             this.dtc_sxjsrq.ControlLabel = "-";
             this.dtc_sxjsrq.DisplayOnly = false;
-            this.dtc_sxjsrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtc_sxjsrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_sxjsrq.ErroCode = 0;
             this.dtc_sxjsrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_sxjsrq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -711,7 +711,7 @@ namespace QUADEDOR.Alderel
             this.dtc_sxjsrq.ShowUpDown = false;
             this.dtc_sxjsrq.Size = new System.Drawing.Size(139, 27);
             this.dtc_sxjsrq.TabIndex = 1;
-            this.dtc_sxjsrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtc_sxjsrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobCompanyR
             // 
@@ -723,7 +723,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyR.ControlLabel = "userLabel1";
             this.cobCompanyR.DisplayOnly = false;
             this.cobCompanyR.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobCompanyR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompanyR.ErroCode = 0;
             this.cobCompanyR.LabelWidth = 100;
             this.cobCompanyR.LanguageColumn = "VCompanyText";
@@ -735,7 +735,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyR.SelectedIndex = -1;
             this.cobCompanyR.Size = new System.Drawing.Size(304, 27);
             this.cobCompanyR.TabIndex = 2;
-            this.cobCompanyR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.cobCompanyR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_ID
             // 
@@ -744,7 +744,7 @@ namespace QUADEDOR.Alderel
             this.txt_ID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_ID.ControlLabel = "userLabel1";
             this.txt_ID.DisplayOnly = false;
-            this.txt_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEnable;
+            this.txt_ID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_ID.ErroCode = 0;
             this.txt_ID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_ID.LabelWidth = 100;
@@ -770,7 +770,7 @@ namespace QUADEDOR.Alderel
             this.txt_clpp.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clpp.ControlLabel = "userLabel1";
             this.txt_clpp.DisplayOnly = false;
-            this.txt_clpp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_clpp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clpp.ErroCode = 0;
             this.txt_clpp.ForceLengthLimit = true;
             this.txt_clpp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -796,7 +796,7 @@ namespace QUADEDOR.Alderel
             this.txt_dpxh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dpxh.ControlLabel = "userLabel1";
             this.txt_dpxh.DisplayOnly = false;
-            this.txt_dpxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_dpxh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dpxh.ErroCode = 0;
             this.txt_dpxh.ForceLengthLimit = true;
             this.txt_dpxh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -822,7 +822,7 @@ namespace QUADEDOR.Alderel
             this.txt_dyVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dyVIN.ControlLabel = "userLabel1";
             this.txt_dyVIN.DisplayOnly = false;
-            this.txt_dyVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_dyVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dyVIN.ErroCode = 0;
             this.txt_dyVIN.ForceLengthLimit = true;
             this.txt_dyVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -848,7 +848,7 @@ namespace QUADEDOR.Alderel
             this.txt_clfl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clfl.ControlLabel = "userLabel1";
             this.txt_clfl.DisplayOnly = false;
-            this.txt_clfl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_clfl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clfl.ErroCode = 0;
             this.txt_clfl.ForceLengthLimit = true;
             this.txt_clfl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -874,7 +874,7 @@ namespace QUADEDOR.Alderel
             this.txt_lx.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_lx.ControlLabel = "userLabel1";
             this.txt_lx.DisplayOnly = false;
-            this.txt_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_lx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_lx.ErroCode = 0;
             this.txt_lx.ForceLengthLimit = true;
             this.txt_lx.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -903,7 +903,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyM.ControlLabel = "userLabel1";
             this.cobCompanyM.DisplayOnly = false;
             this.cobCompanyM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobCompanyM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCompanyM.ErroCode = 0;
             this.cobCompanyM.LabelWidth = 100;
             this.cobCompanyM.LanguageColumn = "VCompanyText";
@@ -915,7 +915,7 @@ namespace QUADEDOR.Alderel
             this.cobCompanyM.SelectedIndex = -1;
             this.cobCompanyM.Size = new System.Drawing.Size(280, 27);
             this.cobCompanyM.TabIndex = 4;
-            this.cobCompanyM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.cobCompanyM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_clztxx
             // 
@@ -927,7 +927,7 @@ namespace QUADEDOR.Alderel
             this.cb_clztxx.ControlLabel = "userLabel1";
             this.cb_clztxx.DisplayOnly = false;
             this.cb_clztxx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_clztxx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cb_clztxx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_clztxx.ErroCode = 0;
             this.cb_clztxx.LabelWidth = 100;
             this.cb_clztxx.LanguageColumn = "CClztxx";
@@ -939,7 +939,7 @@ namespace QUADEDOR.Alderel
             this.cb_clztxx.SelectedIndex = -1;
             this.cb_clztxx.Size = new System.Drawing.Size(232, 27);
             this.cb_clztxx.TabIndex = 7;
-            this.cb_clztxx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.cb_clztxx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_rlzl
             // 
@@ -948,7 +948,7 @@ namespace QUADEDOR.Alderel
             this.txt_rlzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_rlzl.ControlLabel = "userLabel1";
             this.txt_rlzl.DisplayOnly = false;
-            this.txt_rlzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_rlzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_rlzl.ErroCode = 0;
             this.txt_rlzl.ForceLengthLimit = true;
             this.txt_rlzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -974,7 +974,7 @@ namespace QUADEDOR.Alderel
             this.txt_clmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_clmc.ControlLabel = "userLabel1";
             this.txt_clmc.DisplayOnly = false;
-            this.txt_clmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_clmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_clmc.ErroCode = 0;
             this.txt_clmc.ForceLengthLimit = true;
             this.txt_clmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.Alderel
             this.txt_pfbz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_pfbz.ControlLabel = "userLabel1";
             this.txt_pfbz.DisplayOnly = false;
-            this.txt_pfbz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_pfbz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_pfbz.ErroCode = 0;
             this.txt_pfbz.ForceLengthLimit = true;
             this.txt_pfbz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1026,7 +1026,7 @@ namespace QUADEDOR.Alderel
             this.txt_dpID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_dpID.ControlLabel = "userLabel1";
             this.txt_dpID.DisplayOnly = false;
-            this.txt_dpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_dpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_dpID.ErroCode = 0;
             this.txt_dpID.ForceLengthLimit = true;
             this.txt_dpID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.Alderel
             this.txt_pl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_pl.ControlLabel = "排量／功率";
             this.txt_pl.DisplayOnly = false;
-            this.txt_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_pl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_pl.ErroCode = 0;
             this.txt_pl.ForceLengthLimit = true;
             this.txt_pl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1078,7 +1078,7 @@ namespace QUADEDOR.Alderel
             this.txt_gl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_gl.ControlLabel = "userLabel1";
             this.txt_gl.DisplayOnly = false;
-            this.txt_gl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_gl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_gl.ErroCode = 0;
             this.txt_gl.ForceLengthLimit = true;
             this.txt_gl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.Alderel
             this.txt_zxxs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zxxs.ControlLabel = "userLabel1";
             this.txt_zxxs.DisplayOnly = false;
-            this.txt_zxxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zxxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zxxs.ErroCode = 0;
             this.txt_zxxs.ForceLengthLimit = true;
             this.txt_zxxs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.Alderel
             this.txt_ljh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ljh.ControlLabel = "userLabel1";
             this.txt_ljh.DisplayOnly = false;
-            this.txt_ljh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_ljh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ljh.ErroCode = 0;
             this.txt_ljh.ForceLengthLimit = true;
             this.txt_ljh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1156,7 +1156,7 @@ namespace QUADEDOR.Alderel
             this.txt_ljq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ljq.ControlLabel = "";
             this.txt_ljq.DisplayOnly = false;
-            this.txt_ljq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_ljq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ljq.ErroCode = 0;
             this.txt_ljq.ForceLengthLimit = true;
             this.txt_ljq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1182,7 +1182,7 @@ namespace QUADEDOR.Alderel
             this.txt_lts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_lts.ControlLabel = "userLabel1";
             this.txt_lts.DisplayOnly = false;
-            this.txt_lts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_lts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_lts.ErroCode = 0;
             this.txt_lts.ForceLengthLimit = true;
             this.txt_lts.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.Alderel
             this.txt_ltgg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ltgg.ControlLabel = "userLabel1";
             this.txt_ltgg.DisplayOnly = false;
-            this.txt_ltgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_ltgg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ltgg.ErroCode = 0;
             this.txt_ltgg.ForceLengthLimit = true;
             this.txt_ltgg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.Alderel
             this.txt_gbthps.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_gbthps.ControlLabel = "userLabel1";
             this.txt_gbthps.DisplayOnly = false;
-            this.txt_gbthps.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_gbthps.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_gbthps.ErroCode = 0;
             this.txt_gbthps.ForceLengthLimit = true;
             this.txt_gbthps.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1260,7 +1260,7 @@ namespace QUADEDOR.Alderel
             this.txt_wkc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkc.ControlLabel = "userLabel1";
             this.txt_wkc.DisplayOnly = false;
-            this.txt_wkc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_wkc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkc.ErroCode = 0;
             this.txt_wkc.ForceLengthLimit = true;
             this.txt_wkc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1286,7 +1286,7 @@ namespace QUADEDOR.Alderel
             this.txt_wkk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkk.ControlLabel = "userLabel1";
             this.txt_wkk.DisplayOnly = false;
-            this.txt_wkk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_wkk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkk.ErroCode = 0;
             this.txt_wkk.ForceLengthLimit = true;
             this.txt_wkk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1312,7 +1312,7 @@ namespace QUADEDOR.Alderel
             this.txt_wkg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_wkg.ControlLabel = "userLabel1";
             this.txt_wkg.DisplayOnly = false;
-            this.txt_wkg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_wkg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_wkg.ErroCode = 0;
             this.txt_wkg.ForceLengthLimit = true;
             this.txt_wkg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1338,7 +1338,7 @@ namespace QUADEDOR.Alderel
             this.txt_hxnbg.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbg.ControlLabel = "userLabel1";
             this.txt_hxnbg.DisplayOnly = false;
-            this.txt_hxnbg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_hxnbg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbg.ErroCode = 0;
             this.txt_hxnbg.ForceLengthLimit = true;
             this.txt_hxnbg.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1364,7 +1364,7 @@ namespace QUADEDOR.Alderel
             this.txt_hxnbk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbk.ControlLabel = "userLabel1";
             this.txt_hxnbk.DisplayOnly = false;
-            this.txt_hxnbk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_hxnbk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbk.ErroCode = 0;
             this.txt_hxnbk.ForceLengthLimit = true;
             this.txt_hxnbk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1390,7 +1390,7 @@ namespace QUADEDOR.Alderel
             this.txt_hxnbc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hxnbc.ControlLabel = "userLabel1";
             this.txt_hxnbc.DisplayOnly = false;
-            this.txt_hxnbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_hxnbc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hxnbc.ErroCode = 0;
             this.txt_hxnbc.ForceLengthLimit = true;
             this.txt_hxnbc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1416,7 +1416,7 @@ namespace QUADEDOR.Alderel
             this.txt_zh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zh.ControlLabel = "userLabel1";
             this.txt_zh.DisplayOnly = false;
-            this.txt_zh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zh.ErroCode = 0;
             this.txt_zh.ForceLengthLimit = true;
             this.txt_zh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1442,7 +1442,7 @@ namespace QUADEDOR.Alderel
             this.txt_zj.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zj.ControlLabel = "userLabel1";
             this.txt_zj.DisplayOnly = false;
-            this.txt_zj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zj.ErroCode = 0;
             this.txt_zj.ForceLengthLimit = true;
             this.txt_zj.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.Alderel
             this.txt_edzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_edzzl.ControlLabel = "userLabel1";
             this.txt_edzzl.DisplayOnly = false;
-            this.txt_edzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_edzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_edzzl.ErroCode = 0;
             this.txt_edzzl.ForceLengthLimit = true;
             this.txt_edzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1494,7 +1494,7 @@ namespace QUADEDOR.Alderel
             this.txt_zqyzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zqyzzl.ControlLabel = "userLabel1";
             this.txt_zqyzzl.DisplayOnly = false;
-            this.txt_zqyzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zqyzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zqyzzl.ErroCode = 0;
             this.txt_zqyzzl.ForceLengthLimit = true;
             this.txt_zqyzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1520,7 +1520,7 @@ namespace QUADEDOR.Alderel
             this.txt_zs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zs.ControlLabel = "userLabel1";
             this.txt_zs.DisplayOnly = false;
-            this.txt_zs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zs.ErroCode = 0;
             this.txt_zs.ForceLengthLimit = true;
             this.txt_zs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.Alderel
             this.txt_zzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zzl.ControlLabel = "userLabel1";
             this.txt_zzl.DisplayOnly = false;
-            this.txt_zzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zzl.ErroCode = 0;
             this.txt_zzl.ForceLengthLimit = true;
             this.txt_zzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1572,7 +1572,7 @@ namespace QUADEDOR.Alderel
             this.txt_edzk.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_edzk.ControlLabel = "userLabel1";
             this.txt_edzk.DisplayOnly = false;
-            this.txt_edzk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_edzk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_edzk.ErroCode = 0;
             this.txt_edzk.ForceLengthLimit = true;
             this.txt_edzk.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.Alderel
             this.txt_zbzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zbzl.ControlLabel = "userLabel1";
             this.txt_zbzl.DisplayOnly = false;
-            this.txt_zbzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zbzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zbzl.ErroCode = 0;
             this.txt_zbzl.ForceLengthLimit = true;
             this.txt_zbzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1624,7 +1624,7 @@ namespace QUADEDOR.Alderel
             this.txt_zzllyxs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zzllyxs.ControlLabel = "userLabel1";
             this.txt_zzllyxs.DisplayOnly = false;
-            this.txt_zzllyxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zzllyxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zzllyxs.ErroCode = 0;
             this.txt_zzllyxs.ForceLengthLimit = true;
             this.txt_zzllyxs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1650,7 +1650,7 @@ namespace QUADEDOR.Alderel
             this.txt_zdyxzzl.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zdyxzzl.ControlLabel = "userLabel1";
             this.txt_zdyxzzl.DisplayOnly = false;
-            this.txt_zdyxzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zdyxzzl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zdyxzzl.ErroCode = 0;
             this.txt_zdyxzzl.ForceLengthLimit = true;
             this.txt_zdyxzzl.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1676,7 +1676,7 @@ namespace QUADEDOR.Alderel
             this.txt_jsszcrs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_jsszcrs.ControlLabel = "userLabel1";
             this.txt_jsszcrs.DisplayOnly = false;
-            this.txt_jsszcrs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_jsszcrs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_jsszcrs.ErroCode = 0;
             this.txt_jsszcrs.ForceLengthLimit = true;
             this.txt_jsszcrs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1702,7 +1702,7 @@ namespace QUADEDOR.Alderel
             this.txt_qzdfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qzdfs.ControlLabel = "userLabel1";
             this.txt_qzdfs.DisplayOnly = false;
-            this.txt_qzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_qzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qzdfs.ErroCode = 0;
             this.txt_qzdfs.ForceLengthLimit = true;
             this.txt_qzdfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1728,7 +1728,7 @@ namespace QUADEDOR.Alderel
             this.txt_hzdfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hzdfs.ControlLabel = "userLabel1";
             this.txt_hzdfs.DisplayOnly = false;
-            this.txt_hzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_hzdfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hzdfs.ErroCode = 0;
             this.txt_hzdfs.ForceLengthLimit = true;
             this.txt_hzdfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1754,7 +1754,7 @@ namespace QUADEDOR.Alderel
             this.txt_yh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_yh.ControlLabel = "userLabel1";
             this.txt_yh.DisplayOnly = false;
-            this.txt_yh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_yh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_yh.ErroCode = 0;
             this.txt_yh.ForceLengthLimit = true;
             this.txt_yh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1780,7 +1780,7 @@ namespace QUADEDOR.Alderel
             this.txt_ys.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_ys.ControlLabel = "颜色";
             this.txt_ys.DisplayOnly = false;
-            this.txt_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEnable;
+            this.txt_ys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_ys.ErroCode = 0;
             this.txt_ys.ForceLengthLimit = true;
             this.txt_ys.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1807,7 +1807,7 @@ namespace QUADEDOR.Alderel
             this.txt_ggpc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_ggpc.ControlLabel = "userLabel1";
             this.txt_ggpc.DisplayOnly = false;
-            this.txt_ggpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_ggpc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_ggpc.ErroCode = 0;
             this.txt_ggpc.ForceLengthLimit = true;
             this.txt_ggpc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1833,7 +1833,7 @@ namespace QUADEDOR.Alderel
             this.txt_cpggh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_cpggh.ControlLabel = "userLabel1";
             this.txt_cpggh.DisplayOnly = false;
-            this.txt_cpggh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_cpggh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_cpggh.ErroCode = 0;
             this.txt_cpggh.ForceLengthLimit = true;
             this.txt_cpggh.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1859,7 +1859,7 @@ namespace QUADEDOR.Alderel
             this.txt_bz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_bz.ControlLabel = "userLabel1";
             this.txt_bz.DisplayOnly = false;
-            this.txt_bz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_bz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_bz.ErroCode = 0;
             this.txt_bz.ForceLengthLimit = true;
             this.txt_bz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1885,7 +1885,7 @@ namespace QUADEDOR.Alderel
             this.txt_qybz.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qybz.ControlLabel = "userLabel1";
             this.txt_qybz.DisplayOnly = false;
-            this.txt_qybz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_qybz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qybz.ErroCode = 0;
             this.txt_qybz.ForceLengthLimit = true;
             this.txt_qybz.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1911,7 +1911,7 @@ namespace QUADEDOR.Alderel
             this.txt_zxzs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zxzs.ControlLabel = "userLabel1";
             this.txt_zxzs.DisplayOnly = false;
-            this.txt_zxzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zxzs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zxzs.ErroCode = 0;
             this.txt_zxzs.ForceLengthLimit = true;
             this.txt_zxzs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1937,7 +1937,7 @@ namespace QUADEDOR.Alderel
             this.txt_hzdczfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_hzdczfs.ControlLabel = "userLabel1";
             this.txt_hzdczfs.DisplayOnly = false;
-            this.txt_hzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_hzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_hzdczfs.ErroCode = 0;
             this.txt_hzdczfs.ForceLengthLimit = true;
             this.txt_hzdczfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1963,7 +1963,7 @@ namespace QUADEDOR.Alderel
             this.txt_qzdczfs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_qzdczfs.ControlLabel = "userLabel1";
             this.txt_qzdczfs.DisplayOnly = false;
-            this.txt_qzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_qzdczfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_qzdczfs.ErroCode = 0;
             this.txt_qzdczfs.ForceLengthLimit = true;
             this.txt_qzdczfs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1989,7 +1989,7 @@ namespace QUADEDOR.Alderel
             this.txt_zgcs.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_zgcs.ControlLabel = "userLabel1";
             this.txt_zgcs.DisplayOnly = false;
-            this.txt_zgcs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txt_zgcs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_zgcs.ErroCode = 0;
             this.txt_zgcs.ForceLengthLimit = true;
             this.txt_zgcs.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2014,7 +2014,7 @@ namespace QUADEDOR.Alderel
             this.dtc_ggrq.ControlDataCol = "DEfficientDate";
             this.dtc_ggrq.ControlLabel = "userLabel1";
             this.dtc_ggrq.DisplayOnly = false;
-            this.dtc_ggrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtc_ggrq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_ggrq.ErroCode = 0;
             this.dtc_ggrq.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_ggrq.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2028,7 +2028,7 @@ namespace QUADEDOR.Alderel
             this.dtc_ggrq.ShowUpDown = false;
             this.dtc_ggrq.Size = new System.Drawing.Size(218, 27);
             this.dtc_ggrq.TabIndex = 54;
-            this.dtc_ggrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtc_ggrq.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_ggcx
             // 
@@ -2037,7 +2037,7 @@ namespace QUADEDOR.Alderel
             this.qs_ggcx.ControlDataCol = "";
             this.qs_ggcx.ControlLabel = "userLabel1";
             this.qs_ggcx.DisplayOnly = false;
-            this.qs_ggcx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qs_ggcx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_ggcx.ErroCode = 0;
             this.qs_ggcx.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_ggcx.IsShowError = true;
@@ -2053,7 +2053,7 @@ namespace QUADEDOR.Alderel
             this.qs_ggcx.Size = new System.Drawing.Size(266, 27);
             this.qs_ggcx.SubordinateLength = 0;
             this.qs_ggcx.TabIndex = 3;
-            this.qs_ggcx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.qs_ggcx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_cpdm
             // 
@@ -2062,7 +2062,7 @@ namespace QUADEDOR.Alderel
             this.qs_cpdm.ControlDataCol = "VProduct|VProduct";
             this.qs_cpdm.ControlLabel = "userLabel1";
             this.qs_cpdm.DisplayOnly = false;
-            this.qs_cpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qs_cpdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_cpdm.ErroCode = 0;
             this.qs_cpdm.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_cpdm.IsShowError = true;
@@ -2078,7 +2078,7 @@ namespace QUADEDOR.Alderel
             this.qs_cpdm.Size = new System.Drawing.Size(235, 27);
             this.qs_cpdm.SubordinateLength = 0;
             this.qs_cpdm.TabIndex = 6;
-            this.qs_cpdm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.qs_cpdm.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_ggcxMaintain
             // 
@@ -2087,7 +2087,7 @@ namespace QUADEDOR.Alderel
             this.qs_ggcxMaintain.ControlDataCol = "VVehicleModelType|VVehicleModelType";
             this.qs_ggcxMaintain.ControlLabel = "userLabel1";
             this.qs_ggcxMaintain.DisplayOnly = false;
-            this.qs_ggcxMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qs_ggcxMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_ggcxMaintain.ErroCode = 0;
             this.qs_ggcxMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_ggcxMaintain.IsShowError = true;
@@ -2103,7 +2103,7 @@ namespace QUADEDOR.Alderel
             this.qs_ggcxMaintain.Size = new System.Drawing.Size(235, 27);
             this.qs_ggcxMaintain.SubordinateLength = 0;
             this.qs_ggcxMaintain.TabIndex = 9;
-            this.qs_ggcxMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.qs_ggcxMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_SXRQ
             // 
@@ -2111,7 +2111,7 @@ namespace QUADEDOR.Alderel
             this.dt_SXRQ.ControlDataCol = "DExpiryDate";
             this.dt_SXRQ.ControlLabel = "公告失效日期#";
             this.dt_SXRQ.DisplayOnly = false;
-            this.dt_SXRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dt_SXRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_SXRQ.ErroCode = 0;
             this.dt_SXRQ.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_SXRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2125,7 +2125,7 @@ namespace QUADEDOR.Alderel
             this.dt_SXRQ.ShowUpDown = false;
             this.dt_SXRQ.Size = new System.Drawing.Size(205, 27);
             this.dt_SXRQ.TabIndex = 5;
-            this.dt_SXRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dt_SXRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_cddbj
             // 
@@ -2137,7 +2137,7 @@ namespace QUADEDOR.Alderel
             this.cb_cddbj.ControlLabel = "纯电动标记:";
             this.cb_cddbj.DisplayOnly = false;
             this.cb_cddbj.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_cddbj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cb_cddbj.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_cddbj.ErroCode = 0;
             this.cb_cddbj.LabelWidth = 78;
             this.cb_cddbj.LanguageColumn = "CCddbs";
@@ -2149,7 +2149,7 @@ namespace QUADEDOR.Alderel
             this.cb_cddbj.SelectedIndex = -1;
             this.cb_cddbj.Size = new System.Drawing.Size(126, 27);
             this.cb_cddbj.TabIndex = 12;
-            this.cb_cddbj.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.cb_cddbj.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobClscdwmc
             // 
@@ -2161,7 +2161,7 @@ namespace QUADEDOR.Alderel
             this.cobClscdwmc.ControlLabel = "车辆生产单位";
             this.cobClscdwmc.DisplayOnly = false;
             this.cobClscdwmc.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobClscdwmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobClscdwmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobClscdwmc.ErroCode = 0;
             this.cobClscdwmc.LabelWidth = 100;
             this.cobClscdwmc.LanguageColumn = "CClscdwmc";
@@ -2173,7 +2173,7 @@ namespace QUADEDOR.Alderel
             this.cobClscdwmc.SelectedIndex = -1;
             this.cobClscdwmc.Size = new System.Drawing.Size(280, 27);
             this.cobClscdwmc.TabIndex = 50;
-            this.cobClscdwmc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultType;
+            this.cobClscdwmc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtConfigSeqNOR
             // 
@@ -2182,7 +2182,7 @@ namespace QUADEDOR.Alderel
             this.txtConfigSeqNOR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigSeqNOR.ControlLabel = "配置序列号";
             this.txtConfigSeqNOR.DisplayOnly = false;
-            this.txtConfigSeqNOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtConfigSeqNOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigSeqNOR.ErroCode = 0;
             this.txtConfigSeqNOR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConfigSeqNOR.LabelWidth = 100;
@@ -2207,7 +2207,7 @@ namespace QUADEDOR.Alderel
             this.txtConfigSeqNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConfigSeqNO.ControlLabel = "配置序列号";
             this.txtConfigSeqNO.DisplayOnly = false;
-            this.txtConfigSeqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtConfigSeqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConfigSeqNO.ErroCode = 0;
             this.txtConfigSeqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConfigSeqNO.LabelWidth = 100;

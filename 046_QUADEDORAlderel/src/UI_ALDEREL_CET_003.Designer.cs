@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = true;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVIN.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngineNO
             // 
@@ -123,7 +123,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "EngineNO";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = true;
             this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -141,7 +141,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngineNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtEngineNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCertNO
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.Alderel
             this.txtCertNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCertNO.ControlLabel = "CertNO";
             this.txtCertNO.DisplayOnly = false;
-            this.txtCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCertNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCertNO.ErroCode = 0;
             this.txtCertNO.ForceLengthLimit = true;
             this.txtCertNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace QUADEDOR.Alderel
             this.txtCertNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCertNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCertNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCertNO.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.txtCertNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCertificateType
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.cobCertificateType.ControlLabel = "CertType";
             this.cobCertificateType.DisplayOnly = false;
             this.cobCertificateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCertificateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobCertificateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCertificateType.ErroCode = 0;
             this.cobCertificateType.LabelWidth = 90;
             this.cobCertificateType.LanguageColumn = "CHGZLX";
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
             this.cobCertificateType.SelectedIndex = -1;
             this.cobCertificateType.Size = new System.Drawing.Size(225, 27);
             this.cobCertificateType.TabIndex = 9;
-            this.cobCertificateType.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.cobCertificateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobProductCorp
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "Company";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 90;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.SelectedIndex = -1;
             this.cobProductCorp.Size = new System.Drawing.Size(257, 27);
             this.cobProductCorp.TabIndex = 1;
-            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.cobProductCorp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOperate
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ControlLabel = "操作日期";
             this.dtOperate.CustomFormat = "yyyy-MM-dd";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOperate.LabelWidth = 90;
@@ -238,7 +238,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ShowUpDown = false;
             this.dtOperate.Size = new System.Drawing.Size(192, 27);
             this.dtOperate.TabIndex = 6;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOperate2
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate2.ControlLabel = "";
             this.dtOperate2.CustomFormat = "yyyy-MM-dd";
             this.dtOperate2.DisplayOnly = false;
-            this.dtOperate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtOperate2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOperate2.ErroCode = 0;
             this.dtOperate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOperate2.LabelWidth = 8;
@@ -260,7 +260,7 @@ namespace QUADEDOR.Alderel
             this.dtOperate2.ShowUpDown = false;
             this.dtOperate2.Size = new System.Drawing.Size(114, 27);
             this.dtOperate2.TabIndex = 7;
-            this.dtOperate2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperate2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.Alderel
             this.cobState.ControlLabel = "BlankoutFlag";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "CZFBS";
@@ -284,7 +284,7 @@ namespace QUADEDOR.Alderel
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(143, 27);
             this.cobState.TabIndex = 3;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobPrintFlag
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Alderel
             this.cobPrintFlag.ControlLabel = "PrintFlag";
             this.cobPrintFlag.DisplayOnly = false;
             this.cobPrintFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPrintFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobPrintFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPrintFlag.ErroCode = 0;
             this.cobPrintFlag.LabelWidth = 75;
             this.cobPrintFlag.LanguageColumn = "";
@@ -309,7 +309,7 @@ namespace QUADEDOR.Alderel
             this.cobPrintFlag.Size = new System.Drawing.Size(193, 27);
             this.cobPrintFlag.TabIndex = 8;
             this.cobPrintFlag.TabStop = false;
-            this.cobPrintFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.cobPrintFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobPrintFlag.Visible = false;
             // 
             // txtWHJobNO
@@ -319,7 +319,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWHJobNO.ControlLabel = "[仓库作业单号]";
             this.txtWHJobNO.DisplayOnly = false;
-            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtWHJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWHJobNO.ErroCode = 0;
             this.txtWHJobNO.ForceLengthLimit = false;
             this.txtWHJobNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -337,7 +337,7 @@ namespace QUADEDOR.Alderel
             this.txtWHJobNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtWHJobNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtWHJobNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.txtWHJobNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFactory
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryText|VFactory";
             this.qsFactory.ControlLabel = "[生产工厂]";
             this.qsFactory.DisplayOnly = false;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.Size = new System.Drawing.Size(286, 27);
             this.qsFactory.SubordinateLength = 100;
             this.qsFactory.TabIndex = 2;
-            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.NotTypeRestric;
+            this.qsFactory.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_ALDEREL_CET_003
             // 

@@ -109,7 +109,7 @@ namespace QUADEDOR.Alderel
         #region 右侧工具栏
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Cancel,ToolButton.Print,ToolButton.PrintColumnSet,ToolButton.PrintPreview,ToolButton.Retrieve,ToolButton.ExportToExcel,ToolButton.Help};
+            CommonButtons = new ToolButton[]{ToolButton.Cancel,ToolButton.Print,ToolButton.Panel,ToolButton.Preview,ToolButton.Refresh,ToolButton.ExportToExcel,ToolButton.Help};
             SelfDefineButtons = new string[][] { new string[] { "ModifyPrintNO" }, new string[] { "CertificatePic" }, new string[] { "MakeCertificate" } };
         }
 
@@ -118,7 +118,7 @@ namespace QUADEDOR.Alderel
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return RetreiveData();
                 case ToolButton.Save:
                     break;

@@ -14,6 +14,10 @@ namespace QUADEDOR.Alderel
     using System.Windows.Forms;
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
+    using CertificateSVCProxy = QUADEDOR.Proxy.CertificateSVCProxy;
+    using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+    using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+    using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
     public class UI_ALDEREL_CET_004 : STMM
     {
@@ -74,7 +78,7 @@ namespace QUADEDOR.Alderel
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrgOfComDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, controlValueDecimal);
                 this.qsDealerM.ControlValue = new string[] { personRelatingOrgOfComDealer.NOrgID.ToString(), personRelatingOrgOfComDealer.VOrgName, personRelatingOrgOfComDealer.VOrgCode };
-                this.qsDealerM.EditMode = ControlEditMode.READ_ONLY;
+                this.qsDealerM.EditMode = ControlEditMode.NoEdit;
             }
             else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DEALER)
             {
@@ -138,7 +142,7 @@ namespace QUADEDOR.Alderel
             }
             else
             {
-                base.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READ_ONLY);
+                base.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.rtbAudtingRemark.Enabled = true;
             }
         }
@@ -205,20 +209,20 @@ namespace QUADEDOR.Alderel
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)
                 {
-                    this.cobSalCompany.EditMode = ControlEditMode.READ_ONLY;
+                    this.cobSalCompany.EditMode = ControlEditMode.NoEdit;
                     this.cobSalCompanyQ.Enabled = false;
                     this.personsRelatingDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 }
                 else
                 {
-                    this.cobSalCompany.EditMode = ControlEditMode.READ_ONLY;
+                    this.cobSalCompany.EditMode = ControlEditMode.NoEdit;
                     this.cobSalCompanyQ.Enabled = true;
                     this.personsRelatingDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
                 this.qsDealerQ.ControlValue = new string[] { this.personsRelatingDealer.NOrgID.ToString(), this.personsRelatingDealer.VOrgName, this.personsRelatingDealer.VOrgCode };
                 this.qsDealerQ.Enabled = false;
                 this.qsDealerM.ControlValue = new string[] { this.personsRelatingDealer.NOrgID.ToString(), this.personsRelatingDealer.VOrgName, this.personsRelatingDealer.VOrgCode };
-                this.qsDealerM.EditMode = ControlEditMode.READ_ONLY;
+                this.qsDealerM.EditMode = ControlEditMode.NoEdit;
                 return flag;
             }
             CommonServiceProxy.PersonsRelatingOrganizationDC dc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
@@ -227,7 +231,7 @@ namespace QUADEDOR.Alderel
                 // Kept for the dealer lookups, which switch to the "23490" source whenever this
                 // NOrgID is non-zero.
                 this.personsRelatingSalOrg = dc;
-                this.cobSalCompany.EditMode = ControlEditMode.READ_ONLY;
+                this.cobSalCompany.EditMode = ControlEditMode.NoEdit;
                 this.cobSalCompanyQ.Enabled = false;
                 return flag;
             }
@@ -345,7 +349,7 @@ namespace QUADEDOR.Alderel
             this.cobStateQ.ControlLabel = "ReqState";
             this.cobStateQ.DisplayOnly = false;
             this.cobStateQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobStateQ.EditMode = ControlEditMode.Enable;
+            this.cobStateQ.EditMode = ControlEditMode.AnyEdit;
             this.cobStateQ.ErroCode = 0;
             this.cobStateQ.LabelWidth = 80;
             this.cobStateQ.LanguageColumn = "VFinishstate";
@@ -357,13 +361,13 @@ namespace QUADEDOR.Alderel
             this.cobStateQ.SelectedIndex = -1;
             this.cobStateQ.Size = new Size(180, 0x1b);
             this.cobStateQ.TabIndex = 3;
-            this.cobStateQ.validType = ValidType.Text;
+            this.cobStateQ.validType = ValidType.DefaultValidate;
             this.dtOperate.CharacterCase = CharacterCasing.Normal;
             this.dtOperate.ControlDataCol = "";
             this.dtOperate.ControlLabel = "操作日期";
             this.dtOperate.CustomFormat = "yyyy-MM-dd";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = ControlEditMode.Enable;
+            this.dtOperate.EditMode = ControlEditMode.AnyEdit;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = DateTimePickerFormat.Custom;
             this.dtOperate.LabelWidth = 80;
@@ -376,13 +380,13 @@ namespace QUADEDOR.Alderel
             this.dtOperate.ShowUpDown = false;
             this.dtOperate.Size = new Size(170, 0x1b);
             this.dtOperate.TabIndex = 4;
-            this.dtOperate.validType = ValidType.DateTime;
+            this.dtOperate.validType = ValidType.DateTimeValidate;
             this.dtOperate2.CharacterCase = CharacterCasing.Normal;
             this.dtOperate2.ControlDataCol = "";
             this.dtOperate2.ControlLabel = "---";
             this.dtOperate2.CustomFormat = "yyyy-MM-dd";
             this.dtOperate2.DisplayOnly = false;
-            this.dtOperate2.EditMode = ControlEditMode.Enable;
+            this.dtOperate2.EditMode = ControlEditMode.AnyEdit;
             this.dtOperate2.ErroCode = 0;
             this.dtOperate2.Format = DateTimePickerFormat.Custom;
             this.dtOperate2.LabelWidth = 8;
@@ -395,13 +399,13 @@ namespace QUADEDOR.Alderel
             this.dtOperate2.ShowUpDown = false;
             this.dtOperate2.Size = new Size(0x5f, 0x1b);
             this.dtOperate2.TabIndex = 5;
-            this.dtOperate2.validType = ValidType.DateTime;
+            this.dtOperate2.validType = ValidType.DateTimeValidate;
             this.qsDealerQ.CharacterCase = CharacterCasing.Upper;
             this.qsDealerQ.ChildControlName = "none";
             this.qsDealerQ.ControlDataCol = "|";
             this.qsDealerQ.ControlLabel = "[经销商]";
             this.qsDealerQ.DisplayOnly = false;
-            this.qsDealerQ.EditMode = ControlEditMode.Enable;
+            this.qsDealerQ.EditMode = ControlEditMode.AnyEdit;
             this.qsDealerQ.ErroCode = 0;
             this.qsDealerQ.ImeMode = ImeMode.Disable;
             this.qsDealerQ.IsShowError = true;
@@ -416,13 +420,13 @@ namespace QUADEDOR.Alderel
             this.qsDealerQ.Size = new Size(0x10a, 0x1b);
             this.qsDealerQ.SubordinateLength = 120;
             this.qsDealerQ.TabIndex = 7;
-            this.qsDealerQ.validType = ValidType.Text;
+            this.qsDealerQ.validType = ValidType.DefaultValidate;
             this.txtVIN.CharacterCase = CharacterCasing.Upper;
             this.txtVIN.ControlDataCol = "";
             this.txtVIN.ControlImeMode = ImeMode.Disable;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = ControlEditMode.Enable;
+            this.txtVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.ForceLengthLimit = true;
             this.txtVIN.LabelForeColor = SystemColors.ControlText;
@@ -440,13 +444,13 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = SystemColors.Window;
             this.txtVIN.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVIN.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVIN.validType = ValidType.Text;
+            this.txtVIN.validType = ValidType.DefaultValidate;
             this.txtEngineNO.CharacterCase = CharacterCasing.Upper;
             this.txtEngineNO.ControlDataCol = "";
             this.txtEngineNO.ControlImeMode = ImeMode.Disable;
             this.txtEngineNO.ControlLabel = "EngineNO";
             this.txtEngineNO.DisplayOnly = false;
-            this.txtEngineNO.EditMode = ControlEditMode.Enable;
+            this.txtEngineNO.EditMode = ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.ForceLengthLimit = true;
             this.txtEngineNO.LabelForeColor = SystemColors.ControlText;
@@ -464,13 +468,13 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.TextBoxBackColor = SystemColors.Window;
             this.txtEngineNO.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtEngineNO.TextBoxForeColor = SystemColors.WindowText;
-            this.txtEngineNO.validType = ValidType.Text;
+            this.txtEngineNO.validType = ValidType.DefaultValidate;
             this.txtCertNO.CharacterCase = CharacterCasing.Upper;
             this.txtCertNO.ControlDataCol = "";
             this.txtCertNO.ControlImeMode = ImeMode.Disable;
             this.txtCertNO.ControlLabel = "CertNO";
             this.txtCertNO.DisplayOnly = false;
-            this.txtCertNO.EditMode = ControlEditMode.Enable;
+            this.txtCertNO.EditMode = ControlEditMode.AnyEdit;
             this.txtCertNO.ErroCode = 0;
             this.txtCertNO.ForceLengthLimit = true;
             this.txtCertNO.LabelForeColor = SystemColors.ControlText;
@@ -488,13 +492,13 @@ namespace QUADEDOR.Alderel
             this.txtCertNO.TextBoxBackColor = SystemColors.Window;
             this.txtCertNO.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtCertNO.TextBoxForeColor = SystemColors.WindowText;
-            this.txtCertNO.validType = ValidType.Text;
+            this.txtCertNO.validType = ValidType.DefaultValidate;
             this.qsProductQ.CharacterCase = CharacterCasing.Upper;
             this.qsProductQ.ChildControlName = "none";
             this.qsProductQ.ControlDataCol = "|";
             this.qsProductQ.ControlLabel = "Product";
             this.qsProductQ.DisplayOnly = false;
-            this.qsProductQ.EditMode = ControlEditMode.Enable;
+            this.qsProductQ.EditMode = ControlEditMode.AnyEdit;
             this.qsProductQ.ErroCode = 0;
             this.qsProductQ.ImeMode = ImeMode.Disable;
             this.qsProductQ.IsShowError = true;
@@ -509,13 +513,13 @@ namespace QUADEDOR.Alderel
             this.qsProductQ.Size = new Size(0xd1, 0x1b);
             this.qsProductQ.SubordinateLength = 3;
             this.qsProductQ.TabIndex = 8;
-            this.qsProductQ.validType = ValidType.Text;
+            this.qsProductQ.validType = ValidType.DefaultValidate;
             this.txtVCertReqbillNO.CharacterCase = CharacterCasing.Upper;
             this.txtVCertReqbillNO.ControlDataCol = "VCertReqbillNO";
             this.txtVCertReqbillNO.ControlImeMode = ImeMode.Disable;
             this.txtVCertReqbillNO.ControlLabel = "VCertReqbillNO";
             this.txtVCertReqbillNO.DisplayOnly = false;
-            this.txtVCertReqbillNO.EditMode = ControlEditMode.READ_ONLY;
+            this.txtVCertReqbillNO.EditMode = ControlEditMode.NoEdit;
             this.txtVCertReqbillNO.ErroCode = 0;
             this.txtVCertReqbillNO.ForceLengthLimit = false;
             this.txtVCertReqbillNO.LabelForeColor = SystemColors.ControlText;
@@ -534,13 +538,13 @@ namespace QUADEDOR.Alderel
             this.txtVCertReqbillNO.TextBoxBackColor = SystemColors.Window;
             this.txtVCertReqbillNO.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVCertReqbillNO.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVCertReqbillNO.validType = ValidType.Text;
+            this.txtVCertReqbillNO.validType = ValidType.DefaultValidate;
             this.qsDealerM.CharacterCase = CharacterCasing.Upper;
             this.qsDealerM.ChildControlName = "none";
             this.qsDealerM.ControlDataCol = "NDealer|VDealerText|VDealer";
             this.qsDealerM.ControlLabel = "NDealer";
             this.qsDealerM.DisplayOnly = false;
-            this.qsDealerM.EditMode = ControlEditMode.Enable;
+            this.qsDealerM.EditMode = ControlEditMode.AnyEdit;
             this.qsDealerM.ErroCode = 0;
             this.qsDealerM.ImeMode = ImeMode.Disable;
             this.qsDealerM.IsShowError = true;
@@ -555,13 +559,13 @@ namespace QUADEDOR.Alderel
             this.qsDealerM.Size = new Size(0x10a, 0x1b);
             this.qsDealerM.SubordinateLength = 100;
             this.qsDealerM.TabIndex = 6;
-            this.qsDealerM.validType = ValidType.Text;
+            this.qsDealerM.validType = ValidType.DefaultValidate;
             this.txtVOldVIN.CharacterCase = CharacterCasing.Upper;
             this.txtVOldVIN.ControlDataCol = "VOldVIN";
             this.txtVOldVIN.ControlImeMode = ImeMode.Hangul;
             this.txtVOldVIN.ControlLabel = "原VIN码";
             this.txtVOldVIN.DisplayOnly = false;
-            this.txtVOldVIN.EditMode = ControlEditMode.Enable;
+            this.txtVOldVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtVOldVIN.ErroCode = 0;
             this.txtVOldVIN.ForceLengthLimit = false;
             this.txtVOldVIN.LabelForeColor = SystemColors.ControlText;
@@ -579,13 +583,13 @@ namespace QUADEDOR.Alderel
             this.txtVOldVIN.TextBoxBackColor = SystemColors.Window;
             this.txtVOldVIN.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVOldVIN.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVOldVIN.validType = ValidType.Text;
+            this.txtVOldVIN.validType = ValidType.DefaultValidate;
             this.txtVNewVIN.CharacterCase = CharacterCasing.Upper;
             this.txtVNewVIN.ControlDataCol = "VNewVIN";
             this.txtVNewVIN.ControlImeMode = ImeMode.Hangul;
             this.txtVNewVIN.ControlLabel = "VNewVIN";
             this.txtVNewVIN.DisplayOnly = false;
-            this.txtVNewVIN.EditMode = ControlEditMode.Enable;
+            this.txtVNewVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtVNewVIN.ErroCode = 0;
             this.txtVNewVIN.ForceLengthLimit = false;
             this.txtVNewVIN.LabelForeColor = SystemColors.ControlText;
@@ -603,13 +607,13 @@ namespace QUADEDOR.Alderel
             this.txtVNewVIN.TextBoxBackColor = SystemColors.Window;
             this.txtVNewVIN.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVNewVIN.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVNewVIN.validType = ValidType.Text;
+            this.txtVNewVIN.validType = ValidType.DefaultValidate;
             this.txtVOldEngine.CharacterCase = CharacterCasing.Upper;
             this.txtVOldEngine.ControlDataCol = "VOldEngine";
             this.txtVOldEngine.ControlImeMode = ImeMode.Hangul;
             this.txtVOldEngine.ControlLabel = "VOldEngine";
             this.txtVOldEngine.DisplayOnly = false;
-            this.txtVOldEngine.EditMode = ControlEditMode.Enable;
+            this.txtVOldEngine.EditMode = ControlEditMode.AnyEdit;
             this.txtVOldEngine.ErroCode = 0;
             this.txtVOldEngine.ForceLengthLimit = false;
             this.txtVOldEngine.LabelForeColor = SystemColors.ControlText;
@@ -627,13 +631,13 @@ namespace QUADEDOR.Alderel
             this.txtVOldEngine.TextBoxBackColor = SystemColors.Window;
             this.txtVOldEngine.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVOldEngine.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVOldEngine.validType = ValidType.Text;
+            this.txtVOldEngine.validType = ValidType.DefaultValidate;
             this.txtVNewEngine.CharacterCase = CharacterCasing.Upper;
             this.txtVNewEngine.ControlDataCol = "VNewEngine";
             this.txtVNewEngine.ControlImeMode = ImeMode.Hangul;
             this.txtVNewEngine.ControlLabel = "VNewEngine";
             this.txtVNewEngine.DisplayOnly = false;
-            this.txtVNewEngine.EditMode = ControlEditMode.Enable;
+            this.txtVNewEngine.EditMode = ControlEditMode.AnyEdit;
             this.txtVNewEngine.ErroCode = 0;
             this.txtVNewEngine.ForceLengthLimit = false;
             this.txtVNewEngine.LabelForeColor = SystemColors.ControlText;
@@ -651,13 +655,13 @@ namespace QUADEDOR.Alderel
             this.txtVNewEngine.TextBoxBackColor = SystemColors.Window;
             this.txtVNewEngine.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVNewEngine.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVNewEngine.validType = ValidType.Text;
+            this.txtVNewEngine.validType = ValidType.DefaultValidate;
             this.txtVOldProduct.CharacterCase = CharacterCasing.Upper;
             this.txtVOldProduct.ControlDataCol = "VOldProduct";
             this.txtVOldProduct.ControlImeMode = ImeMode.Hangul;
             this.txtVOldProduct.ControlLabel = "VOldProduct";
             this.txtVOldProduct.DisplayOnly = false;
-            this.txtVOldProduct.EditMode = ControlEditMode.Enable;
+            this.txtVOldProduct.EditMode = ControlEditMode.AnyEdit;
             this.txtVOldProduct.ErroCode = 0;
             this.txtVOldProduct.ForceLengthLimit = false;
             this.txtVOldProduct.LabelForeColor = SystemColors.ControlText;
@@ -675,13 +679,13 @@ namespace QUADEDOR.Alderel
             this.txtVOldProduct.TextBoxBackColor = SystemColors.Window;
             this.txtVOldProduct.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtVOldProduct.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVOldProduct.validType = ValidType.Text;
+            this.txtVOldProduct.validType = ValidType.DefaultValidate;
             this.dtcDReqDate.CharacterCase = CharacterCasing.Normal;
             this.dtcDReqDate.ControlDataCol = "DReqDate";
             this.dtcDReqDate.ControlLabel = "DReqDate";
             this.dtcDReqDate.CustomFormat = "";
             this.dtcDReqDate.DisplayOnly = false;
-            this.dtcDReqDate.EditMode = ControlEditMode.Enable;
+            this.dtcDReqDate.EditMode = ControlEditMode.AnyEdit;
             this.dtcDReqDate.ErroCode = 0;
             this.dtcDReqDate.Format = DateTimePickerFormat.Long;
             this.dtcDReqDate.LabelWidth = 100;
@@ -694,7 +698,7 @@ namespace QUADEDOR.Alderel
             this.dtcDReqDate.ShowUpDown = false;
             this.dtcDReqDate.Size = new Size(0xe8, 0x1b);
             this.dtcDReqDate.TabIndex = 0x11;
-            this.dtcDReqDate.validType = ValidType.DateTime;
+            this.dtcDReqDate.validType = ValidType.DateTimeValidate;
             this.cobFinishstateM.BindingAndSetOriginalValue = false;
             this.cobFinishstateM.CharacterCase = CharacterCasing.Normal;
             this.cobFinishstateM.ChildControlName = "none";
@@ -703,7 +707,7 @@ namespace QUADEDOR.Alderel
             this.cobFinishstateM.ControlLabel = "VFinishstate";
             this.cobFinishstateM.DisplayOnly = false;
             this.cobFinishstateM.DropDwonStyle = ComboBoxStyle.Simple;
-            this.cobFinishstateM.EditMode = ControlEditMode.READ_ONLY;
+            this.cobFinishstateM.EditMode = ControlEditMode.NoEdit;
             this.cobFinishstateM.ErroCode = 0;
             this.cobFinishstateM.LabelWidth = 100;
             this.cobFinishstateM.LanguageColumn = "VFinishstate";
@@ -716,13 +720,13 @@ namespace QUADEDOR.Alderel
             this.cobFinishstateM.Size = new Size(0xe8, 0x1b);
             this.cobFinishstateM.TabIndex = 4;
             this.cobFinishstateM.TabStop = false;
-            this.cobFinishstateM.validType = ValidType.Text;
+            this.cobFinishstateM.validType = ValidType.DefaultValidate;
             this.txtOldProductText.CharacterCase = CharacterCasing.Upper;
             this.txtOldProductText.ControlDataCol = "VOldProductText";
             this.txtOldProductText.ControlImeMode = ImeMode.Hangul;
             this.txtOldProductText.ControlLabel = "OldProductText";
             this.txtOldProductText.DisplayOnly = false;
-            this.txtOldProductText.EditMode = ControlEditMode.Enable;
+            this.txtOldProductText.EditMode = ControlEditMode.AnyEdit;
             this.txtOldProductText.ErroCode = 0;
             this.txtOldProductText.ForceLengthLimit = false;
             this.txtOldProductText.LabelForeColor = SystemColors.ControlText;
@@ -740,13 +744,13 @@ namespace QUADEDOR.Alderel
             this.txtOldProductText.TextBoxBackColor = SystemColors.Window;
             this.txtOldProductText.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtOldProductText.TextBoxForeColor = SystemColors.WindowText;
-            this.txtOldProductText.validType = ValidType.Text;
+            this.txtOldProductText.validType = ValidType.DefaultValidate;
             this.txtNewUnderpan.CharacterCase = CharacterCasing.Upper;
             this.txtNewUnderpan.ControlDataCol = "VNewChassisNO";
             this.txtNewUnderpan.ControlImeMode = ImeMode.Hangul;
             this.txtNewUnderpan.ControlLabel = "NewUnderpanNO";
             this.txtNewUnderpan.DisplayOnly = false;
-            this.txtNewUnderpan.EditMode = ControlEditMode.Enable;
+            this.txtNewUnderpan.EditMode = ControlEditMode.AnyEdit;
             this.txtNewUnderpan.ErroCode = 0;
             this.txtNewUnderpan.ForceLengthLimit = false;
             this.txtNewUnderpan.LabelForeColor = SystemColors.ControlText;
@@ -764,13 +768,13 @@ namespace QUADEDOR.Alderel
             this.txtNewUnderpan.TextBoxBackColor = SystemColors.Window;
             this.txtNewUnderpan.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtNewUnderpan.TextBoxForeColor = SystemColors.WindowText;
-            this.txtNewUnderpan.validType = ValidType.Text;
+            this.txtNewUnderpan.validType = ValidType.DefaultValidate;
             this.qsReqDept.CharacterCase = CharacterCasing.Upper;
             this.qsReqDept.ChildControlName = "none";
             this.qsReqDept.ControlDataCol = "NReqDeptID|VReqDeptText|VReqDept";
             this.qsReqDept.ControlLabel = "ReqDept";
             this.qsReqDept.DisplayOnly = false;
-            this.qsReqDept.EditMode = ControlEditMode.READ_ONLY;
+            this.qsReqDept.EditMode = ControlEditMode.NoEdit;
             this.qsReqDept.ErroCode = 0;
             this.qsReqDept.ImeMode = ImeMode.Disable;
             this.qsReqDept.IsShowError = true;
@@ -786,13 +790,13 @@ namespace QUADEDOR.Alderel
             this.qsReqDept.SubordinateLength = 100;
             this.qsReqDept.TabIndex = 0x10;
             this.qsReqDept.TabStop = false;
-            this.qsReqDept.validType = ValidType.Text;
+            this.qsReqDept.validType = ValidType.DefaultValidate;
             this.txtNewProductText.CharacterCase = CharacterCasing.Upper;
             this.txtNewProductText.ControlDataCol = "VNewProductText";
             this.txtNewProductText.ControlImeMode = ImeMode.Hangul;
             this.txtNewProductText.ControlLabel = "NewProductText";
             this.txtNewProductText.DisplayOnly = false;
-            this.txtNewProductText.EditMode = ControlEditMode.Enable;
+            this.txtNewProductText.EditMode = ControlEditMode.AnyEdit;
             this.txtNewProductText.ErroCode = 0;
             this.txtNewProductText.ForceLengthLimit = false;
             this.txtNewProductText.LabelForeColor = SystemColors.ControlText;
@@ -810,13 +814,13 @@ namespace QUADEDOR.Alderel
             this.txtNewProductText.TextBoxBackColor = SystemColors.Window;
             this.txtNewProductText.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtNewProductText.TextBoxForeColor = SystemColors.WindowText;
-            this.txtNewProductText.validType = ValidType.Text;
+            this.txtNewProductText.validType = ValidType.DefaultValidate;
             this.rtbReqRemark.AcceptEnter = false;
             this.rtbReqRemark.CharacterCase = CharacterCasing.Normal;
             this.rtbReqRemark.ControlDataCol = "VReqRemark";
             this.rtbReqRemark.ControlLabel = "ReqRemark";
             this.rtbReqRemark.DisplayOnly = false;
-            this.rtbReqRemark.EditMode = ControlEditMode.Enable;
+            this.rtbReqRemark.EditMode = ControlEditMode.AnyEdit;
             this.rtbReqRemark.ErroCode = 0;
             this.rtbReqRemark.ForceLengthLimit = false;
             this.rtbReqRemark.LabelWidth = 100;
@@ -829,13 +833,13 @@ namespace QUADEDOR.Alderel
             this.rtbReqRemark.SelectionStart = 0;
             this.rtbReqRemark.Size = new Size(0x2d8, 0x31);
             this.rtbReqRemark.TabIndex = 0x13;
-            this.rtbReqRemark.validType = ValidType.Text;
+            this.rtbReqRemark.validType = ValidType.DefaultValidate;
             this.rtbAudtingRemark.AcceptEnter = false;
             this.rtbAudtingRemark.CharacterCase = CharacterCasing.Normal;
             this.rtbAudtingRemark.ControlDataCol = "VAuditingRemark";
             this.rtbAudtingRemark.ControlLabel = "AudtingRemark";
             this.rtbAudtingRemark.DisplayOnly = false;
-            this.rtbAudtingRemark.EditMode = ControlEditMode.Enable;
+            this.rtbAudtingRemark.EditMode = ControlEditMode.AnyEdit;
             this.rtbAudtingRemark.ErroCode = 0;
             this.rtbAudtingRemark.ForceLengthLimit = false;
             this.rtbAudtingRemark.LabelWidth = 100;
@@ -849,13 +853,13 @@ namespace QUADEDOR.Alderel
             this.rtbAudtingRemark.Size = new Size(0x2d8, 0x31);
             this.rtbAudtingRemark.TabIndex = 20;
             this.rtbAudtingRemark.TabStop = false;
-            this.rtbAudtingRemark.validType = ValidType.Text;
+            this.rtbAudtingRemark.validType = ValidType.DefaultValidate;
             this.qsOldCertNO.CharacterCase = CharacterCasing.Upper;
             this.qsOldCertNO.ChildControlName = "none";
             this.qsOldCertNO.ControlDataCol = "VOldCertNO|NOldProduct";
             this.qsOldCertNO.ControlLabel = "OldCertNO";
             this.qsOldCertNO.DisplayOnly = false;
-            this.qsOldCertNO.EditMode = ControlEditMode.Enable;
+            this.qsOldCertNO.EditMode = ControlEditMode.AnyEdit;
             this.qsOldCertNO.ErroCode = 0;
             this.qsOldCertNO.ImeMode = ImeMode.Disable;
             this.qsOldCertNO.IsShowError = true;
@@ -870,13 +874,13 @@ namespace QUADEDOR.Alderel
             this.qsOldCertNO.Size = new Size(0xed, 0x1b);
             this.qsOldCertNO.SubordinateLength = 3;
             this.qsOldCertNO.TabIndex = 7;
-            this.qsOldCertNO.validType = ValidType.Text;
+            this.qsOldCertNO.validType = ValidType.DefaultValidate;
             this.txtLVIN.CharacterCase = CharacterCasing.Upper;
             this.txtLVIN.ControlDataCol = "";
             this.txtLVIN.ControlImeMode = ImeMode.Hangul;
             this.txtLVIN.ControlLabel = "LeftVIN";
             this.txtLVIN.DisplayOnly = false;
-            this.txtLVIN.EditMode = ControlEditMode.Enable;
+            this.txtLVIN.EditMode = ControlEditMode.AnyEdit;
             this.txtLVIN.ErroCode = 0;
             this.txtLVIN.ForceLengthLimit = false;
             this.txtLVIN.LabelForeColor = SystemColors.ControlText;
@@ -895,14 +899,14 @@ namespace QUADEDOR.Alderel
             this.txtLVIN.TextBoxBackColor = SystemColors.Window;
             this.txtLVIN.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.txtLVIN.TextBoxForeColor = SystemColors.WindowText;
-            this.txtLVIN.validType = ValidType.Text;
+            this.txtLVIN.validType = ValidType.DefaultValidate;
             this.txtLVIN.Visible = false;
             this.qsNewProduct.CharacterCase = CharacterCasing.Upper;
             this.qsNewProduct.ChildControlName = "none";
             this.qsNewProduct.ControlDataCol = "VNewProduct|NNewProduct";
             this.qsNewProduct.ControlLabel = "NewProduct";
             this.qsNewProduct.DisplayOnly = false;
-            this.qsNewProduct.EditMode = ControlEditMode.Enable;
+            this.qsNewProduct.EditMode = ControlEditMode.AnyEdit;
             this.qsNewProduct.ErroCode = 0;
             this.qsNewProduct.ImeMode = ImeMode.Disable;
             this.qsNewProduct.IsShowError = true;
@@ -917,7 +921,7 @@ namespace QUADEDOR.Alderel
             this.qsNewProduct.Size = new Size(0xed, 0x1b);
             this.qsNewProduct.SubordinateLength = 3;
             this.qsNewProduct.TabIndex = 14;
-            this.qsNewProduct.validType = ValidType.Text;
+            this.qsNewProduct.validType = ValidType.DefaultValidate;
             this.cobSalCompanyQ.BindingAndSetOriginalValue = false;
             this.cobSalCompanyQ.CharacterCase = CharacterCasing.Normal;
             this.cobSalCompanyQ.ChildControlName = "none";
@@ -926,7 +930,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompanyQ.ControlLabel = "*销售公司#";
             this.cobSalCompanyQ.DisplayOnly = false;
             this.cobSalCompanyQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSalCompanyQ.EditMode = ControlEditMode.Enable;
+            this.cobSalCompanyQ.EditMode = ControlEditMode.AnyEdit;
             this.cobSalCompanyQ.ErroCode = 0;
             this.cobSalCompanyQ.LabelWidth = 80;
             this.cobSalCompanyQ.LanguageColumn = "NSalCorpID";
@@ -938,7 +942,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompanyQ.SelectedIndex = -1;
             this.cobSalCompanyQ.Size = new Size(0xf1, 0x1b);
             this.cobSalCompanyQ.TabIndex = 6;
-            this.cobSalCompanyQ.validType = ValidType.Text;
+            this.cobSalCompanyQ.validType = ValidType.DefaultValidate;
             this.cobSalCompany.BindingAndSetOriginalValue = false;
             this.cobSalCompany.CharacterCase = CharacterCasing.Normal;
             this.cobSalCompany.ChildControlName = "none";
@@ -947,7 +951,7 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.ControlLabel = "*销售公司#";
             this.cobSalCompany.DisplayOnly = false;
             this.cobSalCompany.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSalCompany.EditMode = ControlEditMode.Enable;
+            this.cobSalCompany.EditMode = ControlEditMode.AnyEdit;
             this.cobSalCompany.ErroCode = 0;
             this.cobSalCompany.LabelWidth = 100;
             this.cobSalCompany.LanguageColumn = "NSalCorpID";
@@ -959,13 +963,13 @@ namespace QUADEDOR.Alderel
             this.cobSalCompany.SelectedIndex = -1;
             this.cobSalCompany.Size = new Size(0xff, 0x1b);
             this.cobSalCompany.TabIndex = 5;
-            this.cobSalCompany.validType = ValidType.Text;
+            this.cobSalCompany.validType = ValidType.DefaultValidate;
             this.qsSaleOffice.CharacterCase = CharacterCasing.Upper;
             this.qsSaleOffice.ChildControlName = "none";
             this.qsSaleOffice.ControlDataCol = "NSaleOffice|VSaleOfficeName|VSaleOffice";
             this.qsSaleOffice.ControlLabel = "销售总部不显示";
             this.qsSaleOffice.DisplayOnly = false;
-            this.qsSaleOffice.EditMode = ControlEditMode.Enable;
+            this.qsSaleOffice.EditMode = ControlEditMode.AnyEdit;
             this.qsSaleOffice.ErroCode = 0;
             this.qsSaleOffice.ImeMode = ImeMode.Disable;
             this.qsSaleOffice.IsShowError = true;
@@ -980,7 +984,7 @@ namespace QUADEDOR.Alderel
             this.qsSaleOffice.Size = new Size(0xce, 0x1b);
             this.qsSaleOffice.SubordinateLength = 50;
             this.qsSaleOffice.TabIndex = 0x16;
-            this.qsSaleOffice.validType = ValidType.Text;
+            this.qsSaleOffice.validType = ValidType.DefaultValidate;
             this.qsSaleOffice.Visible = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
@@ -1023,7 +1027,7 @@ namespace QUADEDOR.Alderel
         {
             WaitingHelper.ShowByRule("9261");
             this.loginKey = base.GetLoginKey<CertificateSVCProxy.LoginKey>();
-            base.SelectedStyle = STStyle.MaintainBrowse;
+            base.SelectedStyle = STStyle.STDP;
             base.PrimaryKey = "ID";
             base.ShowWorkFlowBar = true;
             this.InitQueryRegion();
@@ -1368,7 +1372,7 @@ namespace QUADEDOR.Alderel
                 // The row is updated in the grid, pushed into the form, and the form reset.
                 // AfterClickCell then re-applies the edit mode for the new state, so an approved
                 // request becomes read-only.
-                base.AddRowToGridView<CertificateSVCProxy.CertRequest>(singleDC, ContainerState.Update, base.dgvSTDPBrowse, "ID", -1);
+                base.AddRowToGridView<CertificateSVCProxy.CertRequest>(singleDC, ContainerState.Modify, base.dgvSTDPBrowse, "ID", -1);
                 base.gpbSTDPMaintain.SetValueToUserControl<CertificateSVCProxy.CertRequest>(singleDC);
                 base.gpbSTDPMaintain.Reset();
                 this.AfterClickCell();
