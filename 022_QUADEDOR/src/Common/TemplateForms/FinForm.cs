@@ -71,7 +71,7 @@ namespace QUADEDOR.SYS03.TemplateForms
         private decimal nFinMonth;
         private decimal nFinDay;
 
-        private UserControls.UI_GLD_VOU_0022 kemuTip;
+        private QUADEDOR.Common.UserControls.UI_GLD_VOU_0022 kemuTip;
         private DataTable _VoucherGroupTable;
         private DataTable _ZhaiyaoTable;
         private bool _HasForeignCurrenCY;
@@ -804,7 +804,7 @@ namespace QUADEDOR.SYS03.TemplateForms
         protected virtual bool SaveFormTemplete()
         {
             bool result = true;
-            UserControls.UI_GLD_VOU_0024 dlg = new UI_GLD_VOU_0024(GetMainFinData(), GetAllItemRows());
+            QUADEDOR.Common.UserControls.UI_GLD_VOU_0024 dlg = new UI_GLD_VOU_0024(GetMainFinData(), GetAllItemRows());
             this.PopUpForm(dlg);
             return result;
         }
@@ -878,7 +878,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                     QUADEDOR.Global.GlobalClass.SetDefaultPrinter2(printerStr);
                     System.Threading.Thread.Sleep(5000);
                 }
-                UserControls.UI_GLD_VOU_0020_Preview preView = new UserControls.UI_GLD_VOU_0020_Preview(query.VoucherDataList, query.PrintType);
+                QUADEDOR.Common.UI_GLD_VOU_0020_Preview preView = new QUADEDOR.Common.UI_GLD_VOU_0020_Preview(query.VoucherDataList, query.PrintType);
                 this.PopUpForm(preView);
 
                 if (!oldPrinter.Contains(printerStr))
@@ -903,7 +903,7 @@ namespace QUADEDOR.SYS03.TemplateForms
             this.PopUpForm(query);
             if (query.HasPrintData)
             {
-                UserControls.Fin.FinPrintHelper printHelper = new UserControls.Fin.FinPrintHelper();
+                QUADEDOR.Common.UserControls.Fin.FinPrintHelper printHelper = new QUADEDOR.Common.UserControls.Fin.FinPrintHelper();
                 printHelper.FinPrint(query.VoucherDataList, query.PrintType);
                 
             }

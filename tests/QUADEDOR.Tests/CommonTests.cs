@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.IO;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using SOLRIFEN.UI.Excel;
+using Xunit;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// Issue 7 (022 QUADEDOR.Common): the Excel import the import screens go through
+    /// (ExcelLoader and ExcelOleDbHelper, now in SOLRIFEN.UI.Excel). GlobalClass's rules wait in
+    /// CommonTests.cs.pending until 022's GlobalClass builds.
+    /// </summary>
+    public class CommonTests
+    {
+        [Fact]
+        public void ExcelImportReadsTheFirstSheetOfAWorkbook()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            IWorkbook book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Parts");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("Code");
+            sheet.GetRow(0).CreateCell(1).SetCellValue("Qty");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("P-200");
+            sheet.GetRow(1).CreateCell(1).SetCellValue(4.5);
+            book.CreateSheet("Notes");
+            using (FileStream fs = File.Create(file))
+                book.Write(fs);
+            try
+            {
+                ExcelLoader loader = new ExcelLoader();
+                Assert.True(loader.OpenExcel(file));
+                using (ExcelOleDbHelper helper = loader.LoadExcelAsOleDB())
+                {
+                    Assert.Equal(new[] { "Parts", "Notes" }, helper.GetSheetNameList().ToArray());
+                    DataTable table = helper.GetSheetByName("Parts");
+                    Assert.Equal(1, table.Rows.Count);
+                    Assert.Equal("P-200", table.Rows[0]["Code"]);
+                    Assert.Equal(4.5m, Convert.ToDecimal(table.Rows[0]["Qty"]));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ExcelExportWritesBoolsAsDigitsAndDtstampReadsBackAsDateTime()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            DateTime stamp = new DateTime(2024, 5, 6, 7, 8, 9);
+            DataTable log = new DataTable("Log");
+            log.Columns.Add("Dtstamp", typeof(DateTime));
+            log.Columns.Add("Valid", typeof(bool));
+            log.Rows.Add(stamp, true);
+            log.Rows.Add(stamp, false);
+            try
+            {
+                ExcelLoader loader = new ExcelLoader();
+                loader.SaveExcel(file);
+                using (ExcelOleDbHelper helper = loader.LoadExcelAsOleDB())
+                    Assert.True(helper.InsertDataTable(log));
+                loader.OpenExcel(file);
+                using (ExcelOleDbHelper helper = loader.LoadExcelAsOleDB())
+                {
+                    DataTable table = helper.GetSheetByName("Log");
+                    Assert.Equal(new object[] { "1", "0" }, new[] { table.Rows[0]["Valid"], table.Rows[1]["Valid"] });
+                    Assert.Equal(typeof(DateTime), table.Columns["Dtstamp"].DataType);
+                    Assert.Equal(stamp, table.Rows[0]["Dtstamp"]);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
