@@ -14,7 +14,7 @@ using SOLRIFEN.UI.TemplateForms;
 
 namespace SOLRIFEN.UI.Excel
 {
-    internal class DataGridViewToExcelFast : IDisposable
+    public class DataGridViewToExcelFast : IDisposable
     {
         private const string KeyExportDefaultDir = "ExportExcelDefaultDir";
         #region 私有变量

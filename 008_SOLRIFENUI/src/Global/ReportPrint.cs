@@ -76,6 +76,18 @@ namespace SOLRIFEN.UI.Global
         }
 
 
+        // 打印设置对话框中选定的打印机设置；为null时用默认打印机
+        private PrinterSettings printerSettings;
+
+        /// <summary>
+        /// 打印类，按给定的打印机设置打印
+        /// </summary>
+        public ReportPrint(PrinterSettings _printerSettings, string _FileName, params ReportDataSource[] _SorceList)
+            : this(_FileName, _SorceList)
+        {
+            printerSettings = _printerSettings;
+        }
+
         /// <summary>
         /// 初使化打印类
         /// </summary> 
@@ -225,6 +237,10 @@ namespace SOLRIFEN.UI.Global
             {
                 using (PrintDocument _PrintDoc = new PrintDocument())//打印文档
                 {
+                    if (printerSettings != null)
+                    {
+                        _PrintDoc.PrinterSettings = printerSettings;
+                    }
                     if (!string.IsNullOrEmpty(_printName))
                     {
                         _PrintDoc.DefaultPageSettings.PrinterSettings.PrinterName = _printName;

@@ -24,6 +24,23 @@ namespace SOLRIFEN.UI.TemplateForms
         {
         }
 
+        /// <summary>
+        /// 关闭前调用（工具条关闭与窗体关闭框都经过 FormClosing），返回 false 时不关闭
+        /// </summary>
+        protected virtual bool BeforeClose()
+        {
+            return true;
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!DesignMode && !e.Cancel && !BeforeClose())
+            {
+                e.Cancel = true;
+            }
+            base.OnFormClosing(e);
+        }
+
         private void FreeBaseForm_Load(object sender, EventArgs e)
         {
             if (DesignMode)

@@ -18,6 +18,18 @@ namespace SOLRIFEN.UI.TemplateForms
     /// </summary>
     public class MTMF : BaseForm
     {
+        /// <summary>
+        /// 窗体的用途：Normal维护（菜单打开时）、Browse只看、Query只查询、QueryDisplay查询并显示选定单据
+        /// </summary>
+        public enum UsedPurpose
+        {
+            Normal,
+            Browse,
+            Query,
+            QueryDisplay
+        }
+
+        private UsedPurpose usedPurpose = UsedPurpose.Normal;
         private string masterKey = "";
         private string slaveryKey = "";
         private string slaveryForeignKey = "";
@@ -139,6 +151,17 @@ namespace SOLRIFEN.UI.TemplateForms
             set { hasMaintainPage = value; }
         }
 
+        /// <summary>
+        /// 窗体的用途，界面据此决定按扭与可编辑性；默认Normal
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected UsedPurpose Used_Purpose
+        {
+            get { return usedPurpose; }
+            set { usedPurpose = value; }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         protected bool ShowWorkFlowBar
@@ -213,6 +236,25 @@ namespace SOLRIFEN.UI.TemplateForms
         {
         }
 
+        /// <summary>
+        /// 删除从表行之前，返回false时不删除
+        /// </summary>
+        protected virtual bool BeforeSubDelete()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// 放弃编辑状态：主从记录回到未修改，维护区控件不再算作已改，互斥按扭恢复可用
+        /// </summary>
+        protected void Reset()
+        {
+            currentRowState = ContainerState.NotModify;
+            slaveryRowState = ContainerState.NotModify;
+            gpbMaintain.SetChanged(false);
+            tscBase.SetExclusiveButtons(true, ToolButton.Cancel);
+        }
+
         protected virtual bool BeforeCancelClick()
         {
             return true;
@@ -261,8 +303,8 @@ namespace SOLRIFEN.UI.TemplateForms
                 dgvMaster.RowEnter += new DataGridViewCellEventHandler(dgvMaster_RowEnter);
                 dgvMaster.CellDoubleClick += new DataGridViewCellEventHandler(dgvMaster_CellDoubleClick);
                 dgvChildMaintain.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs args) { OpenGridCellTip(dgvChildMaintain, args.ColumnIndex, args.RowIndex); };
-                workFlowBar.BeforeToolBarButtonClick += new ToolStripItemClickedEventHandler(workFlowBar_BeforeToolBarButtonClick);
-                workFlowBar.AfterToolBarButtonClick += new ToolStripItemClickedEventHandler(workFlowBar_AfterToolBarButtonClick);
+                workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+                workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
                 if (!bHasMaintainPage)
                     tabControl1.TabPages.Remove(tapMaintain);
                 AfterMyInit();
@@ -484,7 +526,8 @@ namespace SOLRIFEN.UI.TemplateForms
                         }
                         break;
                     case (int)ToolButton.Delete:
-                        if (dgvMaster.CurrentRow == null || !BeforeDelete())
+                        // BeforeDeleteRow is the screens' check on the master row to be deleted
+                        if (dgvMaster.CurrentRow == null || !BeforeDelete() || !BeforeDeleteRow())
                             break;
                         if (IfConfirm((dgvMaster.CurrentRow.Index + 1).ToString()) != DialogResult.Yes)
                             break;
@@ -493,7 +536,7 @@ namespace SOLRIFEN.UI.TemplateForms
                             AfterDelete();
                         break;
                     case (int)ToolButton.SubDelete:
-                        if (BeforeDeleteRow() && ToolStripItemClick(toolIndex))
+                        if (BeforeSubDelete() && ToolStripItemClick(toolIndex))
                             AfterSubDelete();
                         break;
                     case (int)ToolButton.Cancel:

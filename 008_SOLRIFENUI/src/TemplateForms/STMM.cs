@@ -21,7 +21,24 @@ namespace SOLRIFEN.UI.TemplateForms
             STDP
         }
 
+        /// <summary>
+        /// 窗体的用途：Maintain维护（菜单打开时）、Browse只看指定记录、Query只查询
+        /// </summary>
+        public enum UsedPurpose
+        {
+            Maintain,
+            Browse,
+            Query
+        }
+
+        /// <summary>
+        /// 窗体的用途，界面据此决定按扭与可编辑性；默认维护
+        /// </summary>
+        protected UsedPurpose usedPurpose = UsedPurpose.Maintain;
+
         private STStyle selectedStyle = STStyle.STSP;
+        // 维护区（第二页）当前显示的浏览表格行，新增时为-1
+        private int shownRowIndex = -1;
         private ContainerState currentRowState = ContainerState.NotModify;
         private int currentRowIndex = -1;
         private int toBeDeletedRowIndex = -1;
@@ -203,6 +220,20 @@ namespace SOLRIFEN.UI.TemplateForms
         {
         }
 
+        /// <summary>
+        /// 双击浏览行、该行显示到维护区之前
+        /// </summary>
+        protected virtual void Before_dgvSTDPBrowse_CellDoubleClick()
+        {
+        }
+
+        /// <summary>
+        /// 浏览表格换行、新行显示到维护区之前
+        /// </summary>
+        protected virtual void BeforeRowSwitch()
+        {
+        }
+
         protected virtual void SetControlEdit()
         {
         }
@@ -247,8 +278,8 @@ namespace SOLRIFEN.UI.TemplateForms
                 dgvSTDPBrowse.CellClick += new DataGridViewCellEventHandler(dgvBrowse_CellClick);
                 dgvSTDPBrowse.CellDoubleClick += new DataGridViewCellEventHandler(dgvSTDPBrowse_CellDoubleClick);
                 tabSTDP.SelectedIndexChanged += new EventHandler(tabSTDP_SelectedIndexChanged);
-                workFlowBar.BeforeToolBarButtonClick += new ToolStripItemClickedEventHandler(workFlowBar_BeforeToolBarButtonClick);
-                workFlowBar.AfterToolBarButtonClick += new ToolStripItemClickedEventHandler(workFlowBar_AfterToolBarButtonClick);
+                workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+                workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
                 SetVFinishStateSFillter();
                 SetVFinishStateSValue();
                 AfterMyInit();
@@ -265,6 +296,7 @@ namespace SOLRIFEN.UI.TemplateForms
             if (e.RowIndex < 0)
                 return;
             currentRowIndex = e.RowIndex;
+            BeforeRowSwitch();
             ShowRow(e.RowIndex);
             AfterRowSwitch(e.RowIndex);
         }
@@ -279,6 +311,8 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             if (e.RowIndex < 0)
                 return;
+            Before_dgvSTDPBrowse_CellDoubleClick();
+            ShowRow(e.RowIndex);
             tabSTDP.SelectedTab = tapSTDPMaintain;
             After_dgvSTDPBrowse_CellDoubleClick();
         }
@@ -298,6 +332,38 @@ namespace SOLRIFEN.UI.TemplateForms
             else if (item != null)
                 MaintainGroupBox.SetValueToUserControl<object>(item);
             currentRowState = ContainerState.NotModify;
+            shownRowIndex = rowIndex;
+        }
+
+        /// <summary>
+        /// 浏览表格的当前行显示到维护区；没有当前行时返回false
+        /// </summary>
+        protected bool SetValueToUserControl()
+        {
+            if (currentRowIndex < 0 || currentRowIndex >= BrowseGrid.Rows.Count)
+                return false;
+            ShowRow(currentRowIndex);
+            return true;
+        }
+
+        /// <summary>
+        /// 维护页（第二页）所显示记录在浏览表格中的行；新增的记录或行已不在时为-1
+        /// </summary>
+        protected int GetSecondPageRecordCorrespondingRowIndex()
+        {
+            if (currentRowState == ContainerState.Add || shownRowIndex < 0 || shownRowIndex >= BrowseGrid.Rows.Count)
+                return -1;
+            return shownRowIndex;
+        }
+
+        /// <summary>
+        /// 放弃编辑状态：记录回到未修改，维护区控件不再算作已改，互斥按扭恢复可用
+        /// </summary>
+        protected void ResetState()
+        {
+            currentRowState = ContainerState.NotModify;
+            MaintainGroupBox.SetChanged(false);
+            tscBase.SetExclusiveButtons(true, ToolButton.Cancel);
         }
 
         /// <summary>
@@ -309,6 +375,7 @@ namespace SOLRIFEN.UI.TemplateForms
             if (grid.Rows.Count == 0)
             {
                 currentRowIndex = -1;
+                shownRowIndex = -1;
                 MaintainGroupBox.Reset();
                 return;
             }
@@ -363,6 +430,7 @@ namespace SOLRIFEN.UI.TemplateForms
                         if (BeforeAdd())
                         {
                             currentRowState = ContainerState.Add;
+                            shownRowIndex = -1;
                             MaintainGroupBox.Reset();
                             if (selectedStyle == STStyle.STDP)
                                 tabSTDP.SelectedTab = tapSTDPMaintain;
@@ -554,10 +622,10 @@ namespace SOLRIFEN.UI.TemplateForms
             this.spcSTSPTop.Dock = DockStyle.Fill;
             this.spcSTSPTop.Name = "spcSTSPTop";
             this.spcSTSPTop.Orientation = Orientation.Horizontal;
-            this.spcSTSPTop.Panel1.Controls.Add(this.btnRetrieveSTSP);
             this.spcSTSPTop.Panel1.Controls.Add(this.gpbSTSPRetrieve);
             this.spcSTSPTop.Panel2.Controls.Add(this.spcSTSPBottom);
             // gpbSTSPRetrieve
+            this.gpbSTSPRetrieve.Controls.Add(this.btnRetrieveSTSP);
             this.gpbSTSPRetrieve.Dock = DockStyle.Fill;
             this.gpbSTSPRetrieve.Name = "gpbSTSPRetrieve";
             // btnRetrieveSTSP
@@ -594,10 +662,10 @@ namespace SOLRIFEN.UI.TemplateForms
             this.spcSTDPBrowse.Dock = DockStyle.Fill;
             this.spcSTDPBrowse.Name = "spcSTDPBrowse";
             this.spcSTDPBrowse.Orientation = Orientation.Horizontal;
-            this.spcSTDPBrowse.Panel1.Controls.Add(this.btnRetrieveSTDP);
             this.spcSTDPBrowse.Panel1.Controls.Add(this.gpbSTDPRetrieve);
             this.spcSTDPBrowse.Panel2.Controls.Add(this.spcSTDBBrowseEx);
             // gpbSTDPRetrieve
+            this.gpbSTDPRetrieve.Controls.Add(this.btnRetrieveSTDP);
             this.gpbSTDPRetrieve.Dock = DockStyle.Fill;
             this.gpbSTDPRetrieve.Name = "gpbSTDPRetrieve";
             // btnRetrieveSTDP

@@ -590,6 +590,8 @@ namespace SOLRIFEN.UI.UserControls
         }
        public  DataTable GetDataSource()
         {
+            // A tip-bound list is fetched only when first needed; asking for its data is such a need.
+            SetDataSource();
             if (dtabOriginalSource == null)
             {
                 // A new empty table is returned on each call while no source is held. Changes made
@@ -749,6 +751,17 @@ namespace SOLRIFEN.UI.UserControls
         public void BindingSource(string vTipRule, string[] condition, string DisplayName, string ValueName)
         {
             BindingSource(vTipRule, condition, DisplayName, ValueName, false);
+        }
+        /// <summary>
+        /// 提示规则以数字给出
+        /// </summary>
+        public void BindingSource(int vTipRule, string[] condition, string DisplayName, string ValueName, object SelectObject)
+        {
+            BindingSource(vTipRule.ToString(), condition, DisplayName, ValueName, SelectObject);
+        }
+        public void BindingSource(int vTipRule, string[] condition, string DisplayName, string ValueName)
+        {
+            BindingSource(vTipRule.ToString(), condition, DisplayName, ValueName, false);
         }
         public void BindingSource(string vTipRule, string DisplayName, string ValueName, object SelectObject)
         {

@@ -155,6 +155,8 @@ namespace SOLRIFEN.UI.UserControls
             this.dataField = ValueName;
             this.bAlreadySetDataSource = false;
             this.defaultValue = SelectObject is bool ? null : SelectObject;
+            // As in the table binding, a bool here is the "empty first item" flag, kept for the fetch.
+            this.tipAddEmpty = SelectObject is bool && (bool)SelectObject;
             if (this.defaultValue != null)
             {
                 SetDataSource();
@@ -215,9 +217,11 @@ namespace SOLRIFEN.UI.UserControls
                 {
                     select = _original;
                 }
-                BindingTable(ds.Tables[0], displayField, dataField, codeField, select, false);
+                BindingTable(ds.Tables[0], displayField, dataField, codeField, select, tipAddEmpty);
             }
         }
+
+        private bool tipAddEmpty;
 
         private void BindingTable(DataTable table, string displayCol, string valueCol, string codeCol, object selectValue, bool addEmpty)
         {

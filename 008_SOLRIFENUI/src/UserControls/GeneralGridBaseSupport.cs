@@ -755,6 +755,15 @@ namespace SOLRIFEN.UI.UserControls
 
         private void DeleteDataRow(DataRow row)
         {
+            // A cell still being edited is committed first, and the current cell leaves the row;
+            // otherwise, once the rows below move up, the current cell's value (empty under Mono)
+            // is written into the row that took the deleted one's place.
+            this.EndEdit();
+            DataRowView currentView = this.CurrentRow == null ? null : this.CurrentRow.DataBoundItem as DataRowView;
+            if (currentView != null && currentView.Row == row)
+            {
+                this.CurrentCell = null;
+            }
             if (row.RowState == DataRowState.Added)
             {
                 this.newDataRow.Remove(row);
@@ -833,6 +842,13 @@ namespace SOLRIFEN.UI.UserControls
             }
             foreach (DataRow row in GetNewAndModifyRows())
             {
+                string emptyColumn = FindEmptyMustFillColumn(row);
+                if (emptyColumn != null)
+                {
+                    mustFillTipInfo = emptyColumn;
+                    MessageBoxHelper.MessageBoxWarningText(emptyColumn);
+                    return false;
+                }
                 foreach (KeyValuePair<string, ColumnSetupInfoDC> pair in this.columnSetupInfoTable)
                 {
                     if (pair.Value.VMustFill != "1" || !this.Columns.Contains(pair.Key))
@@ -860,6 +876,9 @@ namespace SOLRIFEN.UI.UserControls
         {
             DataTable table = ListTableHelper.ToTable<T>(list);
             table.TableName = vDataObjectCode;
+            // The listed objects are the saved state: only rows added, changed or deleted in the
+            // grid afterwards count as new, modified or deleted.
+            table.AcceptChanges();
             SetDataSource(vDataObjectCode, table);
         }
 
@@ -993,6 +1012,7 @@ namespace SOLRIFEN.UI.UserControls
                 }
             }
             this.SetCellStyleRow();
+            ApplySelectFieldColumn();
             if (AfterDataSourceChanged != null)
             {
                 AfterDataSourceChanged(this, EventArgs.Empty);
@@ -1009,6 +1029,7 @@ namespace SOLRIFEN.UI.UserControls
             SetDataSource(table);
             this.columnSetupInfoTable.Clear();
             SetColumnDisplayStyle(this, this.dcListColumnSetupInfo);
+            ApplySelectFieldColumn();
         }
 
         /// <summary>
@@ -1024,6 +1045,7 @@ namespace SOLRIFEN.UI.UserControls
             {
                 table.Columns.Add("Flag2", typeof(string));
             }
+            EnsureSelectField(table);
             this.sourceTable = table;
             this.currentDataView = new DataView(this.sourceTable);
             this.bdsDataSource.DataSource = this.currentDataView;

@@ -662,6 +662,7 @@ namespace SOLRIFEN.UI.UserControls
         public object DataSource
         {
             get { return grid.DataSource; }
+            set { grid.SetDataSourceObject(value); }
         }
 
         public int AddNewRow()

@@ -17,6 +17,18 @@ namespace SOLRIFEN.UI.UserControls
         private readonly Dictionary<TreeNode, bool> originalChecked = new Dictionary<TreeNode, bool>();
         private string valueField = string.Empty;
 
+        public TreeViewControl()
+        {
+        }
+
+        /// <summary>
+        /// 设计器用：控件加入窗体的容器，随窗体一起释放
+        /// </summary>
+        public TreeViewControl(IContainer container)
+        {
+            container.Add(this);
+        }
+
         public void BindingSource<T>(IList<T> source, string displayCol, string valueCol, string parentCol)
         {
             BindingSource(ListTableHelper.ToTable(source), displayCol, valueCol, parentCol, null);

@@ -15,8 +15,11 @@ namespace SOLRIFEN.UI.WorkFLow
     {
         private bool needContinue = true;
 
-        public event ToolStripItemClickedEventHandler BeforeToolBarButtonClick;
-        public event ToolStripItemClickedEventHandler AfterToolBarButtonClick;
+        public delegate void BeforeToolBarButtonClickEventHander(object sender, ToolStripItemClickedEventArgs e);
+        public delegate void AfterToolBarButtonClickEventHander(object sender, ToolStripItemClickedEventArgs e);
+
+        public event BeforeToolBarButtonClickEventHander BeforeToolBarButtonClick;
+        public event AfterToolBarButtonClickEventHander AfterToolBarButtonClick;
 
         public WorkFlowToolBar()
         {

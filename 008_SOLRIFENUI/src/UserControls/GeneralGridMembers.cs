@@ -1,0 +1,958 @@
+// GeneralGridBase/GeneralGrid members the screens call and the grid lacked (select field, combo/check cells, row lists by state), written from their callers.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+using SOLRIFEN.UI.Global;
+
+namespace SOLRIFEN.UI.UserControls
+{
+    public partial class GeneralGridBase
+    {
+        #region 选择列
+        /// <summary>
+        /// 选择列的初始状态（AddSelectField的第二个参数）
+        /// </summary>
+        private bool _SelectFieldDefault;
+        /// <summary>
+        /// 选择列已有的值是否保留（AddSelectField2：对象自带的选择属性保留原值，只补空值）
+        /// </summary>
+        private bool _SelectFieldKeepValues;
+
+        /// <summary>
+        /// 加入选择列（勾选框），每行初始为不选
+        /// </summary>
+        public void AddSelectField(string fieldName)
+        {
+            AddSelectField(fieldName, false);
+        }
+
+        /// <summary>
+        /// 加入选择列（勾选框），每行的初始状态为isChecked；已设置数据源时立即加入，否则在设置数据源时加入
+        /// </summary>
+        public void AddSelectField(string fieldName, bool isChecked)
+        {
+            SetSelectField(fieldName, isChecked, false);
+        }
+
+        /// <summary>
+        /// 加入选择列；数据中已有该列时保留其值，只把空值设为isChecked
+        /// </summary>
+        public void AddSelectField2(string fieldName)
+        {
+            AddSelectField2(fieldName, false);
+        }
+
+        public void AddSelectField2(string fieldName, bool isChecked)
+        {
+            SetSelectField(fieldName, isChecked, true);
+        }
+
+        private void SetSelectField(string fieldName, bool isChecked, bool keepValues)
+        {
+            this._AddSelectField = !string.IsNullOrEmpty(fieldName);
+            this._SelectFieldColumn = string.IsNullOrEmpty(fieldName) ? _SelectFieldColumnDefault : fieldName;
+            this._SelectFieldDefault = isChecked;
+            this._SelectFieldKeepValues = keepValues;
+            if (this.sourceTable != null)
+            {
+                EnsureSelectField(this.sourceTable);
+                // A column added to the bound table gets its grid column from the binding; where
+                // it does not (Mono), the tick column is added here, bound by name.
+                if (!this.Columns.Contains(_SelectFieldColumn))
+                {
+                    DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
+                    check.Name = _SelectFieldColumn;
+                    check.DataPropertyName = _SelectFieldColumn;
+                    check.HeaderText = _SelectFieldColumn;
+                    this.Columns.Insert(0, check);
+                }
+                ApplySelectFieldColumn();
+            }
+        }
+
+        /// <summary>
+        /// 数据表中加入选择列（bool）并设初始值；行状态不因此改变
+        /// </summary>
+        private void EnsureSelectField(DataTable table)
+        {
+            if (!_AddSelectField || table == null)
+            {
+                return;
+            }
+            bool added = false;
+            if (!table.Columns.Contains(_SelectFieldColumn))
+            {
+                table.Columns.Add(_SelectFieldColumn, typeof(bool));
+                added = true;
+            }
+            DataColumn column = table.Columns[_SelectFieldColumn];
+            if (column.DataType != typeof(bool))
+            {
+                return;
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                if (!added && _SelectFieldKeepValues && row[column] != DBNull.Value)
+                {
+                    continue;
+                }
+                DataRowState state = row.RowState;
+                row[column] = _SelectFieldDefault;
+                if (state == DataRowState.Unchanged)
+                {
+                    row.AcceptChanges();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 选择列放在最前、可见、可编辑（列设置可能未定义该列）
+        /// </summary>
+        private void ApplySelectFieldColumn()
+        {
+            string selectField;
+            if (!HasSelectField(out selectField))
+            {
+                return;
+            }
+            DataGridViewColumn column = this.Columns[selectField];
+            column.Visible = true;
+            column.ReadOnly = false;
+            column.DisplayIndex = 0;
+        }
+
+        private bool IsRowSelected(DataRow row)
+        {
+            object value = row[_SelectFieldColumn];
+            if (value == null || value == DBNull.Value)
+            {
+                return false;
+            }
+            if (value is bool)
+            {
+                return (bool)value;
+            }
+            string text = value.ToString().Trim();
+            return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("Y", StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// 选中的数据行：有选择列时为勾选的行，否则为表格中选定的行（合计行、分组行除外）
+        /// </summary>
+        public List<DataRow> GetAllSelectedRows()
+        {
+            this.EndEdit();
+            List<DataRow> rows = new List<DataRow>();
+            if (this.sourceTable == null)
+            {
+                return rows;
+            }
+            string selectField;
+            if (HasSelectField(out selectField) && this.sourceTable.Columns.Contains(selectField))
+            {
+                foreach (DataRow row in this.sourceTable.Select("Flag is null and Flag2 is null"))
+                {
+                    if (IsRowSelected(row))
+                    {
+                        rows.Add(row);
+                    }
+                }
+                return rows;
+            }
+            foreach (DataGridViewRow gridRow in this.SelectedRows)
+            {
+                DataRowView rowView = gridRow.DataBoundItem as DataRowView;
+                if (rowView != null && !IsTotalSumRow(gridRow) && !IsGroupSumRow(gridRow))
+                {
+                    rows.Insert(0, rowView.Row);
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>
+        /// 选中的行，转成对象
+        /// </summary>
+        public List<T> GetAllSelectedRows<T>() where T : class, new()
+        {
+            List<T> list = new List<T>();
+            foreach (DataRow row in GetAllSelectedRows())
+            {
+                list.Add(ToObject<T>(row));
+            }
+            return list;
+        }
+        #endregion
+
+        #region 按状态取行（对象）
+        /// <summary>
+        /// 所有数据行（合计行、分组行、删除的行除外），转成对象
+        /// </summary>
+        public BindingList<T> GetAllRows2<T>() where T : class, new()
+        {
+            return new BindingList<T>(GetRowsAsObjects<T>(DataViewRowState.CurrentRows));
+        }
+
+        /// <summary>
+        /// 新增的行，转成对象；调用方与修改行、删除行分开保存
+        /// </summary>
+        public BindingList<T> GetNewRows2<T>() where T : class, new()
+        {
+            return new BindingList<T>(GetRowsAsObjects<T>(DataViewRowState.Added));
+        }
+
+        /// <summary>
+        /// 删除的行（设置数据源后新增又删除的行除外），按删除前的值转成对象
+        /// </summary>
+        public BindingList<T> GetDeleteRows2<T>() where T : class, new()
+        {
+            this.EndEdit();
+            BindingList<T> list = new BindingList<T>();
+            if (this.sourceTable == null)
+            {
+                return list;
+            }
+            foreach (DataRow row in this.sourceTable.Select("Flag is null and Flag2 is null", "", DataViewRowState.Deleted))
+            {
+                list.Add(ToObject<T>(row, DataRowVersion.Original));
+            }
+            return list;
+        }
+
+        private static T ToObject<T>(DataRow row, DataRowVersion version) where T : class, new()
+        {
+            T item = new T();
+            foreach (System.Reflection.PropertyInfo p in typeof(T).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+            {
+                if (!p.CanWrite || !row.Table.Columns.Contains(p.Name))
+                {
+                    continue;
+                }
+                object value = row[p.Name, version];
+                if (value == DBNull.Value)
+                {
+                    continue;
+                }
+                Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                if (!type.IsInstanceOfType(value))
+                {
+                    value = Convert.ChangeType(value, type);
+                }
+                p.SetValue(item, value, null);
+            }
+            return item;
+        }
+        #endregion
+
+        #region 单元格类型
+        /// <summary>
+        /// 把列换成下拉列，选项为数据字典codeType的条目
+        /// </summary>
+        public void ChangeToComboBoxCell(string columnName, string codeType)
+        {
+            ChangeToComboBoxCell(columnName, codeType, false);
+        }
+
+        /// <summary>
+        /// 把列换成下拉列，选项为数据字典codeType的条目；addEmptyItem为true时首项为空（可清空）
+        /// </summary>
+        public void ChangeToComboBoxCell(string columnName, string codeType, bool addEmptyItem)
+        {
+            DataTable table = GlobalClass.GetDictionnaryBycode(codeType);
+            ChangeToComboBoxCell(columnName, table, GlobalClass.DictDisplayCol, GlobalClass.DictDataCol, addEmptyItem);
+        }
+
+        /// <summary>
+        /// 把列换成下拉列，选项由提示规则（查询）vTipRule按条件取回
+        /// </summary>
+        public void ChangeToComboBoxCell(string columnName, string vTipRule, string[] conditions, string displayMember, string valueMember)
+        {
+            ChangeToComboBoxCell(columnName, vTipRule, conditions, displayMember, valueMember, false);
+        }
+
+        public void ChangeToComboBoxCell(string columnName, string vTipRule, string[] conditions, string displayMember, string valueMember, bool addEmptyItem)
+        {
+            DataSet ds = CommonControlSource.GetDataSourceByTipId(vTipRule, conditions);
+            DataTable table = (ds != null && ds.Tables.Count > 0) ? ds.Tables[0] : null;
+            ChangeToComboBoxCell(columnName, table, displayMember, valueMember, addEmptyItem);
+        }
+
+        public void ChangeToComboBoxCell(string columnName, int vTipRule, string[] conditions, string displayMember, string valueMember)
+        {
+            ChangeToComboBoxCell(columnName, vTipRule.ToString(), conditions, displayMember, valueMember, false);
+        }
+
+        /// <summary>
+        /// 把列换成下拉列，选项为对象列表
+        /// </summary>
+        public void ChangeToComboBoxCell<T>(string columnName, IList<T> list, string displayMember, string valueMember)
+        {
+            ChangeToComboBoxCell(columnName, list == null ? null : ListTableHelper.ToTable<T>(list), displayMember, valueMember, false);
+        }
+
+        /// <summary>
+        /// 把列换成下拉列，选项为表table（显示displayMember列，存valueMember列）
+        /// </summary>
+        public void ChangeToComboBoxCell(string columnName, DataTable table, string displayMember, string valueMember)
+        {
+            ChangeToComboBoxCell(columnName, table, displayMember, valueMember, false);
+        }
+
+        private void ChangeToComboBoxCell(string columnName, DataTable table, string displayMember, string valueMember, bool addEmptyItem)
+        {
+            if (!this.Columns.Contains(columnName))
+            {
+                return;
+            }
+            DataGridViewColumn old = this.Columns[columnName];
+            Type valueType = old.ValueType;
+            if (valueType == null && this.sourceTable != null && this.sourceTable.Columns.Contains(old.DataPropertyName))
+            {
+                valueType = this.sourceTable.Columns[old.DataPropertyName].DataType;
+            }
+            valueType = valueType ?? typeof(string);
+
+            // The items are copied into a value/text table whose value column has the grid
+            // column's type, so a stored value finds its item (a decimal 1 does not equal an int 1).
+            DataTable items = new DataTable();
+            items.Columns.Add("Value", valueType);
+            items.Columns.Add("Text", typeof(string));
+            if (addEmptyItem)
+            {
+                items.Rows.Add(DBNull.Value, "");
+            }
+            if (table != null && table.Columns.Contains(displayMember) && table.Columns.Contains(valueMember))
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
+                    object value = row[valueMember];
+                    if (value != DBNull.Value && !valueType.IsInstanceOfType(value))
+                    {
+                        try
+                        {
+                            value = Convert.ChangeType(value, valueType);
+                        }
+                        catch (FormatException)
+                        {
+                            continue;
+                        }
+                        catch (InvalidCastException)
+                        {
+                            continue;
+                        }
+                    }
+                    items.Rows.Add(value, row[displayMember] == DBNull.Value ? "" : row[displayMember].ToString());
+                }
+            }
+
+            DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn();
+            combo.Name = old.Name;
+            combo.DataPropertyName = old.DataPropertyName;
+            combo.HeaderText = old.HeaderText;
+            combo.Width = old.Width;
+            combo.Visible = old.Visible;
+            combo.ReadOnly = old.ReadOnly;
+            combo.Frozen = old.Frozen;
+            combo.SortMode = old.SortMode;
+            combo.DefaultCellStyle = old.DefaultCellStyle;
+            combo.ValueType = valueType;
+            combo.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+            combo.FlatStyle = FlatStyle.Flat;
+            combo.DataSource = items;
+            combo.ValueMember = "Value";
+            combo.DisplayMember = "Text";
+            ReplaceColumn(old, combo);
+
+            Dictionary<object, string> texts = new Dictionary<object, string>();
+            foreach (DataRow row in items.Rows)
+            {
+                if (row[0] != DBNull.Value && !texts.ContainsKey(row[0]))
+                {
+                    texts.Add(row[0], (string)row[1]);
+                }
+            }
+            this.comboCellTexts[combo.Name] = texts;
+            this.CellFormatting -= ComboCell_CellFormatting;
+            this.CellFormatting += ComboCell_CellFormatting;
+        }
+
+        /// <summary>
+        /// 下拉列：列名 -> (值 -> 显示文字)
+        /// </summary>
+        private Dictionary<string, Dictionary<object, string>> comboCellTexts = new Dictionary<string, Dictionary<object, string>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
+        /// 下拉列的单元格显示值对应的文字（不依赖下拉单元格自身的查找，Mono的下拉单元格显示的是值）
+        /// </summary>
+        private void ComboCell_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0 || e.Value == null || e.Value == DBNull.Value)
+            {
+                return;
+            }
+            DataGridViewColumn column = this.Columns[e.ColumnIndex];
+            Dictionary<object, string> texts;
+            if (!(column is DataGridViewComboBoxColumn) || !this.comboCellTexts.TryGetValue(column.Name, out texts))
+            {
+                return;
+            }
+            string text;
+            if (texts.TryGetValue(e.Value, out text))
+            {
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// 把列换成勾选列
+        /// </summary>
+        public void ChangeToCheckBoxCell(string columnName)
+        {
+            if (!this.Columns.Contains(columnName))
+            {
+                return;
+            }
+            DataGridViewColumn old = this.Columns[columnName];
+            if (old is DataGridViewCheckBoxColumn)
+            {
+                return;
+            }
+            Type valueType = old.ValueType;
+            if (valueType == null && this.sourceTable != null && this.sourceTable.Columns.Contains(old.DataPropertyName))
+            {
+                valueType = this.sourceTable.Columns[old.DataPropertyName].DataType;
+            }
+            DataGridViewCheckBoxColumn check = new DataGridViewCheckBoxColumn();
+            check.Name = old.Name;
+            check.DataPropertyName = old.DataPropertyName;
+            check.HeaderText = old.HeaderText;
+            check.Width = old.Width;
+            check.Visible = old.Visible;
+            check.ReadOnly = old.ReadOnly;
+            check.Frozen = old.Frozen;
+            check.SortMode = old.SortMode;
+            // Flags stored as text or numbers are "1"/1 for ticked and "0"/0 for not ticked.
+            if (valueType != null && valueType != typeof(bool))
+            {
+                check.ValueType = valueType;
+                check.TrueValue = Convert.ChangeType(1, valueType);
+                check.FalseValue = Convert.ChangeType(0, valueType);
+                check.IndeterminateValue = DBNull.Value;
+            }
+            ReplaceColumn(old, check);
+        }
+
+        public void ChangeToCheckBoxCell(List<string> columnNames)
+        {
+            foreach (string columnName in columnNames)
+            {
+                ChangeToCheckBoxCell(columnName);
+            }
+        }
+
+        private void ReplaceColumn(DataGridViewColumn old, DataGridViewColumn column)
+        {
+            int index = old.Index;
+            int displayIndex = old.DisplayIndex;
+            if (this.CurrentCell != null && this.CurrentCell.ColumnIndex == index)
+            {
+                this.CurrentCell = null;
+            }
+            this.Columns.RemoveAt(index);
+            this.Columns.Insert(index, column);
+            column.DisplayIndex = displayIndex;
+            SetVisibleColumns();
+        }
+
+        /// <summary>
+        /// 设置日期时间列的显示格式
+        /// </summary>
+        public void SetColumnFormatDateTime(params string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (this.Columns.Contains(column))
+                {
+                    this.Columns[column].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
+                }
+            }
+        }
+        #endregion
+
+        #region 排序、表头、分组
+        /// <summary>
+        /// 只按一列排序（合计行仍在最后）
+        /// </summary>
+        public new void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction)
+        {
+            if (this.currentDataView == null || this.DataSource != this.currentDataView)
+            {
+                base.Sort(dataGridViewColumn, direction);
+                return;
+            }
+            ClearOrderColumns();
+            GeneralGrid.eOrderColumnStyle style = direction == ListSortDirection.Ascending ? GeneralGrid.eOrderColumnStyle.Asc : GeneralGrid.eOrderColumnStyle.Desc;
+            this._OrderColumns.Add(dataGridViewColumn, style);
+            dataGridViewColumn.HeaderText += style == GeneralGrid.eOrderColumnStyle.Asc ? "↑" : "↓";
+            OrderByAllColumns();
+        }
+
+        /// <summary>
+        /// 单行表头：各列（按列序）的标题
+        /// </summary>
+        public List<string>[] SingleHeader()
+        {
+            List<string> header = new List<string>();
+            foreach (DataGridViewColumn column in this.Columns)
+            {
+                header.Add(column.HeaderText);
+            }
+            return new List<string>[] { header };
+        }
+
+        /// <summary>
+        /// 个性化分组：打开所属GeneralGrid的分组汇总窗口
+        /// </summary>
+        public void CustomGroup()
+        {
+            GeneralGrid owner = GetParentGrid();
+            if (owner != null)
+            {
+                owner.GroupCollect();
+            }
+        }
+
+        /// <summary>
+        /// 设置DataSource：数据表按SetDataSource绑定，null清空数据
+        /// </summary>
+        internal void SetDataSourceObject(object value)
+        {
+            DataTable table = value as DataTable;
+            if (table != null)
+            {
+                SetDataSource(table);
+                return;
+            }
+            if (value == null)
+            {
+                this.sourceTable = null;
+                this.realSourceTable = null;
+                this.currentDataView = null;
+                this.bdsDataSource.DataSource = null;
+                this.newDataRow.Clear();
+                this.modifiedDataRow.Clear();
+                this.deletedDataRow.Clear();
+                this.dgvRowTotalSum = null;
+                this._TotalSumRowIndex = -1;
+                this.recordsCount = 0;
+            }
+            this.DataSource = value;
+        }
+        #endregion
+
+        #region 格式、必填、合并
+        /// <summary>
+        /// 金额列：千分位，decimals位小数
+        /// </summary>
+        public void SetColumnFormatCurrency(int decimals, params string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (this.Columns.Contains(column))
+                {
+                    this.Columns[column].DefaultCellStyle.Format = "N" + decimals;
+                    this.Columns[column].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 金额列：千分位，两位小数
+        /// </summary>
+        public void SetColumnFormatCurrency(params string[] columns)
+        {
+            SetColumnFormatCurrency(2, columns);
+        }
+
+        /// <summary>
+        /// 比率列：存的是小数（0.125），显示为百分数（12.50%）
+        /// </summary>
+        public void SetColumnFormatNumber100Percent(params string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (this.Columns.Contains(column))
+                {
+                    this.Columns[column].DefaultCellStyle.Format = "0.00%";
+                    this.Columns[column].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                }
+            }
+        }
+
+        public void SetColumnAlignmentRight(params string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (this.Columns.Contains(column))
+                {
+                    this.Columns[column].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 必填列（ValidateCells检查新增、修改的行中这些列不为空）
+        /// </summary>
+        private List<string> mustFillColumns = new List<string>();
+
+        public void SetColumnMustFill(params string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (!mustFillColumns.Contains(column))
+                {
+                    mustFillColumns.Add(column);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 必填列中为空的第一列的标题；都已填时为null
+        /// </summary>
+        private string FindEmptyMustFillColumn(DataRow row)
+        {
+            foreach (string name in mustFillColumns)
+            {
+                if (this.Columns.Contains(name) && row.Table.Columns.Contains(name)
+                    && (row[name] == DBNull.Value || row[name].ToString().Trim() == ""))
+                {
+                    return this.Columns[name].HeaderText;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 合并这些列中上下相同的单元格
+        /// </summary>
+        public void DoMergeColumns(params string[] columns)
+        {
+            this.mergeColumns = new List<string>(columns);
+            DoMergeColumns();
+        }
+        #endregion
+
+        #region 行状态
+        public List<DataRow> GetNewDataRow()
+        {
+            return GetDataRows(DataViewRowState.Added);
+        }
+
+        public List<DataRow> GetModifiedDataRow()
+        {
+            return GetDataRows(DataViewRowState.ModifiedCurrent);
+        }
+
+        private List<DataRow> GetDataRows(DataViewRowState state)
+        {
+            this.EndEdit();
+            List<DataRow> rows = new List<DataRow>();
+            if (this.sourceTable != null)
+            {
+                rows.AddRange(this.sourceTable.Select("Flag is null and Flag2 is null", "", state));
+            }
+            return rows;
+        }
+
+        public BindingList<T> GetNewAndModifyRows2<T>() where T : class, new()
+        {
+            return new BindingList<T>(GetRowsAsObjects<T>(DataViewRowState.Added | DataViewRowState.ModifiedCurrent));
+        }
+
+        public BindingList<T> GetAllSelectedRows2<T>() where T : class, new()
+        {
+            return new BindingList<T>(GetAllSelectedRows<T>());
+        }
+
+        /// <summary>
+        /// 新增的行不再算新增（保存后调用）
+        /// </summary>
+        public void ClearAttributeOfNewDataRow()
+        {
+            AcceptRows(DataViewRowState.Added);
+            this.newDataRow.Clear();
+        }
+
+        /// <summary>
+        /// 修改的行不再算修改（保存后调用）
+        /// </summary>
+        public void ClearAttributeOfModifiedDataRow()
+        {
+            AcceptRows(DataViewRowState.ModifiedCurrent);
+            this.modifiedDataRow.Clear();
+        }
+
+        /// <summary>
+        /// 删除的行不再保留（保存后调用）
+        /// </summary>
+        public void ClearAttributeOfDeleteDataRow()
+        {
+            AcceptRows(DataViewRowState.Deleted);
+            this.deletedDataRow.Clear();
+        }
+
+        private void AcceptRows(DataViewRowState state)
+        {
+            this.EndEdit();
+            if (this.sourceTable == null)
+            {
+                return;
+            }
+            foreach (DataRow row in this.sourceTable.Select("", "", state))
+            {
+                row.AcceptChanges();
+            }
+        }
+
+        internal bool TryGetSelectField(out string selectField)
+        {
+            return HasSelectField(out selectField);
+        }
+
+        /// <summary>
+        /// 加入默认名（FlagSelect）的选择列
+        /// </summary>
+        public void AddSelectField2()
+        {
+            AddSelectField2(_SelectFieldColumnDefault, false);
+        }
+        #endregion
+
+        #region 按钮列
+        /// <summary>
+        /// 把列换成按钮列（没有该列时加一列）；text不为空时每个按钮显示text
+        /// </summary>
+        public void ChangeToButtonCell(string columnName, string text)
+        {
+            DataGridViewButtonColumn button = new DataGridViewButtonColumn();
+            button.Name = columnName;
+            button.HeaderText = columnName;
+            button.Text = text;
+            button.UseColumnTextForButtonValue = !string.IsNullOrEmpty(text) && text.Trim() != "";
+            if (this.Columns.Contains(columnName))
+            {
+                DataGridViewColumn old = this.Columns[columnName];
+                button.DataPropertyName = old.DataPropertyName;
+                button.HeaderText = old.HeaderText;
+                button.Width = old.Width;
+                button.Visible = old.Visible;
+                ReplaceColumn(old, button);
+            }
+            else
+            {
+                this.Columns.Add(button);
+                SetVisibleColumns();
+            }
+        }
+        #endregion
+
+        #region 单行取值
+        /// <summary>
+        /// 第rowIndex行转成对象
+        /// </summary>
+        public T GetSingleDCFromGrid<T>(int rowIndex) where T : class, new()
+        {
+            DataRowView rowView = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            return rowView == null ? null : ToObject<T>(rowView.Row);
+        }
+
+        /// <summary>
+        /// 第rowIndex行对应数据行的状态
+        /// </summary>
+        public DataRowState GetPointRowState(int rowIndex)
+        {
+            this.EndEdit();
+            DataRowView rowView = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            return rowView == null ? DataRowState.Detached : rowView.Row.RowState;
+        }
+
+        public List<T> GetDeleteRows<T>() where T : class, new()
+        {
+            return new List<T>(GetDeleteRows2<T>());
+        }
+
+        /// <summary>
+        /// 处于该状态的行组成的表（删除的行保留删除前的值）
+        /// </summary>
+        public DataTable GetDataTable(DataRowState state)
+        {
+            this.EndEdit();
+            if (this.sourceTable == null)
+            {
+                return new DataTable();
+            }
+            DataTable table = this.sourceTable.Clone();
+            foreach (DataRow row in this.sourceTable.Rows)
+            {
+                if (row.RowState != state)
+                {
+                    continue;
+                }
+                // Total and group rows (Flag, Flag2 set) are the grid's own, not data.
+                DataRowVersion version = state == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                if (row["Flag", version] == DBNull.Value && row["Flag2", version] == DBNull.Value)
+                {
+                    table.ImportRow(row);
+                }
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// 提交当前单元格（columnIndex列）正在编辑的值
+        /// </summary>
+        public void AcceptCellText(int columnIndex)
+        {
+            if (this.CurrentCell != null && this.CurrentCell.ColumnIndex == columnIndex && this.IsCurrentCellDirty)
+            {
+                this.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        /// <summary>
+        /// 把列换成按掩码输入的列
+        /// </summary>
+        public void ChangeToMaskedTextBoxCell(string columnName, string mask)
+        {
+            if (!this.Columns.Contains(columnName))
+            {
+                return;
+            }
+            DataGridViewColumn old = this.Columns[columnName];
+            SOLRIFEN.UI.UserControls.Grid.MaskedTextBoxColumn masked = new SOLRIFEN.UI.UserControls.Grid.MaskedTextBoxColumn();
+            masked.Name = old.Name;
+            masked.DataPropertyName = old.DataPropertyName;
+            masked.HeaderText = old.HeaderText;
+            masked.Width = old.Width;
+            masked.Visible = old.Visible;
+            masked.ReadOnly = old.ReadOnly;
+            masked.Mask = mask;
+            ReplaceColumn(old, masked);
+        }
+        #endregion
+    }
+
+    public partial class GeneralGrid
+    {
+        public void AddSelectField(string fieldName) { grid.AddSelectField(fieldName); }
+        public void AddSelectField(string fieldName, bool isChecked) { grid.AddSelectField(fieldName, isChecked); }
+        public void AddSelectField2(string fieldName) { grid.AddSelectField2(fieldName); }
+        public void AddSelectField2(string fieldName, bool isChecked) { grid.AddSelectField2(fieldName, isChecked); }
+        public void SelectAllRow(bool selectFlag) { grid.SelectAllRow(selectFlag); }
+        public void SelectAllRowInverse() { grid.SelectAllRowInverse(); }
+        public List<DataRow> GetAllSelectedRows() { return grid.GetAllSelectedRows(); }
+        public List<T> GetAllSelectedRows<T>() where T : class, new() { return grid.GetAllSelectedRows<T>(); }
+        public DataTable GetAllVisibleRowsAsTable() { return grid.GetAllVisibleRowsAsTable(); }
+        public BindingList<T> GetAllRows2<T>() where T : class, new() { return grid.GetAllRows2<T>(); }
+        public BindingList<T> GetNewRows2<T>() where T : class, new() { return grid.GetNewRows2<T>(); }
+        public BindingList<T> GetDeleteRows2<T>() where T : class, new() { return grid.GetDeleteRows2<T>(); }
+
+        public void ChangeToComboBoxCell(string columnName, string codeType) { grid.ChangeToComboBoxCell(columnName, codeType); }
+        public void ChangeToComboBoxCell(string columnName, string codeType, bool addEmptyItem) { grid.ChangeToComboBoxCell(columnName, codeType, addEmptyItem); }
+        public void ChangeToComboBoxCell(string columnName, string vTipRule, string[] conditions, string displayMember, string valueMember) { grid.ChangeToComboBoxCell(columnName, vTipRule, conditions, displayMember, valueMember); }
+        public void ChangeToComboBoxCell(string columnName, string vTipRule, string[] conditions, string displayMember, string valueMember, bool addEmptyItem) { grid.ChangeToComboBoxCell(columnName, vTipRule, conditions, displayMember, valueMember, addEmptyItem); }
+        public void ChangeToComboBoxCell(string columnName, int vTipRule, string[] conditions, string displayMember, string valueMember) { grid.ChangeToComboBoxCell(columnName, vTipRule, conditions, displayMember, valueMember); }
+        public void ChangeToComboBoxCell<T>(string columnName, IList<T> list, string displayMember, string valueMember) { grid.ChangeToComboBoxCell<T>(columnName, list, displayMember, valueMember); }
+        public void ChangeToComboBoxCell(string columnName, DataTable table, string displayMember, string valueMember) { grid.ChangeToComboBoxCell(columnName, table, displayMember, valueMember); }
+        public void ChangeToCheckBoxCell(string columnName) { grid.ChangeToCheckBoxCell(columnName); }
+        public void ChangeToCheckBoxCell(List<string> columnNames) { grid.ChangeToCheckBoxCell(columnNames); }
+        public void SetColumnFormatDateTime(params string[] columns) { grid.SetColumnFormatDateTime(columns); }
+
+        public void Sort(DataGridViewColumn dataGridViewColumn, ListSortDirection direction) { grid.Sort(dataGridViewColumn, direction); }
+        public void AutoResizeColumns(DataGridViewAutoSizeColumnsMode autoSizeColumnsMode) { grid.AutoResizeColumns(autoSizeColumnsMode); }
+
+        public void AddSelectField2() { grid.AddSelectField2(); }
+        public bool HasSelectField(ref string selectField)
+        {
+            string field;
+            bool has = grid.TryGetSelectField(out field);
+            selectField = field;
+            return has;
+        }
+        public BindingList<T> GetAllSelectedRows2<T>() where T : class, new() { return grid.GetAllSelectedRows2<T>(); }
+        public BindingList<T> GetNewAndModifyRows2<T>() where T : class, new() { return grid.GetNewAndModifyRows2<T>(); }
+        public List<DataRow> GetNewDataRow() { return grid.GetNewDataRow(); }
+        public List<DataRow> GetModifiedDataRow() { return grid.GetModifiedDataRow(); }
+        public void ClearAttributeOfNewDataRow() { grid.ClearAttributeOfNewDataRow(); }
+        public void ClearAttributeOfModifiedDataRow() { grid.ClearAttributeOfModifiedDataRow(); }
+        public void ClearAttributeOfDeleteDataRow() { grid.ClearAttributeOfDeleteDataRow(); }
+        public void SetColumnFormatCurrency(int decimals, params string[] columns) { grid.SetColumnFormatCurrency(decimals, columns); }
+        public void SetColumnFormatCurrency(params string[] columns) { grid.SetColumnFormatCurrency(columns); }
+        public void SetColumnFormatNumber100Percent(params string[] columns) { grid.SetColumnFormatNumber100Percent(columns); }
+        public void SetColumnFormatDate(params string[] columns) { grid.SetColumnFormatDate(columns); }
+        public void SetColumnAlignmentRight(params string[] columns) { grid.SetColumnAlignmentRight(columns); }
+        public void SetColumnMustFill(params string[] columns) { grid.SetColumnMustFill(columns); }
+        public void SetDateTimeColumnDisplayTime(bool value) { grid.SetDateTimeColumnDisplayTime(value); }
+        public void DoMergeColumns() { grid.DoMergeColumns(); }
+        public void DoMergeColumns(params string[] columns) { grid.DoMergeColumns(columns); }
+        public void ChangeToButtonCell(string columnName, string text) { grid.ChangeToButtonCell(columnName, text); }
+        public bool BeginEdit(bool selectAll) { return grid.BeginEdit(selectAll); }
+        public T GetSingleDCFromGrid<T>(int rowIndex) where T : class, new() { return grid.GetSingleDCFromGrid<T>(rowIndex); }
+        public DataRowState GetPointRowState(int rowIndex) { return grid.GetPointRowState(rowIndex); }
+        public List<T> GetDeleteRows<T>() where T : class, new() { return grid.GetDeleteRows<T>(); }
+        public DataTable GetDataTable(DataRowState state) { return grid.GetDataTable(state); }
+        public void AcceptCellText(int columnIndex) { grid.AcceptCellText(columnIndex); }
+        public void ChangeToMaskedTextBoxCell(string columnName, string mask) { grid.ChangeToMaskedTextBoxCell(columnName, mask); }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public SOLRIFEN.UI.Excel.ExportInfo ExportInformation
+        {
+            get { return grid.ExportInformation; }
+            set { grid.ExportInformation = value; }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public SOLRIFEN.UI.UserControls.Grid.Print.DGVPrintInfo PrintInfo
+        {
+            get { return grid.PrintInfo; }
+            set { grid.PrintInfo = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return grid.ReadOnly; }
+            set { grid.ReadOnly = value; }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataGridViewCellStyle DefaultCellStyle
+        {
+            get { return grid.DefaultCellStyle; }
+            set { grid.DefaultCellStyle = value; }
+        }
+
+        public DataGridViewAutoSizeColumnsMode AutoSizeColumnsMode
+        {
+            get { return grid.AutoSizeColumnsMode; }
+            set { grid.AutoSizeColumnsMode = value; }
+        }
+
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataGridViewSelectedRowCollection SelectedRows
+        {
+            get { return grid.SelectedRows; }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Windows.Forms;
+using SOLRIFEN.UI.Global;
+using SOLRIFEN.UI.TemplateForms;
+using Xunit;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// Members of 008 that the screens call: FreeBaseForm's BeforeClose on every close path, and
+    /// the amount-in-capitals text of the print screens.
+    /// </summary>
+    public class TemplateMembersTests
+    {
+        private class ClosingForm : FreeBaseForm
+        {
+            public bool AllowClose;
+
+            protected override bool BeforeClose()
+            {
+                return AllowClose;
+            }
+        }
+
+        [Fact]
+        public void BeforeCloseReturningFalseKeepsTheFormOpen()
+        {
+            using (ClosingForm form = new ClosingForm())
+            {
+                ((Form)form).Show();
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.True(form.Visible);
+
+                form.AllowClose = true;
+                form.Close();
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void CapitalMoneyWritesOneZeroForEachGapAndNoYuanBelowOne()
+        {
+            ConvertNumberUpper convert = new ConvertNumberUpper();
+            Assert.Equal("壹亿零壹万零壹元伍角整", convert.ToCapMoneyNum(100010001.5m));
+            Assert.Equal("壹万零壹拾元零伍分", convert.ToCapMoneyNum(10010.05m));
+            Assert.Equal("伍分", convert.ToCapMoneyNum(0.05m));
+            Assert.Equal("负壹佰元整", convert.ToCapMoneyNum(-100m));
+        }
+    }
+}
