@@ -105,7 +105,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "发动机序列号1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsEngType.ControlDataCol = "|";
             this.qsEngType.ControlLabel = "发动机型号1";
             this.qsEngType.DisplayOnly = false;
-            this.qsEngType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsEngType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngType.ErroCode = 0;
             this.qsEngType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngType.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsEngType.Size = new System.Drawing.Size(206, 27);
             this.qsEngType.SubordinateLength = 0;
             this.qsEngType.TabIndex = 2;
-            this.qsEngType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsEngType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVehicleClass
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsVehicleClass.ControlDataCol = "|";
             this.qsVehicleClass.ControlLabel = "应用领域1";
             this.qsVehicleClass.DisplayOnly = false;
-            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleClass.ErroCode = 0;
             this.qsVehicleClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleClass.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsVehicleClass.Size = new System.Drawing.Size(206, 27);
             this.qsVehicleClass.SubordinateLength = 0;
             this.qsVehicleClass.TabIndex = 3;
-            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msFactory
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.msFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.msFactory.ControlLabel = "整车厂家1";
             this.msFactory.DisplayOnly = false;
-            this.msFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.msFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msFactory.ErroCode = 0;
             this.msFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.msFactory.LabelWidth = 100;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtlicence.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtlicence.ControlLabel = "牌照1";
             this.txtlicence.DisplayOnly = false;
-            this.txtlicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtlicence.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtlicence.ErroCode = 0;
             this.txtlicence.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtlicence.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsProdseries.ControlDataCol = "|";
             this.qsProdseries.ControlLabel = "产品系列1";
             this.qsProdseries.DisplayOnly = false;
-            this.qsProdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsProdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProdseries.ErroCode = 0;
             this.qsProdseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProdseries.IsShowError = true;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsProdseries.Size = new System.Drawing.Size(206, 27);
             this.qsProdseries.SubordinateLength = 0;
             this.qsProdseries.TabIndex = 6;
-            this.qsProdseries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProdseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcProd
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCstmName.ControlLabel = "客户名称1";
             this.txtCstmName.DisplayOnly = false;
-            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCstmName.ErroCode = 0;
             this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCstmName.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtSendPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendPsnName.ControlLabel = "送修人名称1";
             this.txtSendPsnName.DisplayOnly = false;
-            this.txtSendPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSendPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendPsnName.ErroCode = 0;
             this.txtSendPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendPsnName.LabelWidth = 100;

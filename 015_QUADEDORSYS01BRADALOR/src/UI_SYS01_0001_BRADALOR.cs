@@ -35,7 +35,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             tdtcProd.SetDefaultValue(GlobalClass.GetStopDateInit(), GlobalClass.GetSysDate());
             tdtcSale.SetDefaultValue(GlobalClass.GetStopDateInit(), GlobalClass.GetSysDate());
             SetControlSource();
-            btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace QUADEDOR.SYS01.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.NEW,
-                ToolButton.SAVE,
+                ToolButton.Add,
+                ToolButton.Save,
                 ToolButton.SENDAUDIT,
                 ToolButton.BROWSE};
         }

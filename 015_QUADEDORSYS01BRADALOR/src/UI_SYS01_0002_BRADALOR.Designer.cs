@@ -92,7 +92,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsProdseries.ControlDataCol = "|";
             this.qsProdseries.ControlLabel = "产品系列1";
             this.qsProdseries.DisplayOnly = false;
-            this.qsProdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qsProdseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProdseries.ErroCode = 0;
             this.qsProdseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProdseries.IsShowError = true;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsProdseries.Size = new System.Drawing.Size(206, 27);
             this.qsProdseries.SubordinateLength = 0;
             this.qsProdseries.TabIndex = 12;
-            this.qsProdseries.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsProdseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msFactory
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.msFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.msFactory.ControlLabel = "整车厂家1";
             this.msFactory.DisplayOnly = false;
-            this.msFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.msFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msFactory.ErroCode = 0;
             this.msFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.msFactory.LabelWidth = 100;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsVehicleClass.ControlDataCol = "|";
             this.qsVehicleClass.ControlLabel = "应用领域1";
             this.qsVehicleClass.DisplayOnly = false;
-            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qsVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleClass.ErroCode = 0;
             this.qsVehicleClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVehicleClass.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsVehicleClass.Size = new System.Drawing.Size(206, 27);
             this.qsVehicleClass.SubordinateLength = 0;
             this.qsVehicleClass.TabIndex = 10;
-            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEngType
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsEngType.ControlDataCol = "|";
             this.qsEngType.ControlLabel = "发动机型号1";
             this.qsEngType.DisplayOnly = false;
-            this.qsEngType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.qsEngType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngType.ErroCode = 0;
             this.qsEngType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngType.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsEngType.Size = new System.Drawing.Size(206, 27);
             this.qsEngType.SubordinateLength = 0;
             this.qsEngType.TabIndex = 9;
-            this.qsEngType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsEngType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rdbTelSelect
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.rdbTelSelect.ControlDataCol = "";
             this.rdbTelSelect.ControlLabel = "";
             this.rdbTelSelect.DisplayOnly = false;
-            this.rdbTelSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+            this.rdbTelSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdbTelSelect.ErroCode = 0;
             this.rdbTelSelect.ItemLanguagecode1 = "vmobile";
             this.rdbTelSelect.ItemLanguagecode2 = "vsendtel";
@@ -209,7 +209,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.rdbTelSelect.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rdbTelSelect.Size = new System.Drawing.Size(354, 29);
             this.rdbTelSelect.TabIndex = 14;
-            this.rdbTelSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rdbTelSelect.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SYS01_0002_BRADALOR
             // 

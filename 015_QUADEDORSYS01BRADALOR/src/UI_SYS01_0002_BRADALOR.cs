@@ -58,7 +58,7 @@ namespace QUADEDOR.SYS01.BRADALOR
 
             this.SetControlSource();
 
-            this.btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
             this.Text = LabelText.GetToolButtonText("SendToCstm");
 

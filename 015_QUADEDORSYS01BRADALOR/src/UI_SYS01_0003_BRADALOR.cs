@@ -64,7 +64,7 @@ namespace QUADEDOR.SYS01.BRADALOR
         protected override void GetButtons()
         {
             //加载功能按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Select, ToolButton.DeSelect, ToolButton.New, ToolButton.Delete, ToolButton.Remove, ToolButton.Refresh, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Add, ToolButton.Delete, ToolButton.Remove, ToolButton.Refresh, ToolButton.Close };
 
             // The order here fixes the indexes 91 and 92 that ToolStripItemClick matches against.
             this.SelfDefineButtons = new string[][] { new string[1] { "editMessage" }, new string[1] { "ImportFromExcel" } };
@@ -81,10 +81,10 @@ namespace QUADEDOR.SYS01.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Select:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.DeSelect:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     break;
                 default:
@@ -361,7 +361,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtUserName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtUserName.ControlLabel = "人员姓名1";
             this.txtUserName.DisplayOnly = false;
-            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtUserName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtUserName.ErroCode = 0;
             this.txtUserName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUserName.LabelWidth = 100;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "组织机构1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "移动电话1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 100;
@@ -436,7 +436,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.qsPart.ControlDataCol = "|";
             this.qsPart.ControlLabel = "部门1";
             this.qsPart.DisplayOnly = false;
-            this.qsPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.qsPart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPart.ErroCode = 0;
             this.qsPart.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPart.IsShowError = true;

@@ -44,7 +44,7 @@ namespace QUADEDOR.SYS01.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Save,ToolButton.Exit ,ToolButton.Refresh};
+            this.CommonButtons = new ToolButton[] {ToolButton.Save,ToolButton.Close ,ToolButton.Refresh};
             this.SelfDefineButtons = new string[][] { new string[1] { "SMSSend" } };
         }
 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.rtxtMessage.ControlDataCol = "";
             this.rtxtMessage.ControlLabel = "短信内容1";
             this.rtxtMessage.DisplayOnly = false;
-            this.rtxtMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.rtxtMessage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtMessage.ErroCode = 0;
             this.rtxtMessage.ForceLengthLimit = false;
             this.rtxtMessage.LabelWidth = 100;

@@ -105,8 +105,8 @@ namespace QUADEDOR.SYS01.BRADALOR
                   SOLRIFEN.UI.Common.ToolButton.Submit,                  
                   SOLRIFEN.UI.Common.ToolButton.Confirm, 
                   SOLRIFEN.UI.Common.ToolButton.Browse,                   
-                  SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                  SOLRIFEN.UI.Common.ToolButton.Exit
+                  SOLRIFEN.UI.Common.ToolButton.Refresh,
+                  SOLRIFEN.UI.Common.ToolButton.Close
             };
 
             // Each inner array is one custom toolbar button, and ToolStripItemClick maps them by
@@ -471,9 +471,9 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.cobReciveType.ControlLabel = "接收人员类别1";
             this.cobReciveType.DisplayOnly = false;
             this.cobReciveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReciveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobReciveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobReciveType.ErroCode = 0;
-            this.cobReciveType.LabelWidth = 100D;
+            this.cobReciveType.LabelWidth = 100;
             this.cobReciveType.LanguageColumn = "VRECIVETYPE";
             this.cobReciveType.LanguageTable = "XCMessage";
             this.cobReciveType.Location = new System.Drawing.Point(241, 0);
@@ -495,9 +495,9 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.cobMsgType.ControlLabel = "短信类别1";
             this.cobMsgType.DisplayOnly = false;
             this.cobMsgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMsgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobMsgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobMsgType.ErroCode = 0;
-            this.cobMsgType.LabelWidth = 100D;
+            this.cobMsgType.LabelWidth = 100;
             this.cobMsgType.LanguageColumn = "VMESSAGETYPE";
             this.cobMsgType.LanguageTable = "XCMessage";
             this.cobMsgType.Location = new System.Drawing.Point(3, 0);
@@ -516,10 +516,10 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobile.ControlLabel = "电话号码1";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtMobile.LabelWidth = 100D;
+            this.txtMobile.LabelWidth = 100;
             this.txtMobile.LanguageColumn = "VMOBILE";
             this.txtMobile.LanguageTable = "XCMessage";
             this.txtMobile.Location = new System.Drawing.Point(479, 0);
@@ -541,10 +541,10 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.txtReceivePsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReceivePsn.ControlLabel = "接收人姓名1";
             this.txtReceivePsn.DisplayOnly = false;
-            this.txtReceivePsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtReceivePsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReceivePsn.ErroCode = 0;
             this.txtReceivePsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtReceivePsn.LabelWidth = 100D;
+            this.txtReceivePsn.LabelWidth = 100;
             this.txtReceivePsn.LanguageColumn = "VRECEIVEPSN";
             this.txtReceivePsn.LanguageTable = "XCMessage";
             this.txtReceivePsn.Location = new System.Drawing.Point(3, 33);

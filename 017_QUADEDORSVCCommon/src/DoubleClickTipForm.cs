@@ -249,7 +249,7 @@ namespace QUADEDOR.SVCCommon
             this.dgvShow.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvShow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvShow.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvShow.HideColumnsUndefinedInDataObject = true;
             this.dgvShow.IfHideZero = false;
             this.dgvShow.IsShowRowNumber = true;

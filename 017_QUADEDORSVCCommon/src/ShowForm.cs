@@ -99,7 +99,7 @@ namespace QUADEDOR.SVCCommon
                  ToolButton.Cancel, 
                  ToolButton.Ok, 
                   ToolButton.Close,
-                  ToolButton.SaveData
+                  ToolButton.Save
                  };
             
         }

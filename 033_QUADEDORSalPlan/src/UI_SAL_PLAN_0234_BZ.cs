@@ -4,6 +4,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SalPlan

@@ -7,6 +7,7 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 using WeifenLuo.WinFormsUI.Docking;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;

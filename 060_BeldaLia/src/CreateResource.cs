@@ -8,6 +8,7 @@ using System.ComponentModel;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using System.Data;
 using System.Windows.Forms;
 

@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.TemplateForms;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {

@@ -16,6 +16,7 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Excel;
 
 namespace QUADEDOR.Common
 {

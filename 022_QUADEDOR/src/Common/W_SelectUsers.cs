@@ -12,6 +12,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion

@@ -42,7 +42,7 @@ namespace QUADEDOR.SYS03.TemplateForms
             this.txtAccessoryNum = new QUADEDOR.UserControls.TextBoxControl();
             this.dtDate = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.cobVoucher = new SOLRIFEN.UI.UserControls.ComboBoxControl();
-            this.tscBase = new QUADEDOR.UserControls.ToolStripControl();
+            this.tscBase = new SOLRIFEN.UI.UserControls.ToolStripControl();
             this.gpbMaintain = new QUADEDOR.Common.UserControls.GroupBoxControl(this.components);
             this.lblVoucher = new QUADEDOR.UserControls.LabelControl();
             this.labelControl5 = new QUADEDOR.UserControls.LabelControl();
@@ -640,7 +640,7 @@ namespace QUADEDOR.SYS03.TemplateForms
         protected QUADEDOR.UserControls.TextBoxControl txtAccessoryNum;
         protected SOLRIFEN.UI.UserControls.DateTimeControl dtDate;
         protected SOLRIFEN.UI.UserControls.ComboBoxControl cobVoucher;
-        private QUADEDOR.UserControls.ToolStripControl tscBase;
+        private SOLRIFEN.UI.UserControls.ToolStripControl tscBase;
         private QUADEDOR.Common.UserControls.GroupBoxControl gpbMaintain;
         private System.Windows.Forms.Button btTempWaibi;
         private QUADEDOR.UserControls.LabelControl lbModule;

@@ -11,7 +11,9 @@ using System.ComponentModel;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using PageHelper = SOLRIFEN.UI.Global.PageHelper;
+using ConvertNumberUpper = SOLRIFEN.UI.Global.ConvertNumberUpper;
 using SOLRIFEN.UI.TemplateForms;
+using QUADEDOR.Common;
 
 namespace QUADEDOR.SYS03.TemplateForms
 {
@@ -167,12 +169,12 @@ namespace QUADEDOR.SYS03.TemplateForms
             SetLabelText();
             SetTotalUpper();
 
-            string[] para ={ loginKey.CompanyId.ToString(), loginKey.LanguageCode,loginKey.OperatorId.ToString(),FinYear};
-            _VoucherGroupTable = QUADEDOR.UserControls.CommonControlSource.GetDataSourceByTipId(20361, para).Tables[0];
+            string[] para ={ loginKey.CompanyId.ToString(), loginKey.LanguageCode,loginKey.OperatorId.ToString(),RunTimeInformation.FinYear};
+            _VoucherGroupTable = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(20361, para).Tables[0];
             cobVoucher.BindingSource(_VoucherGroupTable, "Vvougroupname", "Nvougroupid");
 
-            nFinYear = Convert.ToDecimal(FinYear);
-            nFinMonth = Convert.ToDecimal(FinMonth);
+            nFinYear = Convert.ToDecimal(RunTimeInformation.FinYear);
+            nFinMonth = Convert.ToDecimal(RunTimeInformation.FinMonth);
             nFinDay = Convert.ToDecimal(QUADEDOR.Global.GlobalClass.GetSysDate().Day);
             _HasForeignCurrenCY = (QUADEDOR.Global.GlobalClass.GetParameter("FOREIGNCURRENCY")=="02");
             _HasModify = false;
@@ -194,10 +196,10 @@ namespace QUADEDOR.SYS03.TemplateForms
             this.lbTotalMoney.Paint += new PaintEventHandler(itemBorder_Paint);
             this.vScrollBar.ValueChanged += new EventHandler(vScrollBar_ValueChanged);
 
-            this.txtAccessoryNum.TextChange += new QUADEDOR.UserControls.TextBoxControl.TextBoxTextChangeEventHanlder(txtAccessoryNum_TextChange);
+            this.txtAccessoryNum.TextChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.TextBoxTextChangeEventHanlder(txtAccessoryNum_TextChange);
             this.txtAccessoryNum.ControlKeyPress += new KeyPressEventHandler(txtAccessoryNum_ControlKeyPress);
             this.dtDate.ValueChanged += new EventHandler(dtDate_ValueChanged);
-            this.cobVoucher.ComboxSelectChange += new SOLRIFEN.UI.UserControls.ComboBoxControl.ComboxSelectChangeHanlder(cobVoucher_ComboxSelectChange);
+            this.cobVoucher.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobVoucher_ComboxSelectChange);
             
 
             this.tlZhaiYao.ItemEnter += new FinBaseControl.ItemEventHandler(itemControl_ItemEnter);
@@ -506,8 +508,8 @@ namespace QUADEDOR.SYS03.TemplateForms
         #region 增删改查的实现操作
         protected virtual bool Add_Click()
         {
-            string[] para ={ loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString(), FinYear };
-            _VoucherGroupTable = QUADEDOR.UserControls.CommonControlSource.GetDataSourceByTipId(20361, para).Tables[0];
+            string[] para ={ loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString(), RunTimeInformation.FinYear };
+            _VoucherGroupTable = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(20361, para).Tables[0];
             cobVoucher.BindingSource(_VoucherGroupTable, "Vvougroupname", "Nvougroupid");
             return true;
         }
@@ -778,7 +780,7 @@ namespace QUADEDOR.SYS03.TemplateForms
             bool result = true;
             try
             {
-                QUADEDOR.General.TipPara para = new QUADEDOR.General.TipPara();
+                SOLRIFEN.UI.Common.TipPara para = new SOLRIFEN.UI.Common.TipPara();
                 para.TipId = 20100;
                 para.ReturnCol = new string[] { "Id" };
                 para.Conditions= new string[] {loginKey.LanguageCode, loginKey.CompanyId.ToString(), loginKey.OperatorId.ToString(),RunTimeInformation.FinLoginYear  };
@@ -924,7 +926,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 int itemIndex = GetRowIndexByControlIndex(controlIndex);
                 FinDataItem item = itemDataList[itemIndex];
                 //打开摘要TIP窗体
-                QUADEDOR.General.TipPara tipPara = new QUADEDOR.General.TipPara();
+                SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
                 tipPara.TipId = _TipIdZhaiyao;
                 tipPara.ReturnCol = new string[] { "vname" };
                 tipPara.Conditions = new string[]{loginKey.CompanyId.ToString(), loginKey.LanguageCode };
@@ -1548,7 +1550,7 @@ namespace QUADEDOR.SYS03.TemplateForms
             {
                 GetButtons();
                 tscBase.AddToolStripButton(CommonButtons, SelfDefineButtons);
-                tscBase.ToolStripButtonClick += new QUADEDOR.UserControls.ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick);
+                tscBase.ToolStripButtonClick += new SOLRIFEN.UI.UserControls.ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick);
                 CheckPopedomToolButton();
                 // The pager is built only after the cache has been filled by the constructor, so
                 // it starts with the right page count.
@@ -1903,7 +1905,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                     }
                     else
                     {
-                        throw new Exception(QUADEDOR.UserControls.CommonControlSource.ReturnInfoByCode(40148));
+                        throw new Exception(QUADEDOR.Common.CommonControlSource.ReturnInfoByCode(40148));
                     }
                 }
                 else
@@ -1962,7 +1964,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 BindingList<QUADEDOR.Proxy.VoucherTempSVCProxy.VoucherTempD> voucherTempDList = new BindingList<QUADEDOR.Proxy.VoucherTempSVCProxy.VoucherTempD>();
                 // In template mode every header is loaded, and the first one becomes the active
                 // page. An empty result throws, so the form cannot open with no templates.
-                clientMain.GetVoucherTempC(para, voucherType, out voucherTempCList, loginKey);
+                clientMain.GetVoucherTempC(para, voucherType, ref voucherTempCList, loginKey);
                 //需要建立模板表头和FinData的映射字段关联
                 _PageDataCache.Clear();
 
@@ -1978,7 +1980,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 }
                 if (_PageDataCache.Count > 0)
                 {
-                    clientMain.GetVoucherTempD(activeData.ID, out voucherTempDList, loginKey);
+                    clientMain.GetVoucherTempD(activeData.ID, ref voucherTempDList, loginKey);
                     FinHelper.TBFinDataItem(voucherTempDList, out activeMoneyItemRows);
                     _PageDataCache[activeData] = activeMoneyItemRows;
                     foreach (FinDataItem item in activeMoneyItemRows)
@@ -1989,7 +1991,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 }
                 else
                 {
-                    throw new Exception(QUADEDOR.UserControls.CommonControlSource.ReturnInfoByCode(40148) + "//原因：凭证类型没有记录");
+                    throw new Exception(QUADEDOR.Common.CommonControlSource.ReturnInfoByCode(40148) + "//原因：凭证类型没有记录");
                 }
             }
             LoadData(activeData, activeMoneyItemRows);
@@ -2033,7 +2035,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 }
                 else
                 {
-                    throw new Exception(QUADEDOR.UserControls.CommonControlSource.ReturnInfoByCode(40148));
+                    throw new Exception(QUADEDOR.Common.CommonControlSource.ReturnInfoByCode(40148));
                 }
             }
             LoadData(activeData, activeMoneyItemRows);
@@ -2438,7 +2440,7 @@ namespace QUADEDOR.SYS03.TemplateForms
 
                 //获取当前会计年月
                 string[] para = { RunTimeInformation.CompanyId.ToString() };
-                DataSet curVoucherYearMonth = QUADEDOR.UserControls.CommonControlSource.GetDataSourceByTipId(101882, para);
+                DataSet curVoucherYearMonth = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(101882, para);
                 if (curVoucherYearMonth.Tables.Count > 0 
                     && curVoucherYearMonth.Tables[0].Rows.Count > 0)
                 {
@@ -2763,10 +2765,10 @@ namespace QUADEDOR.SYS03.TemplateForms
                 decimal finMonth = 0;
                 // The form's fiscal year and month are used only when they match the login year.
                 // Otherwise the month of the default voucher date is used.
-                if (QUADEDOR.Global.RunTimeInformation.FinLoginYear  == FinYear)  
+                if (QUADEDOR.Global.RunTimeInformation.FinLoginYear  == RunTimeInformation.FinYear)  
                 {
-                    decimal.TryParse(FinYear, out finYear);
-                    decimal.TryParse(FinMonth, out finMonth);
+                    decimal.TryParse(RunTimeInformation.FinYear, out finYear);
+                    decimal.TryParse(RunTimeInformation.FinMonth, out finMonth);
                 }
                 else
                 {
@@ -2803,7 +2805,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                     }
                     else
                     {
-                        throw new Exception(QUADEDOR.UserControls.CommonControlSource.ReturnInfoByCode(40148));
+                        throw new Exception(QUADEDOR.Common.CommonControlSource.ReturnInfoByCode(40148));
                     }
                 }
                 else
@@ -2881,7 +2883,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 if (this._ZhaiyaoTable == null)
                 {
                     string[] para ={ loginKey.CompanyId.ToString(), loginKey.LanguageCode};
-                    this._ZhaiyaoTable = QUADEDOR.UserControls.CommonControlSource.GetDataSourceByTipId(this._TipIdZhaiyao, para).Tables[0];
+                    this._ZhaiyaoTable = QUADEDOR.Common.CommonControlSource.GetDataSourceByTipId(this._TipIdZhaiyao, para).Tables[0];
                 }
                 return this._ZhaiyaoTable;
             }
@@ -3272,7 +3274,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                 using (QUADEDOR.Proxy.VoucherTempSVCProxy.VoucherTempSVCClient client = ProxyInstance.GetVoucherTempSVCClient())
                 {
                     BindingList<QUADEDOR.Proxy.VoucherTempSVCProxy.VoucherTempD> voucherTempDList = new BindingList<QUADEDOR.Proxy.VoucherTempSVCProxy.VoucherTempD>();
-                    client.GetVoucherTempD(searchMainData.ID, out voucherTempDList, loginKey);
+                    client.GetVoucherTempD(searchMainData.ID, ref voucherTempDList, loginKey);
                     FinHelper.TBFinDataItem(voucherTempDList, out itemList);
                     searchMainData.NTotalCramt = 0;
                     searchMainData.NTotalDramt = 0;
@@ -3577,7 +3579,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                     {
                         QUADEDOR.Proxy.CoinCodeSVCProxy.LoginKey coinLoginKey = this.GetLoginKey<QUADEDOR.Proxy.CoinCodeSVCProxy.LoginKey>();
                         BindingList<QUADEDOR.Proxy.CoinCodeSVCProxy.CoinCodeDC> coinList = new BindingList<QUADEDOR.Proxy.CoinCodeSVCProxy.CoinCodeDC>();
-                        client.GetCoinCodeList(out coinList, coinLoginKey);
+                        client.GetCoinCodeList(ref coinList, coinLoginKey);
                         _CoinCodeList = new Dictionary<decimal, QUADEDOR.Proxy.CoinCodeSVCProxy.CoinCodeDC>();
                         foreach (QUADEDOR.Proxy.CoinCodeSVCProxy.CoinCodeDC coin in coinList)
                         {

@@ -125,7 +125,7 @@ namespace QUADEDOR.Common.UserControls
                 loginKey.CompanyId.ToString( ),
                 loginKey.LanguageCode,
                 loginKey.OperatorId.ToString( ),
-                FinYear
+                RunTimeInformation.FinYear
             };
             // The parameter order (company, language, operator, year) must match what query 20361
             // expects.

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common;
 using LoginKey = QUADEDOR.Proxy.CreditClassCalcSVCProxy.LoginKey;
 using QUADEDOR.SYS03.TemplateForms;
 using ReportPrint = SOLRIFEN.UI.Global.ReportPrint;
+using ConvertNumberUpper = SOLRIFEN.UI.Global.ConvertNumberUpper;
 
 
 namespace QUADEDOR.Common.UserControls.Fin

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
-using QUADEDOR.Global;
+using SOLRIFEN.UI.Global;
 
-namespace QUADEDOR.Common.UserControls
+namespace SOLRIFEN.UI.UserControls.Grid
 {
     public class CalendarCell : DataGridViewTextBoxCell
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace QUADEDOR.Common.UserControls
+namespace SOLRIFEN.UI.UserControls.Grid
 {
     /// <summary>
     /// The editor a CalendarCell shows: a DateTimePicker that hands the picked date back to the

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace QUADEDOR.Common.UserControls
+namespace SOLRIFEN.UI.UserControls.Grid
 {
     public class CalendarColumn : DataGridViewColumn
     {

@@ -1,14 +1,15 @@
+using System.Runtime.CompilerServices;
 using Devices;
-using QUADEDOR.Common.General;
 using QUADEDOR.Global;
+using QUADEDOR.SYS03;
 using Xunit;
 
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// 022 GH_RFIC_Card reading a card through the RFID reader stand-in that JaltaNix plugs in under
-    /// Mono (stubs/Devices RfidReader.Plugged), with the warehouse and parameter services answered by the
-    /// server stand-in. Pending until GH_RFIC_Card (022) is built: rename to .cs then.
+    /// GH_RFIC_Card (the built copy, 058 QUADEDOR.SYS03) reading a card through the RFID reader stand-in
+    /// that JaltaNix plugs in under Mono (stubs/Devices RfidReader.Plugged), with the warehouse and
+    /// parameter services answered by the server stand-in.
     /// </summary>
     [Collection("ServerStandInTests")]
     public class RfidCardTests : IClassFixture<ServerStandInTests.Server>
@@ -26,6 +27,8 @@ namespace QUADEDOR.Tests
         public void MainDataOfAVehicleCardComeFromThePluggedReader()
         {
             RunTimeInformation.ConnetctIp = server.Host;
+            // JaltaNix plugs its reader in from its module initializer, which runs once the module is first used
+            RuntimeHelpers.RunModuleConstructor(typeof(JaltaNix.MELVITOR_RFIDClass).Module.ModuleHandle);
             RfidReader reader = RfidReader.Plugged;
             reader.SerialNum = "04A1B2C3";
             reader.Partitions[0] = "1";
