@@ -31,7 +31,7 @@ namespace QUADEDOR.SYS03 {
         protected override void GetButtons() {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[6] { 
             SOLRIFEN.UI.Common.ToolButton.Import,
-          SOLRIFEN.UI.Common.ToolButton.OK,
+          SOLRIFEN.UI.Common.ToolButton.Ok,
          SOLRIFEN.UI.Common.ToolButton.Cancel,
          SOLRIFEN.UI.Common.ToolButton.Insert,
          SOLRIFEN.UI.Common.ToolButton.Add,

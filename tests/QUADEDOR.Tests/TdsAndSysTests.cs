@@ -13,6 +13,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.TransCodePopedomSVCProxy;
+using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using Xunit;
@@ -21,7 +22,7 @@ namespace QUADEDOR.Tests
 {
     /// <summary>
     /// Parts 010, 017, 058 and 015 (issue 8): the session's login key, the transaction-code restriction
-    /// by MAC address, and (TdsAndSysTests.cs.pending, until 017's SVCHelper builds) the service screens' helper.
+    /// by MAC address, and the service screens' helper SVCHelper (017).
     /// </summary>
     public partial class TdsAndSysTests
     {
@@ -38,6 +39,20 @@ namespace QUADEDOR.Tests
             Assert.Equal(4711m, key.OperatorId);
             Assert.Equal(12m, key.CompanyId);
             Assert.Equal("STAMP-20261213", key.LoginStamp);
+        }
+
+        /// <summary>
+        /// The service screens fill the months since production, sale and last maintenance with DiffDate: a
+        /// started month counts as a whole one, in either order of the dates; the 1900-01-01 placeholder of an
+        /// empty date gives 0.
+        /// </summary>
+        [Fact]
+        public void DiffDateCountsAStartedMonthAsAWholeOne()
+        {
+            Assert.Equal("3", SVCHelper.DiffDate(new DateTime(2023, 1, 15), new DateTime(2023, 3, 20)));
+            Assert.Equal("3", SVCHelper.DiffDate(new DateTime(2023, 3, 20), new DateTime(2023, 1, 15)));
+            Assert.Equal("2", SVCHelper.DiffDate(new DateTime(2023, 1, 15), new DateTime(2023, 3, 14)));
+            Assert.Equal("0", SVCHelper.DiffDate(new DateTime(1900, 1, 1), new DateTime(2023, 3, 20)));
         }
 
         /// <summary>

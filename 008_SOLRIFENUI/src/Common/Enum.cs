@@ -75,7 +75,15 @@ namespace SOLRIFEN.UI.Common
         /// buttons (ToolStripControl).
         /// </summary>
         Filter,
-        GroupCollect
+        GroupCollect,
+        /// <summary>
+        /// Added at the end as well: buttons that 017 ShowForm and 058 ModifyLogList/UI_SYS_EXCEL_IMP
+        /// (and many screens) list; the tool strip builds them by name like the others.
+        /// </summary>
+        Ok,
+        Modify,
+        Import,
+        Insert
     }
 
     /// <summary>
