@@ -59,8 +59,8 @@ namespace QUADEDOR.SYS01.BRADALOR
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Add,
                 ToolButton.Save,
-                ToolButton.SENDAUDIT,
-                ToolButton.BROWSE};
+                ToolButton.Submit,
+                ToolButton.Browse};
         }
         /// <summary>
         /// 查询按钮

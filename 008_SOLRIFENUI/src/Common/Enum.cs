@@ -78,12 +78,20 @@ namespace SOLRIFEN.UI.Common
         GroupCollect,
         /// <summary>
         /// Added at the end as well: buttons that 017 ShowForm and 058 ModifyLogList/UI_SYS_EXCEL_IMP
-        /// (and many screens) list; the tool strip builds them by name like the others.
+        /// (and many screens) list; the tool strip builds them by name like the others. From Browse on:
+        /// the buttons 015's screens list, each named by 17 to 103 screens.
         /// </summary>
         Ok,
         Modify,
         Import,
-        Insert
+        Insert,
+        Browse,
+        Confirm,
+        Check,
+        Maintain,
+        Submit,
+        Remove,
+        Log
     }
 
     /// <summary>

@@ -11,6 +11,9 @@ namespace SOLRIFEN.UI.UserControls
 {
     public partial class GeneralGridBase
     {
+        /// <summary>The table the grid shows (AddNewRow appends to it).</summary>
+        public DataTable SourceTable { get { return sourceTable; } }
+
         #region 选择列
         /// <summary>
         /// 选择列的初始状态（AddSelectField的第二个参数）
@@ -865,6 +868,8 @@ namespace SOLRIFEN.UI.UserControls
         public List<DataRow> GetAllSelectedRows() { return grid.GetAllSelectedRows(); }
         public List<T> GetAllSelectedRows<T>() where T : class, new() { return grid.GetAllSelectedRows<T>(); }
         public DataTable GetAllVisibleRowsAsTable() { return grid.GetAllVisibleRowsAsTable(); }
+        /// <summary>The table the grid shows (AddNewRow appends to it); RealSourceTable is the one handed in.</summary>
+        public DataTable SourceTable { get { return grid.SourceTable; } }
         public BindingList<T> GetAllRows2<T>() where T : class, new() { return grid.GetAllRows2<T>(); }
         public BindingList<T> GetNewRows2<T>() where T : class, new() { return grid.GetNewRows2<T>(); }
         public BindingList<T> GetDeleteRows2<T>() where T : class, new() { return grid.GetDeleteRows2<T>(); }
